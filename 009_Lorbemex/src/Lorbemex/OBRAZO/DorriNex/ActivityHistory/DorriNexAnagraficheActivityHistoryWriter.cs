@@ -1,0 +1,21 @@
+using Lorbemex.OBRAZO.ActivityHistory.Model;
+using Lorbemex.OBRAZO.DorriNex.Configuration;
+
+namespace Lorbemex.OBRAZO.DorriNex.ActivityHistory
+{
+    /// <summary>
+    /// History writer whose rows are tagged DorriNexAnagrafiche. All writing logic is in the base
+    /// class.
+    /// </summary>
+    public class DorriNexAnagraficheActivityHistoryWriter : ActivityHistoryWriter
+    {
+        public DorriNexAnagraficheActivityHistoryWriter(System.AsyncLazy<ITSHubConfiguration> configuration) : base(configuration)
+        {
+        }
+
+        protected override TipoAttivitaPianificata Tipo
+        {
+            get { return TipoAttivitaPianificata.DorriNexAnagrafiche; }
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace Lorbemex.OBRAZO.DorriNex.DES.Model
+{
+    /// <summary>
+    /// Information about an image download.
+    /// </summary>
+    internal class DownloadSummaryItem : IDownloadSummaryItem
+    {
+        /// <summary>
+        /// The error that occurred.
+        /// </summary>
+        /// <remarks>
+        /// Holds <c>null</c> if no error occurred.
+        /// </remarks>
+        public Exception Error { get; set; }
+    }
+}

@@ -1,0 +1,27 @@
+namespace Lorbemex.OBRAZO.TustenaCRM.Model
+{
+	using System;
+	using System.ComponentModel.DataAnnotations;
+	using System.ComponentModel.DataAnnotations.Schema;
+	using System.Data.Entity.Spatial;
+
+	/// <summary>
+	/// Child row of a company configuration, linked through IDGT_ConfigurazioneAzienda.
+	/// </summary>
+	public class GT_ConfigurazioneAziendaXTipo
+	{
+        [Key]
+        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        public int IDGT_ConfigurazioneAziendaXTipo { get; set; }
+		public int IDTipoOggetto { get; set; }
+		/// <summary>
+		/// Not nullable, so every row needs a date.
+		/// </summary>
+		public System.DateTime DataDa { get; set; }
+
+		public int IDGT_ConfigurazioneAzienda { get; set; }
+
+		public virtual GT_ConfigurazioneAzienda ConfigurazioneAzienda { get; set; }
+
+	}
+}

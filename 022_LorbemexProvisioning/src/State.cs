@@ -1,0 +1,9 @@
+namespace Lorbemex.Provisioning
+{
+	public abstract class State
+	{
+		public State()
+		{
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using System.Collections.Generic;
+
+namespace TalviTra.Charts
+{
+    /// <summary>
+    /// Check-list entry for accompanying invoices; sets the accompanying-invoice flag on every
+    /// statistic it holds.
+    /// </summary>
+    class FatAccUIOption : IDocumentTypeUIOption
+    {
+        private List<IStatistic> statistics;
+        
+        public FatAccUIOption(IStatistic[] statistics)
+        {
+            // Copies the caller's array, so later changes to it do not alter this list.
+            this.statistics = new List<IStatistic>(statistics);
+        }
+
+        public List<IStatistic> Statistics
+        {
+            get { return statistics; }
+        }
+
+        public override string ToString()
+        {
+            return "Fattura accompagnatoria";
+        }
+
+        public void Set(bool selected)
+        {
+            foreach (IStatistic s in statistics)
+            {
+                s.FattureAccompagnatorie = selected;
+            }
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using System.Collections.Generic;
+
+namespace TalviTra.Charts
+{
+    /// <summary>
+    /// Check-list entry for deferred invoices; sets the deferred-invoice flag on every statistic it
+    /// holds.
+    /// </summary>
+    class FatDifUIOption : IDocumentTypeUIOption
+    {
+        private List<IStatistic> statistics;
+        
+        public FatDifUIOption(IStatistic[] statistics)
+        {
+            // Copies the caller's array, so later changes to it do not alter this list.
+            this.statistics = new List<IStatistic>(statistics);
+        }
+
+        public List<IStatistic> Statistics
+        {
+            get { return statistics; }
+        }
+
+        public override string ToString()
+        {
+            return "Fattura differita";
+        }
+
+        public void Set(bool selected)
+        {
+            foreach (IStatistic s in statistics)
+            {
+                s.FattureDifferite = selected;
+            }
+        }
+    }
+}

@@ -1,0 +1,31 @@
+namespace TalviTra
+{
+	using DevExpress.Utils.Localization;
+
+	using DevExpress.XtraScheduler.Localization;
+
+	/// <summary>
+	/// Reports the scheduler language as Italian while passing every string id through to the base
+	/// localizer unchanged.
+	/// </summary>
+	internal class InternalSchedulerLocalizer : SchedulerLocalizer
+	{
+		public static void Init()
+		{
+			SchedulerLocalizer.Active = new InternalSchedulerLocalizer();
+		}
+
+		public override string GetLocalizedString(SchedulerStringId id)
+		{
+			return base.GetLocalizedString(id);
+		}
+
+		public override string Language
+		{
+			get
+			{
+				return "Italian";
+			}
+		}
+	}
+}

@@ -1,0 +1,18 @@
+namespace DMTStoragePanel.MVC
+{
+  /// <summary>
+  /// Controller driving an IFormView through Initialize, Run and Destroy.
+  /// </summary>
+  public interface IController
+  {
+    IFormView View { get; set; }
+
+    void Initialize();
+
+    void Run();
+
+    void Destroy();
+
+    void RefreshView();
+  }
+}

@@ -1,0 +1,15 @@
+namespace Lorbemex.OBRAZO.VisualBasic
+{
+    /// <summary>
+    /// Kind of master record (customer, supplier or agent). 0 is the default value of an unset
+    /// field.
+    /// </summary>
+    public enum TipoAnagrafica
+    {
+        NonDefinito = 0,
+        Cliente = 1,
+        Fornitore = 2,
+        Agente = 3
+    }
+
+}

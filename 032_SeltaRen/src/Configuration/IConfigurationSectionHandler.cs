@@ -1,0 +1,10 @@
+namespace SeltaRen.Configuration
+{
+    /// <summary>
+    /// Exposes the hub configuration element read from the application config file.
+    /// </summary>
+    public interface IConfigurationSectionHandler
+    {
+        DorriNexAttivoConfigurationElement DorriNexAttivo { get; }
+    }
+}
