@@ -17,6 +17,10 @@ namespace Lorbemex.Rss.Client
         string CommentRss { get; set; }
     }
 
+    interface IRssChannel : IRssObject
+    {
+    }
+
     interface IRssParserConsumer
     {
         IRssChannel Channel { get; }
