@@ -24,7 +24,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CCTPDIGenerator
         /// </summary>
         public int FileSize { get; set; }
         /// <summary>
-        /// Not set by SetFileContent even though the hash it computes is always SHA-256.
+        /// Set by SetFileContent to SHA256, the hash it computes.
         /// </summary>
         public HashType HashType { get; set; }
         public string HashValue { get; set; }
@@ -48,6 +48,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CCTPDIGenerator
             // Uppercase hex without separators, 64 characters. For example, bytes 0xAB,0x01 become
             // "AB01".
             HashValue = BitConverter.ToString(sha.Hash).Replace("-", String.Empty);
+            HashType = HashType.SHA256;
         }
     }
 }
