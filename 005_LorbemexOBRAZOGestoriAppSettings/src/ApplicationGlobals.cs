@@ -12,7 +12,7 @@ namespace Lorbemex.OBRAZO.Gestori.AppSettings
         private RegistryInfo regInfo;
         private Lorbemex.OBRAZO.Gestori.Model.Utente utente;
         private SqlConnectionStringBuilder connectionStringBuilder;
-        private OleDbConnectionStringBuilder oleDbBuilder;
+        private System.Data.Common.DbConnectionStringBuilder oleDbBuilder;
         private string nomeGestionale;
         private string companyName;
 
@@ -92,12 +92,12 @@ namespace Lorbemex.OBRAZO.Gestori.AppSettings
             if (this.regInfo == null || String.IsNullOrEmpty(this.regInfo.ConnectionString))
                 return;
 
-            oleDbBuilder = new OleDbConnectionStringBuilder(this.regInfo.ConnectionString);
+            oleDbBuilder = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = this.regInfo.ConnectionString };
             // Without a catalog the SQL builder is left empty and no server is set.
             if (!oleDbBuilder.ContainsKey("Initial Catalog"))
                 return;
 
-            connectionStringBuilder.DataSource = oleDbBuilder.DataSource;
+            connectionStringBuilder.DataSource = oleDbBuilder.TryGetValue("Data Source", out object dataSource) ? (string)dataSource : String.Empty;
             connectionStringBuilder.InitialCatalog = oleDbBuilder["Initial Catalog"].ToString();
             if (this.regInfo.TrustedConnection)
             {

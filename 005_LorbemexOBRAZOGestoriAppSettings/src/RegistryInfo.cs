@@ -90,7 +90,7 @@ namespace Lorbemex.OBRAZO.Gestori.AppSettings
             get
             {
                 if (this.ExistRegistryKey())
-                    return (String)Microsoft.Win32.Registry.GetValue(pathApplicationAndSection, "Username", null);
+                    return (String)Microsoft.Win32.Registry.GetValue(pathApplicationAndSection, "UserName", null);
                 return null;
             }
         }
@@ -136,7 +136,7 @@ namespace Lorbemex.OBRAZO.Gestori.AppSettings
             {
                 if (this.ExistRegistryKey())
                 {
-                    OleDbConnectionStringBuilder oleDbBuilder = new OleDbConnectionStringBuilder((string)Microsoft.Win32.Registry.GetValue(pathMenuSettings, "ConnectionString", null));
+                    System.Data.Common.DbConnectionStringBuilder oleDbBuilder = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = (string)Microsoft.Win32.Registry.GetValue(pathMenuSettings, "ConnectionString", null) };
                     return (String)oleDbBuilder["Initial Catalog"];
                 }
                 return null;
