@@ -9,6 +9,7 @@ namespace Lorbemex.OBRAZO.ActivityHistory.Model {
     /// COM.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.ComponentModel.DataAnnotations.Schema.TableAttribute("AttivitaPianificataTipo")]
     public class AttivitaPianificataTipo {
         
         [System.ComponentModel.DataAnnotations.KeyAttribute()]

@@ -17,6 +17,35 @@ namespace Lorbemex.OBRAZO.ActivityHistory.Model {
         Warning = 1,
         
         Error = 2,
+        
+        /// <summary>
+        /// Altri nomi usati dai chiamanti per gli stessi tre valori.
+        /// </summary>
+        None = Info,
+        
+        Custom = Info,
+        
+        Log = Info,
+        
+        Message = Info,
+        
+        Base = Info,
+        
+        Information = Info,
+        
+        Informational = Info,
+        
+        Informativo = Info,
+        
+        Informazione = Info,
+        
+        Inserimento = Info,
+        
+        Avviso = Warning,
+        
+        Errore = Error,
+        
+        Exception = Error,
     }
     
     /// <summary>
@@ -34,5 +63,28 @@ namespace Lorbemex.OBRAZO.ActivityHistory.Model {
         DORRINEXPassivo = 4,
         
         DORRINEXAnagrafiche = 5,
+        
+        /// <summary>
+        /// Altri nomi usati dai chiamanti per gli stessi valori.
+        /// </summary>
+        Custom = DMTTustena,
+        
+        DorriNexAttivo = DORRINEXAttivo,
+        
+        AcquisizioneDocumenti = DORRINEXAttivo,
+        
+        DownloadDatiCommercialista = DORRINEXAttivo,
+        
+        ESEGUI_AZIONE = DORRINEXAttivo,
+        
+        DorriNexPassivo = DORRINEXPassivo,
+        
+        DorriNexAnagrafiche = DORRINEXAnagrafiche,
+        
+        AvvioManuale = DORRINEXAnagrafiche,
+        
+        CaricamentoFile = DORRINEXAnagrafiche,
+        
+        Altro = DORRINEXAnagrafiche,
     }
 }
