@@ -10,6 +10,8 @@ namespace Lorbemex.DorriNex.FatturaGenerator
     [ComVisible(true)]
     public enum FormatoTrasmissioneType
     {
+        Null = 0,
+
         SDI11 = 1,
 
         FPR12 = 2,

@@ -11,6 +11,8 @@ namespace Lorbemex.DorriNex.FatturaGenerator
     [ComVisible(true)]
     public enum ModalitaPagamentoType
     {
+        Default = 0,
+
         MP01 = 1,
 
         MP02 = 2,

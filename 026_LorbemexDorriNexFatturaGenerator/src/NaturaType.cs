@@ -10,6 +10,8 @@ namespace Lorbemex.DorriNex.FatturaGenerator
     [ComVisible(true)]
     public enum NaturaType
     {
+        Undefined = 0,
+
         N1 = 1,
 
         N2 = 2,

@@ -10,6 +10,8 @@ namespace Lorbemex.DorriNex.FatturaGenerator
     [ComVisible(true)]
     public enum SocioUnicoType
     {
+        Default = 0,
+
         SU = 1,
 
         SM = 2,

@@ -10,6 +10,8 @@ namespace Lorbemex.DorriNex.FatturaGenerator
     [ComVisible(true)]
     public enum SoggettoEmittenteType
     {
+        Default = 0,
+
         CC = 1,
 
         TZ = 2

@@ -10,6 +10,8 @@ namespace Lorbemex.DorriNex.FatturaGenerator
     [ComVisible(true)]
     public enum StatoLiquidazioneType
     {
+        Default = 0,
+
         LS = 1,
 
         LN = 2

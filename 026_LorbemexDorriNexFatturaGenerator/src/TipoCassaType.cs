@@ -11,6 +11,8 @@ namespace Lorbemex.DorriNex.FatturaGenerator
     [ComVisible(true)]
     public enum TipoCassaType
     {
+        Undefined = 0,
+
         TC01 = 1,
 
         TC02 = 2,

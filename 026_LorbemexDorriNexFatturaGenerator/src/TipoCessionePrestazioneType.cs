@@ -10,6 +10,8 @@ namespace Lorbemex.DorriNex.FatturaGenerator
     [ComVisible(true)]
     public enum TipoCessionePrestazioneType
     {
+        Null = 0,
+
         SC = 1,
 
         PR = 2,

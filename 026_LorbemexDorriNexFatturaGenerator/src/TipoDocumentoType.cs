@@ -10,6 +10,8 @@ namespace Lorbemex.DorriNex.FatturaGenerator
     [ComVisible(true)]
     public enum TipoDocumentoType
     {
+        Undefined = 0,
+
         TD01 = 1,
 
         TD02 = 2,

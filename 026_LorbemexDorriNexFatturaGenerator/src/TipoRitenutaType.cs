@@ -10,6 +10,8 @@ namespace Lorbemex.DorriNex.FatturaGenerator
     [ComVisible(true)]
     public enum TipoRitenutaType
     {
+        Null = 0,
+
         RT01 = 1,
 
         RT02 = 2

@@ -10,6 +10,8 @@ namespace Lorbemex.DorriNex.FatturaGenerator
     [ComVisible(true)]
 	public enum TipoScontoMaggiorazioneType
 	{
+        Default = 0,
+
         SC = 1,
 
         MG = 2,

@@ -9,6 +9,8 @@ namespace Lorbemex.DorriNex.FatturaGenerator.Interface
     [ComVisible(true)]
     public enum CondizioniPagamentoType
     {
+        Undefined = 0,
+
         TP01 = 1,
 
         TP02 = 2,

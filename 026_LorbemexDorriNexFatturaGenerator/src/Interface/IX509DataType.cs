@@ -13,6 +13,6 @@ namespace Lorbemex.DorriNex.FatturaGenerator.Interface
     {
         object[] Items { get; set; }
 
-        ItemsChoiceType[] ItemsElementName { get; set; }
+        Lorbemex.DorriNex.FatturaGenerator.Signature.ItemsChoiceType[] ItemsElementName { get; set; }
     }
 }
