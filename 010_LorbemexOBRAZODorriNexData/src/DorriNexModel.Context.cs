@@ -608,7 +608,7 @@ namespace Lorbemex.OBRAZO.DorriNex.Data
         /// is not returned. The result is null when nothing matches. There is no ordering, so if
         /// duplicates exist the row returned is whichever one the database yields first.
         /// </summary>
-        public virtual Task<HUB_Documento> GetDocumentByHubIdAsync(string id, int firmId)
+        public virtual Task<HUB_Documento> GetDocumentByHubIdAsync(System.Guid id, int firmId)
         {
             // Like every query on this context, it must be awaited before another operation starts
             // on the same instance, because a context does not support concurrent operations.

@@ -32,7 +32,7 @@ namespace Lorbemex.OBRAZO.DorriNex.Data
         [ForeignKey("IDExchange")]
         public virtual DocExchange DocExchange { get; set; }
         public string Flusso { get; set; }
-        public string HubID { get; set; }
+        public Nullable<System.Guid> HubID { get; set; }
         public string HubStato { get; set; }
         public bool HubStatoFinale { get; set; }
         public string HubStatoTipoCanale { get; set; }
