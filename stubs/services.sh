@@ -1,0 +1,34 @@
+#!/usr/bin/env bash
+# Avvia (start) o ferma (stop) gli host che sostituiscono quelli della suite:
+#   MariaDB, lo stand-in di SQL Server (stubs/SqlServer, porta $SQLSERVER_PORT, predefinita 14330)
+#   con il catalogo $SQLSERVER_CATALOG (predefinito OBRAZO) ricreato dagli script di db/,
+#   e i valori di registro dell'installazione (stubs/RegistrySetup) che puntano allo stand-in.
+# Richiede la build di Enterprise.sln.
+set -euo pipefail
+root=$(cd "$(dirname "$0")/.." && pwd)
+port=${SQLSERVER_PORT:-14330}
+catalog=${SQLSERVER_CATALOG:-OBRAZO}
+logs=${TMPDIR:-/tmp}
+sqlserver="$root/stubs/SqlServer/bin/Debug/SqlServer.dll"
+
+wait_for() { for _ in $(seq 1 60); do "$@" >/dev/null 2>&1 && return 0; sleep 1; done; echo "non risponde: $*" >&2; return 1; }
+
+case "${1:-start}" in
+start)
+  if ! mysqladmin ping >/dev/null 2>&1; then
+    service mariadb start >/dev/null 2>&1 || (mysqld_safe --user=mysql >"$logs/mariadb.log" 2>&1 &)
+    wait_for mysqladmin ping
+  fi
+  pkill -f "$sqlserver" 2>/dev/null || true
+  nohup dotnet "$sqlserver" "$port" >"$logs/sqlserver-standin.log" 2>&1 &
+  wait_for bash -c "exec 3<>/dev/tcp/127.0.0.1/$port"
+  mysql -e "DROP DATABASE IF EXISTS \`$catalog\`"
+  for f in "$root"/db/*.sql; do
+    dotnet "$sqlserver" --load "$f" --database "$catalog"
+  done
+  mono "$root/stubs/RegistrySetup/bin/Debug/RegistrySetup.exe" --server "127.0.0.1,$port" --catalog "$catalog" --user sa --password sa
+  ;;
+stop)
+  pkill -f "$sqlserver" 2>/dev/null || true
+  ;;
+esac
