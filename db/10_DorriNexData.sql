@@ -1784,10 +1784,11 @@ GO
 -- Stati dei documenti: nomi degli stati dell'hub come li mappa HubStatusHelper (009), più gli
 -- stati locali che i job impostano per id.
 INSERT INTO [HUB_StatoDocumento] ([IDStatoDocumento], [DescrizioneStato]) VALUES
-    (1, N'Pronto per estrazione'), (4, N'Caricato'), (5, N'Registrato'), (6, N'Controllato'),
+    (1, N'Pronto per estrazione'), (3, N'Estratto'), (4, N'Caricato'), (5, N'Registrato'), (6, N'Controllato'),
     (7, N'Scartato'), (8, N'Firmato'), (9, N'A disposizione'), (10, N'Ricevuto'), (11, N'Inviato'),
-    (12, N'A disposizione'), (13, N'Rifiutato'), (14, N'In gestione'), (15, N'Importato'),
+    (13, N'Rifiutato'), (14, N'In gestione'), (15, N'Importato'),
     (16, N'Errore'), (18, N'Accettato'), (19, N'Nessuna risposta'), (20, N'Non recapitato'),
+    (21, N'Scaricato'), (22, N'Conservato'), (23, N'Condiviso'),
     (25, N'Importato manualmente'), (26, N'Validato'), (27, N'Depositato')
 GO
 -- Canali: il testo è il tipo di flusso dell'hub; 1 è il canale SDI, 3 e 4 EMAIL e PEC (011 Hub).

@@ -28,7 +28,7 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapB2BAnagrafica
         /// Pages are requested by index (default 0) with a page size (default 10); a null filter
         /// sends no ids and a last-modified value of 0.
         /// </summary>
-        public async Task<IAziendeResult> ReadAziendeAsync(Model.SvcIdentità identity, AziendaFilter filter = null, Ordinamento tipoOrdinamento = Ordinamento.CodiceFiscale, int recordPerPagina = 10, int numeroPagina = 0)
+        public async Task<IAziendeResult> ReadAziendeAsync(Model.SvcIdentità identity, AziendaFilter filter = null, Ordinamento tipoOrdinamento = Ordinamento.Ascendente, int recordPerPagina = 10, int numeroPagina = 0)
         {
             // Every call carries the caller's identity as the service auth block.
             AnagraficaService.Auth auth = new AnagraficaService.Auth { appName = identity.appName, id = identity.Id, securityToken = identity.SecurityToken };

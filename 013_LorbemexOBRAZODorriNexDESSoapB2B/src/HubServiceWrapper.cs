@@ -45,8 +45,9 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapB2BHub
 
             _clientRead = new HubServiceRead.B2BReadApiPortType_v7Client(
                 new CustomBinding(mtomEncoding, transportHttp), new EndpointAddress(myStringArray[0].ToString()));
+            // A URL without '|' serves both ports.
             _clientWrite = new HubServiceWrite.B2BWriteApiPortType_v7Client(
-                new CustomBinding(mtomEncoding, transportHttpWrite), new EndpointAddress(myStringArray[1].ToString()));
+                new CustomBinding(mtomEncoding, transportHttpWrite), new EndpointAddress(myStringArray[myStringArray.Length - 1].ToString()));
         }
         #endregion
 

@@ -35,7 +35,7 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapDigitalCommLiquidIva
 
         DorriNexDbContext _dbContext;
         SqlConnectionStringBuilder connectionStringBuilder;
-        OleDbConnectionStringBuilder oleDbBuilder;
+        System.Data.Common.DbConnectionStringBuilder oleDbBuilder;
 
         const string rootKeyPath = "Software\\VB and VBA Program Settings";
         const string keyCurrentUserPath = "HKEY_CURRENT_USER";
@@ -515,9 +515,9 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapDigitalCommLiquidIva
             string connectionString = (string)Registry.GetValue(pathMenuSettings, "ConnectionString", null);
 
             connectionStringBuilder = new SqlConnectionStringBuilder();
-            oleDbBuilder = new OleDbConnectionStringBuilder(connectionString);
+            oleDbBuilder = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = connectionString };
 
-            connectionStringBuilder.DataSource = oleDbBuilder.DataSource;
+            connectionStringBuilder.DataSource = (string)oleDbBuilder["Data Source"];
             connectionStringBuilder.InitialCatalog = oleDbBuilder["Initial Catalog"].ToString();
 
             if ((string)Registry.GetValue(pathMenuSettings, "TrustedConnection", null) != "0")

@@ -27,6 +27,11 @@ namespace System
             : base(() => Task.FromResult(valueFactory))
         {
         }
+
+        /// <summary>
+        /// Lets callers write await lazy instead of await lazy.Value.
+        /// </summary>
+        public System.Runtime.CompilerServices.TaskAwaiter<T> GetAwaiter() { return Value.GetAwaiter(); }
     }
 
 }

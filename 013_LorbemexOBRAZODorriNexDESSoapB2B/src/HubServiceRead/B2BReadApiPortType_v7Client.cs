@@ -149,6 +149,8 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapB2BHub.HubServiceRead {
         System.Threading.Tasks.Task<listChangesFromResponse> listChangesFromAsync(listChangesFrom request);
     }
 
+    // The Task-based calls run the sync operation on the thread pool, because Mono's WCF client
+    // does not read the reply of a Task-based operation.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -199,7 +201,7 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapB2BHub.HubServiceRead {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<downloadFilesResponse> downloadFilesAsync(downloadFiles request) {
-            return base.Channel.downloadFilesAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.downloadFiles(request));
         }
         
         /// <remarks/>
@@ -249,7 +251,7 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapB2BHub.HubServiceRead {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<listFilesResponse> listFilesAsync(listFiles request) {
-            return base.Channel.listFilesAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.listFiles(request));
         }
         
         /// <remarks/>
@@ -278,7 +280,7 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapB2BHub.HubServiceRead {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<listChangesFromResponse> listChangesFromAsync(listChangesFrom request) {
-            return base.Channel.listChangesFromAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.listChangesFrom(request));
         }
     }
 }

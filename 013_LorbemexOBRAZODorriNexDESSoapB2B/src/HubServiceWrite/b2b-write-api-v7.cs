@@ -123,6 +123,8 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapB2BHub.HubServiceWrite
         }
     }
 
+    // The Task-based calls run the sync operation on the thread pool, because Mono's WCF client
+    // does not read the reply of a Task-based operation.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     internal class B2BWriteApiPortType_v7Client : System.ServiceModel.ClientBase<B2BWriteApiPortType_v7>, B2BWriteApiPortType_v7
@@ -170,7 +172,7 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapB2BHub.HubServiceWrite
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<acceptFilesResponse> B2BWriteApiPortType_v7.acceptFilesAsync(acceptFiles request)
         {
-            return base.Channel.acceptFilesAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.acceptFiles(request));
         }
 
         public System.Threading.Tasks.Task<acceptFilesResponse> acceptFilesAsync(Auth auth, Reason[] reasons)
@@ -199,7 +201,7 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapB2BHub.HubServiceWrite
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<rejectFilesResponse> B2BWriteApiPortType_v7.rejectFilesAsync(rejectFiles request)
         {
-            return base.Channel.rejectFilesAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.rejectFiles(request));
         }
 
         public System.Threading.Tasks.Task<rejectFilesResponse> rejectFilesAsync(Auth auth, Reason[] reasons)
@@ -228,7 +230,7 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapB2BHub.HubServiceWrite
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<confirmDownloadsResponse> B2BWriteApiPortType_v7.confirmDownloadsAsync(confirmDownloads request)
         {
-            return base.Channel.confirmDownloadsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.confirmDownloads(request));
         }
 
         public System.Threading.Tasks.Task<confirmDownloadsResponse> confirmDownloadsAsync(Auth auth, string[] hubIds)
@@ -259,7 +261,7 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapB2BHub.HubServiceWrite
 
         public System.Threading.Tasks.Task<uploadFilesResponse> uploadFilesAsync(uploadFiles request)
         {
-            return base.Channel.uploadFilesAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.uploadFiles(request));
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -307,7 +309,7 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapB2BHub.HubServiceWrite
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<sendActionResponse> B2BWriteApiPortType_v7.sendActionAsync(sendAction request)
         {
-            return base.Channel.sendActionAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.sendAction(request));
         }
 
         public System.Threading.Tasks.Task<sendActionResponse> sendActionAsync(Auth auth, string hubId, string action, Entry[] extraData)
@@ -339,7 +341,7 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapB2BHub.HubServiceWrite
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<shareFileResponse> B2BWriteApiPortType_v7.shareFileAsync(shareFile request)
         {
-            return base.Channel.shareFileAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.shareFile(request));
         }
 
         public System.Threading.Tasks.Task<shareFileResponse> shareFileAsync(Auth auth, string hubId, string availableToId)

@@ -81,7 +81,7 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
                 catch (Exception ex)
                 {
                     // The warning always carries the empty Guid, because idDoc is never assigned.
-                    await _activityHistoryWriter.WriteWarningAsync(ActivityHistoryMessages.ArchiviaCCTDocumentoCompletatoConErrore, idDoc, new object[] { });
+                    await _activityHistoryWriter.WriteWarningAsync(ActivityHistoryMessages.ArchiviaCCTDocumentoCompletatoConErrore, idDoc, new object[] { ex.Message });
                     _Logger.Warn(ex, string.Format("Errore durante l'archiviazione in CCT del documento con Agyo ID {0}.", svcDoc.HubId));
                 }
             }

@@ -38,6 +38,8 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
             _dbContextUowFactory = dbContextUowFactory;
             try
             {
+                _stateAction.Add("CARICATO", args => _sm.Fire(HubStateMachineEvents.OnDocumentoCaricato, args));
+                _stateAction.Add("FIRMATO", args => OnHubDocumentoControllato(args));
                 _stateAction.Add("REGISTRATO", args => OnHubDocumentoRegistrato(args));
                 _stateAction.Add("CONTROLLATO", args => OnHubDocumentoControllato(args));
                 _stateAction.Add("SCARTATO", args => OnHubDocumentoScartato(args));
@@ -397,7 +399,7 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
 
             _sm.Start();
 
-            // The remote status string must be one of the seventeen keys registered in the
+            // The remote status string must be one of the nineteen keys registered in the
             // constructor; any other value throws KeyNotFoundException before anything is saved or
             // logged.
             _stateAction[args.RemoteDocumentStatus].Invoke(args);

@@ -36,7 +36,7 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
 
         private const int TipoTrasferimento_Ricezione = 2;
         private const int StatoDocumento_Ricevuto = 10;
-        private const int StatoDocumento_ADisposizione = 12;
+        private const int StatoDocumento_ADisposizione = 9;
         IAuthenticationInfo _authInfo;
 
         public DownloadJob(IActivityHistoryWriter activityHistoryWriter, IHub hub, DorriNexDbContext dbContext)
@@ -65,7 +65,7 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
             await _Hub.DownloadDocumentsAsync(identity, hubIds, token);
 
             // Receipt is confirmed only when the configuration enables it; otherwise the documents
-            // stay in state 12.
+            // stay in state 9.
             if (authInfo.ConfermaAutomatica)
                 await ConfirmDocuments(authInfo, hubIds, firmId, token); 
 
@@ -359,7 +359,7 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
 
             hubDocumento.HubStato = remoteDocument.HubStatus.Name;
             hubDocumento.HubStatoFinale = HubStatusHelper.IsHubStatusFinal(remoteDocument.HubStatus.Name);
-            // Always reset to 12, which clears state 10 set by an earlier confirmation.
+            // Always reset to 9, which clears state 10 set by an earlier confirmation.
             hubDocumento.IDStatoDocumento = StatoDocumento_ADisposizione;
             hubDocumento.RecipientID = remoteDocument.Recipient;
             hubDocumento.SenderID = remoteDocument.Sender;

@@ -31,7 +31,10 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
 			{ "NESSUNA_RISPOSTA", false },
 			{ "NON_RECAPITATO", false },
             { "VALIDATO", false },
-            { "DEPOSITATO", true }
+            { "DEPOSITATO", true },
+            { "SCARICATO", false },
+            { "CONSERVATO", true },
+            { "CONDIVISO", false }
 		};
 
 		/// <summary>
@@ -55,7 +58,10 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
 			{ "NESSUNA_RISPOSTA",	19 },	
 			{ "NON_RECAPITATO",		20 },	
             { "VALIDATO",		26 },	
-            { "DEPOSITATO",     27 }	
+            { "DEPOSITATO",     27 },
+            { "SCARICATO",      21 },
+            { "CONSERVATO",     22 },
+            { "CONDIVISO",      23 }
 		};
 
 		/// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Security.Principal;
 using System.Threading;
 using Lorbemex.OBRAZO.DorriNex.DES;
-using Lorbemex.OBRAZO.DorriNex.DES.EFatturaService;
 
 namespace Lorbemex.OBRAZO.DorriNex.Jobs
 {

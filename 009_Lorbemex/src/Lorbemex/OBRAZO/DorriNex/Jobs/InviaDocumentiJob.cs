@@ -26,7 +26,7 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
         // ID dello stato documento "RICEVUTO"
         private const int StatoDocumento_Ricevuto = 10;
         // ID dello stato documento "A DISPOSIZIONE"
-        private const int StatoDocumento_ADisposizione = 12;
+        private const int StatoDocumento_ADisposizione = 9;
         // Id Azienda scelta nel form
         private int _firmId;
 

@@ -6,6 +6,11 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
     public enum TipoSincronizzazione
     {
         Clienti = 1,
-        Fornitori = 2
+        Fornitori = 2,
+        Totale = 3,
+        Anagrafica = 4,
+        Verifica = 5,
+        Cliente = Clienti,
+        Fornitore = Fornitori
     }
 }
