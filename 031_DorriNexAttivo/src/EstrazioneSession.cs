@@ -7,15 +7,9 @@ using System.Threading.Tasks;
 using Autofac;
 using Lorbemex.OBRAZO.DorriNex;
 using Lorbemex.OBRAZO.DorriNex.Configuration;
-using Lorbemex.OBRAZO.DorriNex.Constants;
-using Lorbemex.OBRAZO.DorriNex.Errors.Parsing;
 using Lorbemex.OBRAZO.DorriNex.Jobs;
-using Lorbemex.OBRAZO.DorriNex.Persistence;
-using Lorbemex.OBRAZO.DorriNex.Records;
-using Lorbemex.OBRAZO.DorriNex.Utilities;
 using Lorbemex.OBRAZO.DorriNex.Validation;
 using Lorbemex.OBRAZO.DorriNex.Data;
-using Lorbemex.OBRAZO.UtilityGenerale;
 using System.Data.Entity;
 
 namespace DorriNexAttivo

@@ -1,3 +1,4 @@
+using System;
 using Lorbemex.OBRAZO.DorriNex.Data;
 using Lorbemex.OBRAZO.DorriNex.Jobs;
 using System.Data.Entity;

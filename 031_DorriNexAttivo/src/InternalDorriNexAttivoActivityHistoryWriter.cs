@@ -1,7 +1,5 @@
 using Lorbemex.OBRAZO.DorriNex;
-using Lorbemex.OBRAZO.DorriNex.ActivityHistory.Constants;
 using Lorbemex.OBRAZO.DorriNex.Configuration;
-using Lorbemex.OBRAZO.DorriNex.Constants;
 using System;
 using System.Threading.Tasks;
 

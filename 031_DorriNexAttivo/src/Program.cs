@@ -103,7 +103,8 @@ namespace DorriNexAttivo
             builder.RegisterType<DownloadMessagesJob>().As<IDownloadMessagesJob>();
             builder.RegisterType<DownloadFepaJob>().As<IDownloadFepaJob>();
             builder.RegisterType<EstrazioneSession>().AsSelf().WithParameter(new NamedParameter("idAzienda", options.IDAzienda));
-            builder.RegisterType<CaricamentoSession>().AsSelf().WithParameter(new NamedParameter("idAzienda", options.IDAzienda));
+            builder.RegisterType<CaricamentoSession>().AsSelf().WithParameter(new NamedParameter("idAzienda", options.IDAzienda))
+                                                           .WithParameter(new NamedParameter("idFileCSV", options.ImportFileCSV));
             builder.RegisterType<CambioStatoSession>().AsSelf().WithParameter(new NamedParameter("idAzienda", options.IDAzienda));
             builder.RegisterType<ScaricamentoMessaggiSession>().AsSelf().WithParameter(new NamedParameter("idAzienda", options.IDAzienda));
             builder.RegisterType<ScaricamentoFepaSession>().AsSelf();
@@ -116,17 +117,18 @@ namespace DorriNexAttivo
 
         private static int Main(string[] args)
         {
-            var options = new CommandLineOptions();
+            CommandLineOptions options = null;
+            var parserResult = Parser.Default.ParseArguments<CommandLineOptions>(args).WithParsed(o => options = o);
 
             // Parse errors exit with 1. The parser has already reported them.
-            if (!Parser.Default.ParseArguments(args, options))
+            if (parserResult.Tag == ParserResultType.NotParsed)
             {
                 return 1;
             }
 
             if (!options.ProcessIsValid)
             {
-                Console.WriteLine(HelpText.AutoBuild(options));
+                Console.WriteLine(HelpText.AutoBuild(parserResult, h => h, e => e));
                 return 1;
             }
 
@@ -134,16 +136,15 @@ namespace DorriNexAttivo
             _container = BuildContainer(options);
 
             var contextFactory = _container.Resolve<IDbContextFactory<DorriNexDbContext>>();
-            // FirstOrDefault returns null when the row is missing, and then the dereferences below
-            // throw before any job runs.
+            // FirstOrDefault returns null when the row is missing; a missing row counts as not set.
             var componente = contextFactory.DbContext.ComponenteSwAbilitata.Where(c => c.NomeCompSW == "DORRINEX___").FirstOrDefault();
             var setting = contextFactory.DbContext.HUB_Configurazione.Where(c => c.IDAzienda == options.IDAzienda).FirstOrDefault();
             // AttivaDebug only decides whether a bypassed run waits for Enter before exiting.
-            bool bSetting = setting.AttivaDebug;
+            bool bSetting = setting != null && setting.AttivaDebug;
 
             // The module counts as enabled only when the licence count is greater than zero.
             // Otherwise the process exits with -1 and does no work.
-            bool bAbilitato = componente.NumeroLicenze > 0;
+            bool bAbilitato = componente != null && componente.NumeroLicenze > 0;
             if (!bAbilitato)
             {
                 var productVersion = ((System.Reflection.AssemblyProductAttribute)System.Attribute.GetCustomAttribute(System.Reflection.Assembly.GetExecutingAssembly(), typeof(System.Reflection.AssemblyProductAttribute), false)).Product;

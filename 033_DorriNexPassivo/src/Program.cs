@@ -76,6 +76,7 @@ namespace DorriNexPassivo
             builder.RegisterType<Hub>().As<IHub>();
             builder.RegisterType<DocumentiADisposizioneJob>().As<IDocumentiADisposizioneJob>();
             builder.RegisterType<DownloadJob>().As<IDownloadJob>();
+            builder.RegisterType<InviaDocumentiJob>().As<IInviaDocumentiJob>();
             builder.RegisterType<ImportazioneJob>().As<IImportazioneJob>();
             builder.RegisterType<ArchiviaCCTDocumentoJob>().As<IArchiviaCCTDocumentoJob>();
             // idAzienda is passed by name, so the constructor parameter must keep that exact name.
@@ -91,9 +92,9 @@ namespace DorriNexPassivo
 
         private static int Main(string[] args)
         {
-            var options = new CommandLineOptions();
+            CommandLineOptions options = null;
 
-            if (Parser.Default.ParseArguments(args, options))
+            if (Parser.Default.ParseArguments<CommandLineOptions>(args).WithParsed(o => options = o).Tag == ParserResultType.Parsed)
             {
                 Logger.Debug("Options|{0}", options);
                 _container = BuildContainer(options);
