@@ -33,10 +33,10 @@ namespace Lorbemex.LorvaRex.ComProvisioning
 
             if (connString != "")
             {
-                var conn = new OleDbConnectionStringBuilder(connString);
+                var conn = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = connString };
 
                 var jobBackupManagement = new JobBackupManagement();
-                jobBackupManagement.ServerName = conn.DataSource;
+                jobBackupManagement.ServerName = (string)conn["Data Source"];
                 // Only server and catalog come from the saved string, which is expected to name an
                 // Initial Catalog.
                 jobBackupManagement.DatabaseName = (string)conn["Initial Catalog"];

@@ -70,10 +70,10 @@ namespace Lorbemex.LorvaRex.ComProvisioning
 
             if (connString != "")
             {
-                var conn = new OleDbConnectionStringBuilder(connString);
+                var conn = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = connString };
                 // Only server and catalog are carried over from the OLE DB string. Provider and
                 // any saved credentials are dropped, and the login comes from the caller.
-                connBuilder.DataSource = conn.DataSource;
+                connBuilder.DataSource = (string) conn["Data Source"];
                 connBuilder.InitialCatalog = (string) conn["Initial Catalog"];
                 // When IntegratedSecurity is true, SqlClient uses Windows authentication and
                 // ignores the user name and password set below.
@@ -111,8 +111,8 @@ namespace Lorbemex.LorvaRex.ComProvisioning
 
             if (connString != "")
             {
-                var conn = new OleDbConnectionStringBuilder(connString);
-                connBuilder.DataSource = conn.DataSource;
+                var conn = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = connString };
+                connBuilder.DataSource = (string) conn["Data Source"];
                 connBuilder.InitialCatalog = (string)conn["Initial Catalog"];
                 connBuilder.IntegratedSecurity = isTrustedConnection;
                 connBuilder.UserID = userName;
@@ -149,8 +149,8 @@ namespace Lorbemex.LorvaRex.ComProvisioning
 
             if (connString != "")
             {
-                var conn = new OleDbConnectionStringBuilder(connString);
-                connBuilder.DataSource = conn.DataSource;
+                var conn = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = connString };
+                connBuilder.DataSource = (string) conn["Data Source"];
                 connBuilder.InitialCatalog = (string)conn["Initial Catalog"];
                 connBuilder.IntegratedSecurity = isTrustedConnection;
                 connBuilder.UserID = userName;
@@ -187,8 +187,8 @@ namespace Lorbemex.LorvaRex.ComProvisioning
 
             if (connString != "")
             {
-                var conn = new OleDbConnectionStringBuilder(connString);
-                connBuilder.DataSource = conn.DataSource;
+                var conn = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = connString };
+                connBuilder.DataSource = (string) conn["Data Source"];
                 connBuilder.InitialCatalog = (string)conn["Initial Catalog"];
                 connBuilder.IntegratedSecurity = isTrustedConnection;
                 connBuilder.UserID = userName;
@@ -201,7 +201,7 @@ namespace Lorbemex.LorvaRex.ComProvisioning
             {
                 return ProvisioningSystem.VerifyContract(connection,
                     typeof(OBRAZOProvisioningManager), typeof(OBRAZOProvisioningInfo), ref tsID,
-                    ref tsPassword, out message);
+                    ref tsPassword, GDPRModuleEnabled(ref userName, ref password, ref isTrustedConnection), out message);
             }
         }
     }

@@ -93,6 +93,9 @@ namespace Lorbemex.Provisioning
 
 		private void SetFullControlForUsers(string path)
 		{
+			// Mono has no file ACLs on Unix: there the file keeps the rights the system gives it.
+			if (Environment.OSVersion.Platform == PlatformID.Unix)
+				return;
 			// Grant access to the file
 			FileSystemAccessRule rule = new FileSystemAccessRule(
 				"Users",

@@ -30,6 +30,7 @@ static class Program
             menu.SetValue("LASTUSER", o["user"]);
             menu.SetValue("LastUserPWD", Xor150(o["password"]));
             menu.SetValue("Path", o["path"]);
+            menu.SetValue("PATH", o["path"]);   // letto anche in maiuscolo (007, 029); il registro di Mono distingue
         }
         if (o.ContainsKey("gestore"))
             using (var gestore = Registry.CurrentUser.CreateSubKey(root + @"\" + o["gestore"]))
