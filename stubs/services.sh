@@ -2,14 +2,18 @@
 # Avvia (start) o ferma (stop) gli host che sostituiscono quelli della suite:
 #   MariaDB, lo stand-in di SQL Server (stubs/SqlServer, porta $SQLSERVER_PORT, predefinita 14330)
 #   con il catalogo $SQLSERVER_CATALOG (predefinito OBRAZO) ricreato dagli script di db/,
-#   e i valori di registro dell'installazione (stubs/RegistrySetup) che puntano allo stand-in.
+#   i valori di registro dell'installazione (stubs/RegistrySetup) che puntano allo stand-in,
+#   e lo stand-in dei servizi web (stubs/WebServices, HTTPS su 127.0.0.1:$WEBSERVICES_PORT, predefinita 8443)
+#   con il suo certificato reso attendibile (stubs/WebServices/make-cert.sh).
 # Richiede la build di Enterprise.sln.
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
 port=${SQLSERVER_PORT:-14330}
 catalog=${SQLSERVER_CATALOG:-OBRAZO}
 logs=${TMPDIR:-/tmp}
+wsport=${WEBSERVICES_PORT:-8443}
 sqlserver="$root/stubs/SqlServer/bin/Debug/SqlServer.dll"
+webservices="$root/stubs/WebServices/bin/Debug/WebServices.dll"
 
 wait_for() { for _ in $(seq 1 60); do "$@" >/dev/null 2>&1 && return 0; sleep 1; done; echo "non risponde: $*" >&2; return 1; }
 
@@ -27,8 +31,13 @@ start)
     dotnet "$sqlserver" --load "$f" --database "$catalog"
   done
   mono "$root/stubs/RegistrySetup/bin/Debug/RegistrySetup.exe" --server "127.0.0.1,$port" --catalog "$catalog" --user sa --password sa
+  bash "$root/stubs/WebServices/make-cert.sh" >/dev/null
+  pkill -f "$webservices" 2>/dev/null || true
+  nohup dotnet "$webservices" "$wsport" >"$logs/webservices-standin.log" 2>&1 &
+  wait_for bash -c "exec 3<>/dev/tcp/127.0.0.1/$wsport"
   ;;
 stop)
   pkill -f "$sqlserver" 2>/dev/null || true
+  pkill -f "$webservices" 2>/dev/null || true
   ;;
 esac
