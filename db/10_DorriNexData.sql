@@ -20,6 +20,7 @@ CREATE TABLE [AllegatoPerOggettoXDocExchange] (
 GO
 CREATE TABLE [Anagrafica] (
     [IDAnagrafica] int NOT NULL PRIMARY KEY,
+    [IDValuta] int NULL,
     [Anagrafica] varchar(255) NULL,
     [Nome] varchar(40) NULL,
     [CodiceFiscale] varchar(20) NULL,

@@ -12,17 +12,17 @@ namespace Lorbemex.OBRAZO.TustenaCRM
 		{
 			SqlConnectionStringBuilder objSldSourceBuilder = new SqlConnectionStringBuilder(sqlConnectionString);
 
-			System.Data.OleDb.OleDbConnectionStringBuilder objOleDbBuilder = new System.Data.OleDb.OleDbConnectionStringBuilder();
-			objOleDbBuilder.DataSource = objSldSourceBuilder.DataSource;
+			System.Data.Common.DbConnectionStringBuilder objOleDbBuilder = new System.Data.Common.DbConnectionStringBuilder();
+			objOleDbBuilder["Data Source"] = objSldSourceBuilder.DataSource;
 			objOleDbBuilder["Initial Catalog"] = objSldSourceBuilder.InitialCatalog;
-			objOleDbBuilder.Provider = "SQLOLEDB.1";
+			objOleDbBuilder["Provider"] = "SQLOLEDB.1";
 			// Only SQL logins carry credentials. PersistSecurityInfo keeps the password readable
 			// from the resulting connection string.
 			if (!objSldSourceBuilder.IntegratedSecurity)
 			{
 				objOleDbBuilder["User ID"] = objSldSourceBuilder.UserID;
 				objOleDbBuilder["Password"] = objSldSourceBuilder.Password;
-				objOleDbBuilder.PersistSecurityInfo = true;
+				objOleDbBuilder["Persist Security Info"] = true;
 			}
 			else 
 			{

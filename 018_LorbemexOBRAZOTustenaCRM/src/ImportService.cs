@@ -140,7 +140,9 @@ namespace Lorbemex.OBRAZO.TustenaCRM
                             DmtIE.Configuration config = new DmtIE.Configuration();
                             config.Connection = connection;
 
-                            Type objIEType = Type.GetTypeFromProgID(testata.NomeClasseOggetto);
+                            // Where COM activation is missing (Mono), a class of the DmtIE assembly carrying the same
+                            // ProgId stands for the registered component.
+                            Type objIEType = typeof(IObjectIE).Assembly.GetTypes().FirstOrDefault(t => t.GetCustomAttributes(typeof(System.Runtime.InteropServices.ProgIdAttribute), false).Cast<System.Runtime.InteropServices.ProgIdAttribute>().Any(p => p.Value == testata.NomeClasseOggetto)) ?? Type.GetTypeFromProgID(testata.NomeClasseOggetto);
 
                             // The as cast yields null if the ProgID does not implement IObjectIE,
                             // and the next line then throws, which ends the whole run.

@@ -374,6 +374,12 @@ sealed class SqlRewriter
         Silent = false;
         ddl = t[0].Is("CREATE", "ALTER");
         if (t[0].Is("CREATE") && At(t, 1).Is("TABLE")) return CreateTable(t);
+        if (t[0].Is("CREATE") && At(t, 1).Is("PROCEDURE", "PROC"))
+        {
+            // "CREATE PROCEDURE name AS statement" (without parameters) is "CREATE PROCEDURE name() statement"
+            int body = Enumerable.Range(2, t.Count - 2).First(j => t[j].Is("AS"));
+            return $"CREATE PROCEDURE {Name(t[2..body].Where(x => x.Kind != K.Dot).ToList())}() {Render(t, body + 1, t.Count, out _, true)}";
+        }
         if (t[0].Is("DELETE") && !Enumerable.Range(0, t.Count).Any(j => t[j].Is("FROM") && t.Take(j).Count(x => x.Kind == K.LP) == t.Take(j).Count(x => x.Kind == K.RP)))
         {
             // T-SQL's "DELETE t WHERE ..." is "DELETE FROM t WHERE ..." in MariaDB

@@ -9,6 +9,7 @@ namespace Lorbemex.OBRAZO.TustenaCRM.Model
 	/// <summary>
 	/// Per-company import settings, one row for each company processed in every cycle.
 	/// </summary>
+	[Table("GT_ConfigurazioneAzienda")]
 	public class GT_ConfigurazioneAzienda
 	{
 

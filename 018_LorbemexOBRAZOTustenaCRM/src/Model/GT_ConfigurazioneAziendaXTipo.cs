@@ -8,6 +8,7 @@ namespace Lorbemex.OBRAZO.TustenaCRM.Model
 	/// <summary>
 	/// Child row of a company configuration, linked through IDGT_ConfigurazioneAzienda.
 	/// </summary>
+	[Table("GT_ConfigurazioneAziendaXTipo")]
 	public class GT_ConfigurazioneAziendaXTipo
 	{
         [Key]

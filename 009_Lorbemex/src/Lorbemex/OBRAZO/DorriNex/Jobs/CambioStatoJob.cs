@@ -417,7 +417,7 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
 
             args.Document.HubStatoTipoCanale = e.RemoteDocument.ExtStatusId;
 
-            args.Document.TimestampHubStatoTipoCanale = e.RemoteDocument.ExtStatusTimestamp;
+            args.Document.TimestampHubStatoTipoCanale = e.RemoteDocument.ExtStatusTimestampSpecified ? e.RemoteDocument.ExtStatusTimestamp : (DateTime?)null;
 
             // Imposta lo stato corrente in base all'ultimo stato registrato in hub
             args.Document.IDStatoDocumento = HubStatusHelper.FromHubStatusToStatoDocumento(args.RemoteDocumentStatus);
