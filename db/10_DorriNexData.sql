@@ -37,14 +37,24 @@ CREATE TABLE [Anagrafica] (
     [Referente] varchar(40) NULL,
     [Annotazioni] varchar(255) NULL,
     [CodiceUfficioPA] varchar(6) NULL,
-    [HubID] nvarchar(max) NULL
+    [HubID] nvarchar(max) NULL,
+    [IDComune] int NULL,
+    [IDNazione] int NULL,
+    [IDCategoriaAnagrafica] int NULL
 )
 GO
 CREATE TABLE [AnagraficaPerTipo] (
     [IDAnagrafica] int NOT NULL,
     [IDTipoAnagrafica] int NOT NULL,
     [IDAzienda] int NOT NULL,
-    PRIMARY KEY ([IDAnagrafica], [IDTipoAnagrafica], [IDAzienda])
+    PRIMARY KEY ([IDAnagrafica], [IDTipoAnagrafica], [IDAzienda]),
+    [Codice] varchar(40) NULL,
+    [IDCategoriaAnagrafica] int NULL,
+    [IDRaggruppamentoFatturato] int NULL,
+    [IDPagamento] int NULL,
+    [IDZona] int NULL,
+    [BloccoEmissioneDoc] int NOT NULL DEFAULT 0,
+    [VirtualDelete] int NOT NULL DEFAULT 0
 )
 GO
 CREATE TABLE [AswIva] (
@@ -56,7 +66,8 @@ CREATE TABLE [AttivitaAzienda] (
     [IDAzienda] int NOT NULL,
     [AttivitaAzienda] varchar(40) NULL,
     [CodiceEORI] varchar(20) NULL,
-    [NormativaReverseCharge] varchar(255) NULL
+    [NormativaReverseCharge] varchar(255) NULL,
+    [VirtualDelete] int NOT NULL DEFAULT 0
 )
 GO
 CREATE TABLE [Azienda] (
@@ -71,12 +82,16 @@ CREATE TABLE [Azienda] (
     [NumIscrRegistroSocieta2] varchar(40) NULL,
     [NumAttoCostitutivo] varchar(40) NULL,
     [OrganoAmministrativo] varchar(40) NULL,
-    [CapitaleSociale] decimal(28,13) NULL
+    [CapitaleSociale] decimal(28,13) NULL,
+    [VirtualDelete] int NOT NULL DEFAULT 0
 )
 GO
 CREATE TABLE [ComponenteSwAbilitata] (
     [NomeCompSW] nvarchar(40) NOT NULL PRIMARY KEY,
-    [NumeroLicenze] int NOT NULL
+    [NumeroLicenze] int NOT NULL,
+    [Descrizione] nvarchar(255) NULL,
+    [Visibile] bit NOT NULL DEFAULT 0,
+    [FeatureKey] nvarchar(255) NULL
 )
 GO
 CREATE TABLE [Comune] (
@@ -414,7 +429,12 @@ GO
 CREATE TABLE [Release] (
     [IDRelease] int NOT NULL PRIMARY KEY,
     [Release] nvarchar(40) NULL,
-    [Data] datetime NOT NULL
+    [Data] datetime NOT NULL,
+    [Note] varchar(255) NULL,
+    [DBUPEseguito] bit NOT NULL DEFAULT 0,
+    [UpdatesVersion] varchar(40) NULL,
+    [UrlServicePack] varchar(255) NULL,
+    [UrlUpdates] varchar(255) NULL
 )
 GO
 CREATE TABLE [Sezionale] (
@@ -498,7 +518,17 @@ CREATE TABLE [Utente] (
     [BloccaDocsXFiliale] bit NOT NULL DEFAULT 0,
     [Password] varchar(255) NULL,
     [AutentificaNT] bit NOT NULL DEFAULT 0,
-    [Dominio] varchar(255) NULL
+    [Dominio] varchar(255) NULL,
+    [NoReportVendite] int NOT NULL DEFAULT 0,
+    [NoReportAcquisti] int NOT NULL DEFAULT 0,
+    [NoReportContabili] int NOT NULL DEFAULT 0,
+    [DisabilitaCosti] int NOT NULL DEFAULT 0,
+    [NoGrafici] int NOT NULL DEFAULT 0,
+    [AccountDataFineValidita] datetime NULL,
+    [AccountBloccato] bit NOT NULL DEFAULT 0,
+    [AccountObbligoCambioPassword] bit NOT NULL DEFAULT 0,
+    [TeamSystemID] varchar(255) NULL,
+    [TeamSystemPassword] varchar(255) NULL
 )
 GO
 CREATE TABLE [ValoriOggettoPerTipo0004] (

@@ -48,26 +48,36 @@ CREATE TABLE [GT_ConfigurazioneAziendaXTipo] (
 GO
 CREATE TABLE [Valuta] (
     [IDValuta] int NOT NULL PRIMARY KEY,
-    [Valuta] varchar(40) NULL
+    [Valuta] varchar(40) NULL,
+    [Simbolo] varchar(10) NULL
 )
 GO
 CREATE TABLE [Esercizio] (
     [IDEsercizio] int NOT NULL PRIMARY KEY,
     [IDAzienda] int NOT NULL,
-    [IDTipoEsercizio] int NOT NULL
+    [IDTipoEsercizio] int NOT NULL,
+    [Esercizio] varchar(40) NULL,
+    [DataInizio] datetime NULL,
+    [DataFine] datetime NULL,
+    [VirtualDelete] int NOT NULL DEFAULT 0
 )
 GO
 CREATE TABLE [PianoDeiConti] (
     [IDPianoDeiConti] int NOT NULL PRIMARY KEY,
     [IDEsercizio] int NOT NULL,
-    [TipoPDC] int NOT NULL
+    [TipoPDC] int NOT NULL,
+    [PianoDeiConti] varchar(40) NULL
 )
 GO
 CREATE TABLE [ElementoPDC] (
     [IDElementoPDC] int NOT NULL PRIMARY KEY,
     [IDPianoDeiConti] int NOT NULL,
     [IDTipoConto] int NOT NULL,
-    [CodificaCompleta] varchar(40) NULL
+    [CodificaCompleta] varchar(40) NULL,
+    [IDContoPDC] int NULL,
+    [Codifica] varchar(40) NULL,
+    [ElementoPDC] varchar(255) NULL,
+    [IDElementoPDCPadre] int NULL
 )
 GO
 -- Esportazione verso il CRM: segna con la data dell'esportazione le testate del CRM

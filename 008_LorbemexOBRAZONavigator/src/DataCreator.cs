@@ -1,7 +1,5 @@
 using System;
 using DevExpress.Xpo;
-using Lorbemex.OBRAZO.Azienda;
-using Lorbemex.OBRAZO.Navigator.DM;
 using DevExpress.Xpo.DB;
 
 namespace Lorbemex.OBRAZO.Navigator

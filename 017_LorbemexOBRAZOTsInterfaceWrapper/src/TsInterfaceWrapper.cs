@@ -35,7 +35,7 @@ namespace Lorbemex.Obrazo.TsInterfaceWrapper
 
         public Task<string> SendMessageAsync(string headMessage, string bodyMessage, string MAC)
         {
-            return _client.SendMessageAsync(headMessage, bodyMessage, MAC);
+            return Task.Run(() => _client.SendMessage(headMessage, bodyMessage, MAC));
         }
     }
 }

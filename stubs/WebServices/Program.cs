@@ -1,5 +1,7 @@
 // Stand-in for the DorriNex web services: hub read v7 and write v7, anagrafica v3, e-fattura v1,
-// auth v1, messages v1, Liquidazione IVA v2, the FSM10 conversion REST call and TsInterface.
+// auth v1, messages v1, Liquidazione IVA v2, the FSM10 conversion REST call and TsInterface;
+// the Reviso REST service under /reviso and /reviso/test (Reviso.cs, data/reviso.json);
+// the CCT user-authentication and file-transfer SOAP services under /cct (Cct.cs).
 // HTTPS on 127.0.0.1 only.
 //
 //   WebServices [PORT] [--cert server.pem --key server.key | --cert server.pfx [--password P]]
@@ -82,6 +84,8 @@ var services = new Services(State.Load(stateFile), data);
 app.MapGet("/", () => "DorriNex web services stand-in: POST SOAP to any path, POST /fsm10/convert, GET /liquidazione/v2/ricevute/{hubId}\n");
 app.MapPost("/fsm10/convert", services.ConvertFsm10);
 app.MapGet("/liquidazione/v2/ricevute/{hubId}", services.Ricevuta);
+new Reviso(data).Map(app);
+new Cct().Map(app);
 app.MapPost("/{**path}", services.Soap);
 Console.WriteLine($"DorriNex web services stand-in on https://127.0.0.1:{port}/");
 app.Run();

@@ -32,6 +32,7 @@ namespace Lorbemex.Rss.Client.Tests
                 var bytes = Encoding.UTF8.GetBytes(body);
                 ctx.Response.StatusCode = status;
                 ctx.Response.ContentType = "application/rss+xml";
+                ctx.Response.ContentLength64 = bytes.Length;
                 ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
                 ctx.Response.Close();
                 listener.Stop();
