@@ -516,3 +516,10 @@ CREATE TABLE [TasksTaskSubCategories] (
     PRIMARY KEY ([Tasks], [TaskSubCategories])
 )
 GO
+-- Semafori del menu: chi ha aperto che cosa e da quale macchina (029 ModuleLegacy).
+CREATE TABLE [Semaforo] (
+    [IDUtente] int NOT NULL,
+    [IDTipoOggetto] int NOT NULL,
+    [MachineID] varchar(255) NOT NULL
+)
+GO

@@ -2,7 +2,8 @@
 # Avvia (start) o ferma (stop) gli host che sostituiscono quelli della suite:
 #   MariaDB, lo stand-in di SQL Server (stubs/SqlServer, porta $SQLSERVER_PORT, predefinita 14330)
 #   con il catalogo $SQLSERVER_CATALOG (predefinito OBRAZO) ricreato dagli script di db/,
-#   i valori di registro dell'installazione (stubs/RegistrySetup) che puntano allo stand-in,
+#   i valori di registro dell'installazione (stubs/RegistrySetup) che puntano allo stand-in, con la cartella
+#   dei programmi (PATH) dove stubs/LegacyExe prende il nome degli eseguibili della suite,
 #   e lo stand-in dei servizi web (stubs/WebServices, HTTPS su 127.0.0.1:$WEBSERVICES_PORT, predefinita 8443)
 #   con il suo certificato reso attendibile (stubs/WebServices/make-cert.sh).
 # Richiede la build di Enterprise.sln.
@@ -30,7 +31,9 @@ start)
   for f in "$root"/db/*.sql; do
     dotnet "$sqlserver" --load "$f" --database "$catalog"
   done
-  mono "$root/stubs/RegistrySetup/bin/Debug/RegistrySetup.exe" --server "127.0.0.1,$port" --catalog "$catalog" --user sa --password sa
+  programmi="$root/stubs/LegacyExe/bin/Programmi"
+  mono "$root/stubs/RegistrySetup/bin/Debug/RegistrySetup.exe" --server "127.0.0.1,$port" --catalog "$catalog" --user sa --password sa --path "$programmi"
+  bash "$root/stubs/LegacyExe/install.sh" "$programmi" DBUp.exe GestLic.exe GDPRLog.exe Lorbemex.exe DMTBackup.exe AggiornaRegistry_TCPIP.exe StorageRun.exe
   bash "$root/stubs/WebServices/make-cert.sh" >/dev/null
   pkill -f "$webservices" 2>/dev/null || true
   nohup dotnet "$webservices" "$wsport" >"$logs/webservices-standin.log" 2>&1 &

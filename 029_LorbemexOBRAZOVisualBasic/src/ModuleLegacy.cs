@@ -21,7 +21,7 @@ namespace Lorbemex.OBRAZO.VisualBasic
         public const int JET = 1;
         public const int IDTABLES = 28;
 
-        public static Semaforo.dmtSemaphore objSem = (Semaforo.dmtSemaphore)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("1A512EDC-5B59-11D1-A8E2-004005252C5F")));
+        public static Semaforo.dmtSemaphore objSem = new Semaforo.dmtSemaphore(); // CLSID 1A512EDC-5B59-11D1-A8E2-004005252C5F
 
         private static string mLastMessage;
 

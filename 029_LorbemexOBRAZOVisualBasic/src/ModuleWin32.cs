@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
@@ -13,6 +15,10 @@ namespace Lorbemex.OBRAZO.VisualBasic
         /// Shown product name; any "v" number is part of this text, not read from the assembly.
         /// </summary>
         public const string PRODUCT_NAME = "DMT Professional v3.9";
+
+        //--- Fuori da Windows (Mono) user32, kernel32 e shell32 non esistono: i processi si gestiscono con
+        //--- System.Diagnostics.Process (l'handle di un processo e' il suo id) e non ci sono finestre Win32
+        private static readonly bool IsWin32 = Environment.OSVersion.Platform == PlatformID.Win32NT;
 
 
         //----------------------------------------------------------
@@ -38,28 +44,42 @@ namespace Lorbemex.OBRAZO.VisualBasic
         
         
         
-        public static extern int SetPriorityClass(IntPtr hProcess, int dwPriorityClass);
+        private static extern int SetPriorityClassApi(IntPtr hProcess, int dwPriorityClass);
+        public static int SetPriorityClass(IntPtr hProcess, int dwPriorityClass)
+        {
+            if (IsWin32) return SetPriorityClassApi(hProcess, dwPriorityClass);
+            try { using (var p = Process.GetProcessById((int)hProcess)) p.PriorityClass = (ProcessPriorityClass)dwPriorityClass; return 1; }
+            catch (Exception) { return 0; }
+        }
 
         //--- Legge priorit? processo
         [DllImport("kernel32", EntryPoint = "GetPriorityClass", CharSet = CharSet.Auto, ExactSpelling = false, SetLastError = true)]
         
         
         
-        public static extern int GetPriorityClass(IntPtr hProcess);
+        private static extern int GetPriorityClassApi(IntPtr hProcess);
+        public static int GetPriorityClass(IntPtr hProcess)
+        {
+            if (IsWin32) return GetPriorityClassApi(hProcess);
+            try { using (var p = Process.GetProcessById((int)hProcess)) return (int)p.PriorityClass; }
+            catch (Exception) { return 0; }
+        }
 
         // getCurrentProcessId - chiamata DLL per restituire id processo corrente
         [DllImport("kernel32", EntryPoint = "GetCurrentProcessId", CharSet = CharSet.Auto, ExactSpelling = false, SetLastError = true)]
         
         
         
-        public static extern int GetCurrentProcessId();
+        private static extern int GetCurrentProcessIdApi();
+        public static int GetCurrentProcessId() => IsWin32 ? GetCurrentProcessIdApi() : Process.GetCurrentProcess().Id;
 
         //--- getWindowThreadProcessId - chiamata DLL per recupero processo winDow
         [DllImport("user32", EntryPoint = "GetWindowThreadProcessId", CharSet = CharSet.Auto, ExactSpelling = false, SetLastError = true)]
         
         
         
-        public static extern int GetWindowThreadProcessId(IntPtr hWnd, int lpdwProcessId);
+        private static extern int GetWindowThreadProcessIdApi(IntPtr hWnd, int lpdwProcessId);
+        public static int GetWindowThreadProcessId(IntPtr hWnd, int lpdwProcessId) => IsWin32 ? GetWindowThreadProcessIdApi(hWnd, lpdwProcessId) : 0;
 
         //--- getTickCount - chiamata DLL per recupero ticks sempre crescenti
         [DllImport("kernel32", EntryPoint = "GetTickCount", CharSet = CharSet.Auto, ExactSpelling = false, SetLastError = true)]
@@ -87,7 +107,14 @@ namespace Lorbemex.OBRAZO.VisualBasic
         
         
         
-        public static extern IntPtr ShellExecute(IntPtr hWnd, string lpOperation, string lpFile, string lpParameters, string lpDirectory, int nShowCmd);
+        private static extern IntPtr ShellExecuteApi(IntPtr hWnd, string lpOperation, string lpFile, string lpParameters, string lpDirectory, int nShowCmd);
+        public static IntPtr ShellExecute(IntPtr hWnd, string lpOperation, string lpFile, string lpParameters, string lpDirectory, int nShowCmd)
+        {
+            if (IsWin32) return ShellExecuteApi(hWnd, lpOperation, lpFile, lpParameters, lpDirectory, nShowCmd);
+            //--- come ShellExecute: oltre 32 se avviato, altrimenti 2 (file non trovato)
+            try { Process.Start(new ProcessStartInfo(lpFile, lpParameters) { UseShellExecute = true, WorkingDirectory = lpDirectory, WindowStyle = nShowCmd == SW_HIDE ? ProcessWindowStyle.Hidden : ProcessWindowStyle.Normal })?.Dispose(); return (IntPtr)33; }
+            catch (Exception) { return (IntPtr)2; }
+        }
         /// <summary>
         /// Show-command values passed as nShowCmd to ShellExecute and nCmdShow to ShowWindow.
         /// </summary>
@@ -122,7 +149,8 @@ namespace Lorbemex.OBRAZO.VisualBasic
         
         
         
-        public static extern bool IsWindow(IntPtr hWnd);
+        private static extern bool IsWindowApi(IntPtr hWnd);
+        public static bool IsWindow(IntPtr hWnd) => IsWin32 && IsWindowApi(hWnd);
 
         //--- setForegroundWindow - porta la finestra in avanti
         [DllImport("user32", EntryPoint = "SetForegroundWindow", CharSet = CharSet.Auto, ExactSpelling = false, SetLastError = true)]
@@ -136,42 +164,59 @@ namespace Lorbemex.OBRAZO.VisualBasic
         
         
         
-        public static extern int OpenProcess(int dwDesiredAccess, int bInheritHandle, int dwProcessId);
+        private static extern int OpenProcessApi(int dwDesiredAccess, int bInheritHandle, int dwProcessId);
+        public static int OpenProcess(int dwDesiredAccess, int bInheritHandle, int dwProcessId)
+        {
+            if (IsWin32) return OpenProcessApi(dwDesiredAccess, bInheritHandle, dwProcessId);
+            try { using (Process.GetProcessById(dwProcessId)) return dwProcessId; }
+            catch (Exception) { return 0; }
+        }
 
         //--- waitForSingleObject - attende la chiusura di un processo
         [DllImport("kernel32", EntryPoint = "WaitForSingleObject", CharSet = CharSet.Auto, ExactSpelling = false, SetLastError = true)]
         
         
         
-        public static extern int WaitForSingleObject(IntPtr hHandle, int dwMilliseconds);
+        private static extern int WaitForSingleObjectApi(IntPtr hHandle, int dwMilliseconds);
+        public static int WaitForSingleObject(IntPtr hHandle, int dwMilliseconds)
+        {
+            if (IsWin32) return WaitForSingleObjectApi(hHandle, dwMilliseconds);
+            //--- 0 processo terminato, 0x102 tempo scaduto
+            try { using (var p = Process.GetProcessById((int)hHandle)) return p.WaitForExit(dwMilliseconds) ? 0 : 0x102; }
+            catch (Exception) { return 0; }
+        }
 
         //--- closeHandle - chiude un handle
         [DllImport("kernel32", EntryPoint = "CloseHandle", CharSet = CharSet.Auto, ExactSpelling = false, SetLastError = true)]
         
         
         
-        public static extern int CloseHandle(IntPtr hObject);
+        private static extern int CloseHandleApi(IntPtr hObject);
+        public static int CloseHandle(IntPtr hObject) => IsWin32 ? CloseHandleApi(hObject) : 1;
 
         //--- getUserDefaultLCID - restituisce il locale id predefinito dell'utente
         [DllImport("kernel32", EntryPoint = "GetUserDefaultLCID", CharSet = CharSet.Auto, ExactSpelling = false, SetLastError = true)]
         
         
         
-        public static extern int GetUserDefaultLCID();
+        private static extern int GetUserDefaultLCIDApi();
+        public static int GetUserDefaultLCID() => IsWin32 ? GetUserDefaultLCIDApi() : CultureInfo.CurrentCulture.LCID;
 
         //--- setProp - role per impostare codice di commessa/lavoro, associandolo al processo Dmtool
         [DllImport("user32", EntryPoint = "SetProp", CharSet = CharSet.Auto, ExactSpelling = false, SetLastError = true)]
         
         
         
-        public static extern void SetProp(int hWnd, string lpString, int hData);
+        private static extern void SetPropApi(int hWnd, string lpString, int hData);
+        public static void SetProp(int hWnd, string lpString, int hData) { if (IsWin32) SetPropApi(hWnd, lpString, hData); }
 
         //--- getProp - role per rilevare codice di commessa/lavoro, associandolo al processo Dmtool
         [DllImport("user32", EntryPoint = "GetProp", CharSet = CharSet.Auto, ExactSpelling = false, SetLastError = true)]
         
         
         
-        public static extern int GetProp(IntPtr hWnd, string lpString);
+        private static extern int GetPropApi(IntPtr hWnd, string lpString);
+        public static int GetProp(IntPtr hWnd, string lpString) => IsWin32 ? GetPropApi(hWnd, lpString) : 0;
         /// <summary>
         /// 30000 ms = 30 seconds.
         /// </summary>
@@ -194,8 +239,9 @@ namespace Lorbemex.OBRAZO.VisualBasic
         public const int IDLE_PRIORITY_CLASS = 0x40;
         public const int HIGH_PRIORITY_CLASS = 0x80;
         public const int REALTIME_PRIORITY_CLASS = 0x100;
-        public const long PROCESS_QUERY_INFORMATION = 0x400;
-        public const long PROCESS_SET_INFORMATION = 0x200;
+        public const int PROCESS_QUERY_INFORMATION = 0x400;
+        public const int PROCESS_SET_INFORMATION = 0x200;
+        public const int Process_Synchronize = SYNCHRONIZE; //--- accesso per attendere la fine di un processo
 
         //--- ricava il format string Ansi-Jet per la stringa SQL inviata in input
         [DllImport("lorbemex.dll", EntryPoint = "fnAnsi2jet", CharSet = CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
@@ -206,11 +252,13 @@ namespace Lorbemex.OBRAZO.VisualBasic
 
         //--- Legge codifica stringa da Locale
         [DllImport("Kernel32", EntryPoint = "GetLocaleInfo", CharSet=CharSet.Auto, SetLastError = true)]
-        public static extern int GetLocaleInfo(uint Locale, uint LCType, string lpLCData, int cchData);
+        private static extern int GetLocaleInfoApi(uint Locale, uint LCType, string lpLCData, int cchData);
+        public static int GetLocaleInfo(uint Locale, uint LCType, string lpLCData, int cchData) => IsWin32 ? GetLocaleInfoApi(Locale, LCType, lpLCData, cchData) : 0;
 
         //--- Scrive nuova codifica stringa in Locale
         [DllImport("Kernel32", EntryPoint="SetLocaleInfo", CharSet=CharSet.Auto, SetLastError = true)]
-        public static extern bool SetLocaleInfo(int Locale, int LCType, string lpLCData);
+        private static extern bool SetLocaleInfoApi(int Locale, int LCType, string lpLCData);
+        public static bool SetLocaleInfo(int Locale, int LCType, string lpLCData) => IsWin32 && SetLocaleInfoApi(Locale, LCType, lpLCData);
 
     }
 

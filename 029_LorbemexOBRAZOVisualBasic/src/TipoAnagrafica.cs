@@ -9,7 +9,16 @@ namespace Lorbemex.OBRAZO.VisualBasic
         NonDefinito = 0,
         Cliente = 1,
         Fornitore = 2,
-        Agente = 3
+        Agente = 3,
+
+        // Names used by the menu and the dashboard: one kind (customers, suppliers) or no single kind.
+        None = NonDefinito,
+        Nessuna = NonDefinito,
+        Tutte = NonDefinito,
+        Aziende = NonDefinito,
+        ClientiFornitori = NonDefinito,
+        Clienti = Cliente,
+        Fornitori = Fornitore
     }
 
 }

@@ -69,7 +69,7 @@ namespace Lorbemex.OBRAZO.VisualBasic
             ModuleLegacy.CallExe( connectionString, parent, titolo, utente, funzione, filiale, -1L, null, tipoAnagrafica );
         }
 
-        public static void ExecuteFunction( string connectionString, IWin32Window parent, Utente utente, Filiale filiale, Funzione funzione, int oid, TipoAnagrafica tipoAnagrafica )
+        public static void ExecuteFunction( string connectionString, IWin32Window parent, Utente utente, Filiale filiale, Funzione funzione, int oid, TipoAnagrafica tipoAnagrafica = TipoAnagrafica.NonDefinito )
         {
             string titolo = "DMT Professional v3.9";
             ModuleLegacy.CallExe( connectionString, parent, titolo, utente, funzione, filiale, oid, null, tipoAnagrafica );
@@ -115,6 +115,57 @@ namespace Lorbemex.OBRAZO.VisualBasic
         public static bool IsDemoVersion( string connectionString )
         {
             return ModuleLegacy.IsDemoVersion( connectionString );
+        }
+
+        public static bool CheckCrackedDB( string connectionString )
+        {
+            return ModuleLegacy.CheckCrackedDB( connectionString );
+        }
+
+        public static bool CantExit( string connectionString )
+        {
+            return ModuleLegacy.CantExit( connectionString );
+        }
+
+        /// <summary>
+        /// True when the user is already active: in another menu on this machine (that menu holds the
+        /// user's semaphore) or on another machine (the menu row in Semaforo); machineID then names it.
+        /// </summary>
+        public static bool IsUserActive( ref string machineID, string userName, int idUser, string connectionString )
+        {
+            if ( log.IsInfoEnabled ) log.InfoFormat( "IsUserActive():Nome = {0}, OID = {1}", userName, idUser );
+            if ( ModuleLegacy.objSem.IsLocked( ModuleLegacy.SemaforoMenu( idUser ) ) )
+            {
+                machineID = Environment.MachineName;
+                return true;
+            }
+            return CheckTableSemaforo( ref machineID, idUser, connectionString, ModuleLegacy.TIPOOGGETTOMENU );
+        }
+
+        /// <summary>
+        /// As above; when the user is not active elsewhere, this menu takes the user's semaphore and writes
+        /// its row in Semaforo. attesa is the wait in milliseconds for the semaphore and between checks,
+        /// tentativi the number of further checks of Semaforo.
+        /// </summary>
+        public static bool IsUserActive( ref string machineID, string userName, int idUser, string connectionString, int attesa, int tentativi )
+        {
+            if ( log.IsInfoEnabled ) log.InfoFormat( "IsUserActive():Nome = {0}, OID = {1}", userName, idUser );
+            if ( !ModuleLegacy.objSem.Lock( ModuleLegacy.SemaforoMenu( idUser ), attesa ) )
+            {
+                machineID = Environment.MachineName;
+                return true;
+            }
+            for ( int i = 0; CheckTableSemaforo( ref machineID, idUser, connectionString, ModuleLegacy.TIPOOGGETTOMENU ); i++ )
+            {
+                if ( i >= tentativi )
+                {
+                    ModuleLegacy.objSem.Unlock( ModuleLegacy.SemaforoMenu( idUser ) );
+                    return true;
+                }
+                System.Threading.Thread.Sleep( attesa );
+            }
+            ModuleLegacy.SetUtenteAttivo( connectionString, idUser );
+            return false;
         }
 
         public static bool VerifyClientRelease( string connectionString, string productName, ref string productVersion, ref string databaseVersion )

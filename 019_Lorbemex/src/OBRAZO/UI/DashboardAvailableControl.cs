@@ -52,13 +52,13 @@ namespace Lorbemex.OBRAZO.UI
 			get {return this.controlFullTypeName;}
 			set
 			{
-				// Only an exactly empty string is rejected here. A null value goes on to
-				// Type.GetType, which throws for null.
+				// Only an exactly empty string is rejected here. A null value throws below.
 				if (value == string.Empty)
 					throw new Exception("ControlFullTypeName cannot be empty.");
 				// The type must resolve through Type.GetType, so types outside this assembly or
-				// mscorlib need an assembly-qualified name.
-				this.controlType = Type.GetType(value);
+				// mscorlib need an assembly-qualified name. Names saved under the old
+				// Lorbemex.DMT.UI namespace resolve to the same class in Lorbemex.OBRAZO.UI.
+				this.controlType = Type.GetType(value.Replace("Lorbemex.DMT.UI.", "Lorbemex.OBRAZO.UI."));
 				if (this.ControlType == null)
 					throw new Exception("ControlFullTypeName not found.");
 				this.controlFullTypeName = value;
@@ -72,7 +72,7 @@ namespace Lorbemex.OBRAZO.UI
 				// The type is resolved lazily and cached, because controlType is not serialized.
 				// It stays null if the name is empty or cannot be resolved.
 				if ((this.controlType == null) && (this.controlFullTypeName != string.Empty))
-					this.controlType = Type.GetType(this.controlFullTypeName);
+					this.controlType = Type.GetType(this.controlFullTypeName.Replace("Lorbemex.DMT.UI.", "Lorbemex.OBRAZO.UI."));
 				return this.controlType;
 			}
 		}

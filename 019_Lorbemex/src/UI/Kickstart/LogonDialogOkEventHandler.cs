@@ -1,0 +1,4 @@
+namespace Lorbemex.UI.Kickstart
+{
+	public delegate void LogonDialogOkEventHandler(object sender, LogonDialogOkEventArgs e);
+}
