@@ -16,28 +16,27 @@ namespace Lorbemex.Rss.Client.Tests
 <item><title>Terzo</title><link>http://localhost/3</link><guid>3</guid><description>tre</description></item>
 </channel></rss>";
 
-        static string Serve(string body, int status = 200)
+        // Un feed servito una volta sola da un server HTTP/1.0 minimo sul loopback.
+        static string Serve(string body)
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            string prefix = "http://127.0.0.1:" + port + "/";
-            var listener = new HttpListener();
-            listener.Prefixes.Add(prefix);
+            var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             Task.Run(() =>
             {
-                var ctx = listener.GetContext();
-                var bytes = Encoding.UTF8.GetBytes(body);
-                ctx.Response.StatusCode = status;
-                ctx.Response.ContentType = "application/rss+xml";
-                ctx.Response.ContentLength64 = bytes.Length;
-                ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                ctx.Response.Close();
+                using (var client = listener.AcceptTcpClient())
+                using (var stream = client.GetStream())
+                {
+                    var buffer = new byte[8192];
+                    stream.Read(buffer, 0, buffer.Length);
+                    var bytes = Encoding.UTF8.GetBytes(body);
+                    var head = Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\nContent-Type: application/rss+xml\r\nContent-Length: " + bytes.Length + "\r\nConnection: close\r\n\r\n");
+                    stream.Write(head, 0, head.Length);
+                    stream.Write(bytes, 0, bytes.Length);
+                }
                 listener.Stop();
             });
-            return prefix + "feed.xml";
+            return "http://127.0.0.1:" + port + "/feed.xml";
         }
 
         [Fact]
