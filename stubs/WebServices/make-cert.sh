@@ -30,7 +30,7 @@ fi
 chmod 600 ca.key server.key
 
 # Fiducia: archivio del sistema e, da questo, quello di Mono.
-target=/usr/local/share/ca-certificates/enterprise-webservices-ca.crt
+target=/usr/local/share/ca-certificates/enterprise-webservices-ca-$(openssl x509 -noout -hash -in ca.pem).crt
 if ! cmp -s ca.pem "$target"; then
   mkdir -p "$(dirname "$target")"
   cp ca.pem "$target"
