@@ -18,7 +18,7 @@ namespace DorriNexPassivo
         public InternalDorriNexPassivoActivityHistoryWriter(AsyncLazy<ITSHubConfiguration> configuration)
             : base(configuration)
         {
-            this.Titles.Add(TSHUBPASSIVO_ALREADY_RUNNING, "Task Agyo Passivo");
+            this.Titles.Add(TSHUBPASSIVO_ALREADY_RUNNING, "Task DorriNex Passivo");
             this.Messages.Add(TSHUBPASSIVO_ALREADY_RUNNING, Tuple.Create(TSHUBPASSIVO_ALREADY_RUNNING, new Func<string>(() => "L'attività schedulata è partita quando ancora la precedente non era conclusa.")));
             this.Messages.Add(TSHUBPASSIVO_MANUAL_RUNNING, Tuple.Create(TSHUBPASSIVO_ALREADY_RUNNING, new Func<string>(() => "L'attività di sincronizzazione si è interrotta in quanto risulta attiva a seguito di una richiesta di sincronizzazione manuale.")));
             this.Messages.Add(TSHUBPASSIVO_ALREADY_SCHEDULED, Tuple.Create(TSHUBPASSIVO_ALREADY_RUNNING, new Func<string>(() => "L'attività di sincronizzazione non è stata avviata in quanto la pianificazione dell'attività è avvenuta da una postazione differente.")));

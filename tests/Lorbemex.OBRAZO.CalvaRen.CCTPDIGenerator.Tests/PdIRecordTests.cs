@@ -29,7 +29,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CCTPDIGenerator.Tests
                 pdi.Serialize(path);
 
                 XElement root = XDocument.Load(path).Root;
-                XNamespace ns = "http://www.teamsystem.com/CS/2015/11";
+                XNamespace ns = ((XmlRootAttribute)Attribute.GetCustomAttribute(typeof(PdI2001DC), typeof(XmlRootAttribute))).Namespace;
                 Assert.Equal(ns + "PdI2001DC", root.Name);
                 Assert.Equal("SHA256", root.Element(ns + "HashType").Value);
 

@@ -2,7 +2,7 @@
 
 namespace Lorbemex.OBRAZO.DorriNex.DES.SoapB2BAnagrafica.AnagraficaService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://anagrafica.b2b.hub.teamsystem.com/v3", ConfigurationName="AnagraficaService.AnagraficaB2BApiPortType_v3")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://anagrafica.dorrinex.lorbemex.com/v3", ConfigurationName="AnagraficaService.AnagraficaB2BApiPortType_v3")]
     // Solo operazioni sincrone: il client WCF di Mono non gestisce le operazioni che restituiscono Task;
     // i metodi ...Async del client le eseguono con Task.Run.
     internal interface AnagraficaB2BApiPortType_v3 {

@@ -2,20 +2,20 @@
 
 namespace Lorbemex.OBRAZO.DorriNex.DES.SoapEFattura.EFatturaService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://efattura.hub.teamsystem.com/v1", ConfigurationName="EFatturaService.EFatturaApiPortType_v1")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://efattura.dorrinex.lorbemex.com/v1", ConfigurationName="EFatturaService.EFatturaApiPortType_v1")]
     // Solo operazioni sincrone: il client WCF di Mono non gestisce le operazioni che restituiscono Task;
     // i metodi ...Async del client le eseguono con Task.Run.
     internal interface EFatturaApiPortType_v1 {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
-        [System.ServiceModel.FaultContractAttribute(typeof(GenericError), Action="", Name="genericError", Namespace="http://schema.efattura.hub.teamsystem.com/v1")]
-        [System.ServiceModel.FaultContractAttribute(typeof(AuthenticationException), Action="", Name="authenticationException", Namespace="http://schema.efattura.hub.teamsystem.com/v1")]
+        [System.ServiceModel.FaultContractAttribute(typeof(GenericError), Action="", Name="genericError", Namespace="http://schema.efattura.dorrinex.lorbemex.com/v1")]
+        [System.ServiceModel.FaultContractAttribute(typeof(AuthenticationException), Action="", Name="authenticationException", Namespace="http://schema.efattura.dorrinex.lorbemex.com/v1")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         downloadDialectResponse downloadDialect(downloadDialect request);
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
-        [System.ServiceModel.FaultContractAttribute(typeof(GenericError), Action="", Name="genericError", Namespace="http://schema.efattura.hub.teamsystem.com/v1")]
-        [System.ServiceModel.FaultContractAttribute(typeof(AuthenticationException), Action="", Name="authenticationException", Namespace="http://schema.efattura.hub.teamsystem.com/v1")]
+        [System.ServiceModel.FaultContractAttribute(typeof(GenericError), Action="", Name="genericError", Namespace="http://schema.efattura.dorrinex.lorbemex.com/v1")]
+        [System.ServiceModel.FaultContractAttribute(typeof(AuthenticationException), Action="", Name="authenticationException", Namespace="http://schema.efattura.dorrinex.lorbemex.com/v1")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         actualVersionResponse actualVersion(actualVersion request);
     }
@@ -49,43 +49,43 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapEFattura.EFatturaService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="downloadDialect_request", WrapperNamespace="http://schema.efattura.hub.teamsystem.com/v1", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="downloadDialect_request", WrapperNamespace="http://schema.efattura.dorrinex.lorbemex.com/v1", IsWrapped=true)]
     internal class downloadDialect {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schema.efattura.hub.teamsystem.com/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schema.efattura.dorrinex.lorbemex.com/v1", Order=0)]
         public Auth auth;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schema.efattura.hub.teamsystem.com/v1", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schema.efattura.dorrinex.lorbemex.com/v1", Order=1)]
         public long validaIl;
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="downloadDialect_response", WrapperNamespace="http://schema.efattura.hub.teamsystem.com/v1", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="downloadDialect_response", WrapperNamespace="http://schema.efattura.dorrinex.lorbemex.com/v1", IsWrapped=true)]
     internal class downloadDialectResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schema.efattura.hub.teamsystem.com/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schema.efattura.dorrinex.lorbemex.com/v1", Order=0)]
         public Dialect dialect;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schema.efattura.hub.teamsystem.com/v1", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schema.efattura.dorrinex.lorbemex.com/v1", Order=1)]
         public string version;
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="actualVersion_request", WrapperNamespace="http://schema.efattura.hub.teamsystem.com/v1", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="actualVersion_request", WrapperNamespace="http://schema.efattura.dorrinex.lorbemex.com/v1", IsWrapped=true)]
     internal class actualVersion {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schema.efattura.hub.teamsystem.com/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schema.efattura.dorrinex.lorbemex.com/v1", Order=0)]
         public Auth auth;
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="actualVersion_response", WrapperNamespace="http://schema.efattura.hub.teamsystem.com/v1", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="actualVersion_response", WrapperNamespace="http://schema.efattura.dorrinex.lorbemex.com/v1", IsWrapped=true)]
     internal class actualVersionResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schema.efattura.hub.teamsystem.com/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schema.efattura.dorrinex.lorbemex.com/v1", Order=0)]
         public Header header;
     }
 }

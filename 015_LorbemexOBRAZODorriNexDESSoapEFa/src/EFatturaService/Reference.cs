@@ -4,7 +4,7 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapEFattura.EFatturaService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schema.efattura.hub.teamsystem.com/v1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schema.efattura.dorrinex.lorbemex.com/v1")]
     public partial class Auth {
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
@@ -20,7 +20,7 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapEFattura.EFatturaService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schema.efattura.hub.teamsystem.com/v1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schema.efattura.dorrinex.lorbemex.com/v1")]
     public partial class Dialect {
         
         [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
@@ -50,7 +50,7 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapEFattura.EFatturaService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schema.efattura.hub.teamsystem.com/v1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schema.efattura.dorrinex.lorbemex.com/v1")]
     public partial class TipologiaDiVendita {
         
         [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
@@ -69,7 +69,7 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapEFattura.EFatturaService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schema.efattura.hub.teamsystem.com/v1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schema.efattura.dorrinex.lorbemex.com/v1")]
     public partial class Codifica {
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
@@ -86,7 +86,7 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapEFattura.EFatturaService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schema.efattura.hub.teamsystem.com/v1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schema.efattura.dorrinex.lorbemex.com/v1")]
     public partial class Entry {
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
@@ -99,7 +99,7 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapEFattura.EFatturaService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schema.efattura.hub.teamsystem.com/v1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schema.efattura.dorrinex.lorbemex.com/v1")]
     public partial class Header {
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
@@ -122,8 +122,8 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapEFattura.EFatturaService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schema.efattura.hub.teamsystem.com/v1")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="authenticationException", Namespace="http://schema.efattura.hub.teamsystem.com/v1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schema.efattura.dorrinex.lorbemex.com/v1")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="authenticationException", Namespace="http://schema.efattura.dorrinex.lorbemex.com/v1")]
     public partial class AuthenticationException {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -138,8 +138,8 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapEFattura.EFatturaService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schema.efattura.hub.teamsystem.com/v1")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="genericError", Namespace="http://schema.efattura.hub.teamsystem.com/v1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schema.efattura.dorrinex.lorbemex.com/v1")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="genericError", Namespace="http://schema.efattura.dorrinex.lorbemex.com/v1")]
     public partial class GenericError {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]

@@ -51,12 +51,12 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
                     await _dbContext.SaveChangesAsync();
                 }
                 await _activityHistoryWriter.WriteInfoAsync(ActivityHistoryWriter.DOCUMENTO_ACCETTATO, idDoc);
-                _Logger.Info("Il documento con Agyo ID {0} è stato accettato.", hubId);
+                _Logger.Info("Il documento con Hub ID {0} è stato accettato.", hubId);
             }
             catch (Exception ex)
             {
                 await _activityHistoryWriter.WriteWarningAsync(ActivityHistoryWriter.ACCETTAZIONE_ERRORE, idDoc);
-                _Logger.Warn(ex, string.Format("Errore durante l'accettazione del documento con Agyo ID {0}.", hubId));
+                _Logger.Warn(ex, string.Format("Errore durante l'accettazione del documento con Hub ID {0}.", hubId));
             }
             await _activityHistoryWriter.WriteInfoAsync(ActivityHistoryWriter.ACCETTAZIONE_FINE);
         }
@@ -86,7 +86,7 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
             catch (Exception ex)
             {
                 _activityHistoryWriter.WriteWarningAsync(ActivityHistoryWriter.ACCETTAZIONE_ERRORE, idDoc);
-                _Logger.Warn(ex, string.Format("Errore durante l'accettazione del documento con Agyo ID {0}.", hubId));
+                _Logger.Warn(ex, string.Format("Errore durante l'accettazione del documento con Hub ID {0}.", hubId));
             }
             _activityHistoryWriter.WriteInfoAsync(ActivityHistoryWriter.ACCETTAZIONE_FINE);
         }

@@ -112,7 +112,7 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
             if (e.Error == null)
             {
                 string stato = e.HubDocument.HubStatus?.Name ?? "CARICATO";
-                documento.HubID = e.HubDocument.HubId;
+                documento.HubID = e.HubDocument.Id;
                 documento.HubStato = stato;
                 documento.IDStatoDocumento = HubStatusHelper.FromHubStatusToStatoDocumento(stato);
                 documento.HubStatoFinale = HubStatusHelper.IsHubStatusFinal(stato);
@@ -121,7 +121,7 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
                 await _dbContext.SaveChangesAsync();
 
                 await _activityHistoryWriter.WriteInfoAsync(ActivityHistoryWriter.CARICAMENTO_DOC_INVIATO, documento.ID, documento.HubID);
-                _Logger.Info("Il documento {0} è stato inviato. Agyo ID {1}.", documento.ID, documento.HubID);
+                _Logger.Info("Il documento {0} è stato inviato. Hub ID {1}.", documento.ID, documento.HubID);
                 CaricamentoDocumentoCompleted?.Invoke(this, new CaricamentoDocumentoArgs(documento));
             }
             else

@@ -56,12 +56,12 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
                         await _dbContext.SaveChangesAsync();
                     }
                     await _activityHistoryWriter.WriteInfoAsync(ActivityHistoryWriter.DOCUMENTO_CONFERMATO, idDoc);
-                    _Logger.Info("Il documento con Agyo ID {0} è stato confermato correttamente.", hubId);
+                    _Logger.Info("Il documento con Hub ID {0} è stato confermato correttamente.", hubId);
                 }
                 catch (Exception ex)
                 {
                     await _activityHistoryWriter.WriteWarningAsync(ActivityHistoryWriter.CONFERMA_ERRORE, idDoc);
-                    _Logger.Warn(ex, $"Errore durante la conferma del documento con Agyo ID {hubId}.");
+                    _Logger.Warn(ex, $"Errore durante la conferma del documento con Hub ID {hubId}.");
                 }
             }
 
@@ -97,7 +97,7 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
                 catch (Exception ex)
                 {
                     _activityHistoryWriter.WriteWarningAsync(ActivityHistoryWriter.CONFERMA_ERRORE, idDoc);
-                    _Logger.Warn(ex, $"Errore durante la conferma del documento con Agyo ID {hubId}.");
+                    _Logger.Warn(ex, $"Errore durante la conferma del documento con Hub ID {hubId}.");
                 }
             }
 

@@ -91,7 +91,7 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
                     _dbContext.HUB_Documento.Add(documento);
                     await _dbContext.SaveChangesAsync();
                     await _activityHistoryWriter.WriteInfoAsync(ActivityHistoryWriter.VERIFICA_DOWNLOAD_DOCUMENTO_A_DISPOSIZIONE, documento.ID);
-                    _Logger.Info("Il documento con Agyo ID {0} è a disposizione.", item.HubId);
+                    _Logger.Info("Il documento con Hub ID {0} è a disposizione.", item.HubId);
                 }
                 pagina++;
             }

@@ -58,6 +58,7 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
         /// Update file data after download has done.
         /// </summary>
         async Task DownloadDocumentCompleted(object sender, DownloadDocumentCompletedEventArgs e) {
+            if (e.Error != null) return;
             // SingleOrDefaultAsync throws if two rows share the same HubID, so HubID must stay
             // unique.
             var hubDoc = await _dbContext.HUB_Documento

@@ -109,9 +109,9 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
                                    Id = auth.Id,
                                    SecurityToken = auth.SecurityToken
                                };
-            // Filtering by branch goes through the document's Oggetto.Sezionale, so a document
-            // without them does not match.
-            var documents = await _dbContext.HUB_Documento.Where(x => x.IDTipoCanale == 1 && x.IDAzienda == idAzienda && x.Oggetto.Sezionale.IDFiliale == idFiliale && (x.IDStatoDocumento == 9 || x.IDStatoDocumento == 13 || x.IDStatoDocumento == 18 || x.IDStatoDocumento == 19 || x.IDStatoDocumento == 20 || x.IDStatoDocumento == 21 || x.IDStatoDocumento == 22) && x.UnreadMessages).Select(x => x.ID).ToListAsync();
+            // idFiliale 0 means every branch, as in CambioStatoJob. Filtering by branch goes
+            // through the document's Oggetto.Sezionale, so a document without them does not match.
+            var documents = await _dbContext.HUB_Documento.Where(x => x.IDTipoCanale == 1 && x.IDAzienda == idAzienda && (idFiliale == 0 || x.Oggetto.Sezionale.IDFiliale == idFiliale) && (x.IDStatoDocumento == 9 || x.IDStatoDocumento == 13 || x.IDStatoDocumento == 18 || x.IDStatoDocumento == 19 || x.IDStatoDocumento == 20 || x.IDStatoDocumento == 21 || x.IDStatoDocumento == 22) && x.UnreadMessages).Select(x => x.ID).ToListAsync();
 
             await _hubMessagesDownloader.DownloadAsync(identity, documents, token);
         }

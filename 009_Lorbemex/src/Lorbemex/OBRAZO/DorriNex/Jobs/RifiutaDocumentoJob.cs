@@ -58,12 +58,12 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
                     await _dbContext.SaveChangesAsync();
                 }
                 await _activityHistoryWriter.WriteInfoAsync(ActivityHistoryWriter.DOCUMENTO_RIFIUTATO, idDoc);
-                _Logger.Info("Il documento con Agyo ID {0} è stato rifiutato.", hubId);
+                _Logger.Info("Il documento con Hub ID {0} è stato rifiutato.", hubId);
             }
             catch (Exception ex)
             {
                 await _activityHistoryWriter.WriteWarningAsync(ActivityHistoryWriter.RIFIUTO_ERRORE, idDoc);
-                _Logger.Warn(ex, string.Format("Errore durante il rifiuto del documento con Agyo ID {0}.", hubId));
+                _Logger.Warn(ex, string.Format("Errore durante il rifiuto del documento con Hub ID {0}.", hubId));
             }
             await _activityHistoryWriter.WriteInfoAsync(ActivityHistoryWriter.RIFIUTO_FINE);
         }
