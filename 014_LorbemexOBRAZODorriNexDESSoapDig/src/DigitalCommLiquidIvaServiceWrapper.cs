@@ -150,7 +150,7 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapDigitalCommLiquidIva
                                                                        || e.IDTipoOggetto == (int)DorriNexInitData.TipoOggetto.LIQUIDAZIONI_IVA && e.ID == IDDocExchange)
                                                                    select e;
 
-                            foreach (DocExchange documentToExchange in docExchanges)
+                            foreach (DocExchange documentToExchange in docExchanges.ToList())
                             {
                                 if (documentToExchange != null)
                                 {
