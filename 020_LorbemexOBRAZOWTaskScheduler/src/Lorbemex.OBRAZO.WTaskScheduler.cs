@@ -213,10 +213,10 @@ namespace Lorbemex.OBRAZO.WTaskScheduler
 
         public bool TaskAttivo()
         {
-            // Only the task type is matched here, not the company, and the first matching row is
-            // used. A row counts as active when Attiva is set and AttivaDa lies within the last 24
-            // hours. Activated 25 hours ago gives false; exactly 24 hours still gives true.
-            AttivitaPianificate attivita = _TaskSchedulerDbContext.AttivitaPianificate.Where(a => a.TipoAttivita == _IDTipoAttivita).FirstOrDefault();
+            // The company's row of this task type, as in AttivaTask. A row counts as active when
+            // Attiva is set and AttivaDa lies within the last 24 hours. Activated 25 hours ago gives
+            // false; exactly 24 hours still gives true.
+            AttivitaPianificate attivita = _TaskSchedulerDbContext.AttivitaPianificate.Where(a => a.TipoAttivita == _IDTipoAttivita && a.IDAzienda == _IDAzienda).FirstOrDefault();
             if (attivita == null)
             {
                 throw new AttivitaPianificataAssenteException();

@@ -138,20 +138,22 @@ public partial class Services
         string id = V(r, "id");
         if (string.IsNullOrWhiteSpace(id)) throw new SoapFault(null, "400", "Identificativo obbligatorio");
         string nonce = State.NewSecret(16);
-        _state.Nonces[id.ToLowerInvariant()] = nonce;
+        _state.Nonces[nonce] = id.ToLowerInvariant();   // più accessi dello stesso id possono essere in corso
         return E("getNonce_response", E("nonce", nonce));
     }
 
     XElement VerifyDigest(XElement r)
     {
         string id = V(r, "id") ?? "", digest = V(r, "digest") ?? "";
-        if (!_state.Nonces.Remove(id.ToLowerInvariant(), out string nonce))
+        var nonces = _state.Nonces.Where(n => n.Value == id.ToLowerInvariant()).Select(n => n.Key).ToList();
+        if (nonces.Count == 0)
             throw new SoapFault(null, "401", $"Nessun nonce richiesto per '{id}'");
         Credenziale known = _anagrafica.Credenziali?.FirstOrDefault(c => c.Id.Equals(id, StringComparison.OrdinalIgnoreCase));
-        bool ok = known != null
-            ? digest.Equals(Sha256(Sha256(id.ToLowerInvariant() + known.Secret) + nonce), StringComparison.OrdinalIgnoreCase)
-            : digest.Length == 64 && digest.All(Uri.IsHexDigit);
-        if (!ok) throw new SoapFault(null, "401", $"Digest non valido per '{id}'");
+        string nonce = known != null
+            ? nonces.FirstOrDefault(n => digest.Equals(Sha256(Sha256(id.ToLowerInvariant() + known.Secret) + n), StringComparison.OrdinalIgnoreCase))
+            : digest.Length == 64 && digest.All(Uri.IsHexDigit) ? nonces[0] : null;
+        if (nonce == null) throw new SoapFault(null, "401", $"Digest non valido per '{id}'");
+        _state.Nonces.Remove(nonce);
         string token = State.NewSecret(20);
         _state.Tokens[token] = id;
         return E("verifyDigest_response", E("token", token));
