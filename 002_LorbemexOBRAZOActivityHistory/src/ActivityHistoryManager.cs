@@ -59,6 +59,14 @@ namespace Lorbemex.OBRAZO.ActivityHistory {
         }
         
         /// <summary>
+        /// Riga informativa della cronologia delle anagrafiche (TipoAttivita.ElaborazioneAnagrafiche),
+        /// senza azienda.
+        /// </summary>
+        public static Task CreateRowHistoryAsync(string connectionString, string titolo, string dettaglio) {
+            return CreateRowHistoryAsync(connectionString, titolo, dettaglio, TipoHistory.Info, TipoAttivita.ElaborazioneAnagrafiche);
+        }
+        
+        /// <summary>
         /// The list is materialised before the context is disposed, so callers can enumerate it
         /// afterwards.
         /// </summary>

@@ -146,7 +146,7 @@ namespace DorriNexAnagrafiche
 
             // Actions are resolved by name; the key strings must match the names used when
             // resolving them.
-            builder.RegisterType<AssociaVerificaClientiAction>()
+            builder.RegisterType<Service.AssociaVerificaClientiAction>()
                 .Named<IActionService>( "AssociaVerificaClienti" )
                 .WithParameter( "idAzienda" , idAzienda );
             builder.RegisterType<AssociaNuoviClientiAction>()
@@ -156,7 +156,7 @@ namespace DorriNexAnagrafiche
                 .Named<IActionService>( "VerificaClienti" )
                 .WithParameter( "idAzienda" , idAzienda );
 
-            builder.RegisterType<AssociaVerificaFornitoriAction>()
+            builder.RegisterType<Service.AssociaVerificaFornitoriAction>()
                 .Named<IActionService>( "AssociaVerificaFornitori" )
                 .WithParameter( "idAzienda" , idAzienda );
             builder.RegisterType<AssociaNuoviFornitoriAction>()

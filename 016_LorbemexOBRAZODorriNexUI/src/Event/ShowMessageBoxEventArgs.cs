@@ -19,6 +19,7 @@ namespace Lorbemex.OBRAZO.DorriNex.UI.Event
             Message = message;
             MessageType = messageType;
             Owner = owner;
+            this.Result = Result;
         }
 
         #endregion

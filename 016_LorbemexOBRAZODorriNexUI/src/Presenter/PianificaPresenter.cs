@@ -97,7 +97,7 @@ namespace Lorbemex.OBRAZO.DorriNex.UI.Presenter
             }
             catch (System.Runtime.InteropServices.COMException comEx)
             {
-                Lorbemex.OBRAZO.ActivityHistory.ActivityHistoryManager.CreateRowHistory(_Settings.GetSetting<string>("ConnectionString"), "Errore creazione attività pianificata", comEx.Message, ActivityHistory.Model.TipoHistory.Error, _AttivitaPianificataConfig.TipoAttivita, null, null, null, null);
+                Lorbemex.OBRAZO.ActivityHistory.ActivityHistoryManager.CreateRowHistory(_Settings.GetSetting<string>("ConnectionString"), "Errore creazione attività pianificata", comEx.Message, Lorbemex.OBRAZO.ActivityHistory.Model.TipoHistory.Error, _AttivitaPianificataConfig.TipoAttivita, null, null, null, null);
             }
 
             _logger.Trace("Fine di {0}", "_viewModel_RichiestaPianificaAttivita");
@@ -115,7 +115,7 @@ namespace Lorbemex.OBRAZO.DorriNex.UI.Presenter
                 _Settings.GetSetting<string>("ConnectionString"),
                  "Pianificata attività",
                   string.Format("Pianificata attività {0} nel computer {1}", e.NomeAttivita, Environment.MachineName),
-                   ActivityHistory.Model.TipoHistory.Informational,
+                   Lorbemex.OBRAZO.ActivityHistory.Model.TipoHistory.Informational,
                     _AttivitaPianificataConfig.TipoAttivita,
                      null,
                       null,

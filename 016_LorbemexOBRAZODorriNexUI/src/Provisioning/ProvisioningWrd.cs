@@ -90,6 +90,7 @@ namespace Lorbemex.OBRAZO.DorriNex.UI.Provisioning
             // control first uses them.
             this.credenzialiHubStepControl.FillDatiAzienda();
             this.pianificaTaskStepControl.FirmId = firmId;
+            this.pianificaTaskStepControl.Settings = settings;
             this.pianificaTaskStepControl.ObrazoEnv = obrazoEnv;
             this.pianificaTaskStepControl.AttivitaPianificataAttivo = attivitaPianificataAttivo;
             this.pianificaTaskStepControl.AttivitaPianificataPassivo = attivitaPianificataPassivo;
@@ -236,6 +237,7 @@ namespace Lorbemex.OBRAZO.DorriNex.UI.Provisioning
             pianificaAttivitaStep.SaltaCreazioneTasks = saltaCreazioneTasks;
             pianificaAttivitaStep.FirmId = this.pianificaTaskStepControl.FirmId;
             pianificaAttivitaStep.ObrazoEnv = this.pianificaTaskStepControl.ObrazoEnv;
+            pianificaAttivitaStep.Settings = this.pianificaTaskStepControl.Settings;
             pianificaAttivitaStep.AttivitaPianificataAttivo = this.pianificaTaskStepControl.AttivitaPianificataAttivo;
             pianificaAttivitaStep.AttivitaPianificataPassivo =
                 this.pianificaTaskStepControl.AttivitaPianificataPassivo;

@@ -96,6 +96,12 @@ namespace Lorbemex.OBRAZO.DorriNex.UI.Service
             GC.SuppressFinalize(this);
         }
 
+        public void Execute()
+        {
+            // Only the asynchronous path is supported; callers must use ExecuteAsync.
+            throw new NotSupportedException();
+        }
+
         public async Task ExecuteAsync(CancellationToken token)
         {
             _logger.Trace("Inizio di {0}", "Execute");

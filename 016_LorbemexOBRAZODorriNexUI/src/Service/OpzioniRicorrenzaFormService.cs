@@ -4,6 +4,8 @@ using Lorbemex.OBRAZO.DorriNex.UI.Presenter;
 using Lorbemex.OBRAZO.DorriNex.UI.View;
 using NLog;
 using System;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace Lorbemex.OBRAZO.DorriNex.UI.Service
@@ -67,6 +69,15 @@ namespace Lorbemex.OBRAZO.DorriNex.UI.Service
             if (frmOptions.ShowDialog() == DialogResult.OK)
                 this.OnExecuteCompleted(new ExecuteActionCompletedEventArgs("OpzioniRicorrenzaFormService", null, false));
 
+        }
+
+        /// <summary>
+        /// The dialog is modal, so the asynchronous run is the synchronous one.
+        /// </summary>
+        public Task ExecuteAsync(CancellationToken token)
+        {
+            Execute();
+            return Task.FromResult(true);
         }
 
         protected virtual void OnExecuteCompleted(ExecuteActionCompletedEventArgs args)

@@ -210,7 +210,7 @@ namespace DorriNexAnagrafiche.Presenter
                     // e.Async chooses between awaiting ExecuteAsync and blocking the UI thread
                     // with Execute.
                     if (e.Async)
-                        await service.ExecuteAsync(); // Eseguiamo l'action asincrona
+                        await service.ExecuteAsync(System.Threading.CancellationToken.None); // Eseguiamo l'action asincrona
                     else
                         service.Execute(); // Eseguiamo l'action sincrona
                 }

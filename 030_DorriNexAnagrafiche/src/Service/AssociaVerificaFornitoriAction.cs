@@ -94,6 +94,14 @@ namespace DorriNexAnagrafiche.Service
         }
 
         /// <summary>
+        /// Only the asynchronous path is supported; callers must use ExecuteAsync.
+        /// </summary>
+        public void Execute()
+        {
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
         /// Avvia il servizio asincronicamente.
         /// </summary>
         /// <returns>Task</returns>

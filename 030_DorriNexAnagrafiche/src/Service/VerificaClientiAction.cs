@@ -120,6 +120,14 @@ namespace DorriNexAnagrafiche.Service
 		}
 
         /// <summary>
+        /// Only the asynchronous path is supported; callers must use ExecuteAsync.
+        /// </summary>
+        public void Execute()
+        {
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
         /// Esegui un'azione.
         /// </summary>
         /// <param name="token">Il token di cancellazione.</param>

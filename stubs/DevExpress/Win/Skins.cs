@@ -21,7 +21,7 @@ namespace DevExpress.LookAndFeel
     public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, WindowsXP, Skin }
 
     /// <summary>Impostazioni d'aspetto di un controllo o, con <see cref="Default"/>, dell'applicazione.</summary>
-    public class UserLookAndFeel
+    public partial class UserLookAndFeel
     {
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
 
@@ -54,5 +54,24 @@ namespace DevExpress.LookAndFeel
             UseDefaultLookAndFeel = false;
             StyleChanged?.Invoke(this, EventArgs.Empty);
         }
+    }
+
+    /// <summary>Aspetto predefinito dell'applicazione: il suo LookAndFeel è quello predefinito.</summary>
+    public class DefaultLookAndFeel : System.ComponentModel.Component
+    {
+        public DefaultLookAndFeel() { }
+        public DefaultLookAndFeel(System.ComponentModel.IContainer container) { container?.Add(this); }
+        public UserLookAndFeel LookAndFeel => UserLookAndFeel.Default;
+    }
+}
+
+namespace DevExpress.UserSkins
+{
+    /// <summary>Le skin aggiuntive: qui solo registrate.</summary>
+    public static class BonusSkins
+    {
+        public static bool Registered { get; private set; }
+
+        public static void Register() { Registered = true; }
     }
 }

@@ -17,6 +17,8 @@ namespace DevExpress.Utils
 
     public enum WordWrap { Default, Wrap, NoWrap }
 
+    public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
+
     public enum FormatType { None, Numeric, DateTime, Custom }
 
     public enum Locations { Default, Left, Top, Right, Bottom }
@@ -44,6 +46,8 @@ namespace DevExpress.Utils
         public VertAlignment VAlignment { get; set; }
 
         public WordWrap WordWrap { get; set; }
+
+        public Trimming Trimming { get; set; }
     }
 
     public class AppearanceOptions
@@ -69,6 +73,23 @@ namespace DevExpress.Utils
         public Image Image { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
+    }
+
+    public partial class ToolTipItem
+    {
+        public string Text { get; set; }
+    }
+
+    public class ToolTipTitleItem : ToolTipItem { }
+
+    /// <summary>Suggerimento di un comando: le righe di testo delle sue voci.</summary>
+    public class SuperToolTip
+    {
+        public List<ToolTipItem> Items { get; } = new List<ToolTipItem>();
+
+        public void Setup(SuperToolTipSetupArgs args) { Items.Clear(); Items.Add(args.Title); Items.Add(args.Contents); }
+
+        public override string ToString() => string.Join(Environment.NewLine, Items.ConvertAll(i => i.Text));
     }
 
     /// <summary>Contenuto serializzato di una <see cref="ImageCollection"/> nelle risorse.</summary>
@@ -113,6 +134,8 @@ namespace DevExpress.Utils
             get { var s = new ImageCollectionStreamer(); s.Images.AddRange(Images); return s; }
             set { if (value != null) Images.AddRange(value.Images); }
         }
+
+        public void InsertImage(Image image, string name, Type resourceType, int index, string resourceName) { InsertImage(image, name, resourceType, index); }
 
         public void InsertImage(Image image, string name, Type resourceType, int index)
         {
@@ -185,4 +208,18 @@ namespace DevExpress.Utils.Menu
             return menu;
         }
     }
+}
+
+namespace DevExpress.Utils.Win
+{
+    /// <summary>Editor che apre una finestra a comparsa.</summary>
+    public interface IPopupControl
+    {
+        System.Windows.Forms.Control PopupWindow { get; }
+    }
+}
+
+namespace DevExpress.Utils.Drawing
+{
+    public enum ProgressAnimationMode { Default, Cycle, PingPong }
 }

@@ -21,6 +21,8 @@ namespace DevExpress.XtraBars
 
     public enum BarItemPaintStyle { Standard, Caption, CaptionGlyph, CaptionInMenu }
 
+    public enum BarItemLinkAlignment { Default, Left, Right }
+
     public class ItemClickEventArgs : EventArgs
     {
         public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
@@ -39,7 +41,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>Comando di una barra o del ribbon.</summary>
-    public class BarItem : Component
+    public partial class BarItem : Component
     {
         private string _caption = "";
         private bool _enabled = true;
@@ -67,6 +69,8 @@ namespace DevExpress.XtraBars
         public RibbonItemStyles RibbonStyle { get; set; } = RibbonItemStyles.All;
         public bool CausesValidation { get; set; }
         public Keys ItemShortcut { get; set; }
+        /// <summary>Suggerimento mostrato al posto della didascalia.</summary>
+        public SuperToolTip SuperTip { get; set; }
 
         /// <summary>Il ribbon o la barra che mostra la voce.</summary>
         public RibbonControl Ribbon { get; internal set; }
@@ -107,6 +111,7 @@ namespace DevExpress.XtraBars
 
         protected virtual ToolStripItem NuovaVista(bool grande)
         {
+            if (InMenu) return new ToolStripMenuItem();
             var b = new ToolStripButton();
             if (grande) { b.TextImageRelation = TextImageRelation.ImageAboveText; b.ImageScaling = ToolStripItemImageScaling.None; }
             return b;
@@ -118,12 +123,12 @@ namespace DevExpress.XtraBars
         {
             var grande = vista.Tag is bool g && g;
             vista.Text = Caption;
-            vista.ToolTipText = Hint ?? Caption;
+            vista.ToolTipText = Hint ?? SuperTip?.ToString() ?? Caption;
             vista.Enabled = Enabled;
             vista.Visible = Visibility == BarItemVisibility.Always || Visibility == BarItemVisibility.OnlyInRuntime;
             vista.Image = grande
-                ? LargeGlyph ?? ImageCollection.GetImage(Ribbon?.LargeImages, LargeImageIndex) ?? Glyph ?? ImageCollection.GetImage(Ribbon?.Images, ImageIndex)
-                : Glyph ?? ImageCollection.GetImage(Ribbon?.Images, ImageIndex);
+                ? LargeGlyph ?? ImageCollection.GetImage(Ribbon?.LargeImages ?? Manager?.LargeImages, LargeImageIndex) ?? Glyph ?? ImageCollection.GetImage(Ribbon?.Images ?? Manager?.Images, ImageIndex)
+                : Glyph ?? ImageCollection.GetImage(Ribbon?.Images ?? Manager?.Images, ImageIndex);
         }
     }
 
@@ -139,6 +144,18 @@ namespace DevExpress.XtraBars
 
         public event ItemClickEventHandler DownChanged;
 
+        /// <summary>Con un menu, la voce apre l'elenco delle voci del menu.</summary>
+        public PopupMenu DropDownControl { get; set; }
+
+        protected override ToolStripItem NuovaVista(bool grande)
+        {
+            if (DropDownControl == null) return base.NuovaVista(grande);
+            var b = new ToolStripDropDownButton();
+            if (grande) { b.TextImageRelation = TextImageRelation.ImageAboveText; b.ImageScaling = ToolStripItemImageScaling.None; }
+            b.DropDownItems.AddRange(DropDownControl.CreaVoci());
+            return b;
+        }
+
         protected internal override void OnClick(BarItemLink link)
         {
             if (Enabled && ButtonStyle == BarButtonStyle.Check) Down = !Down;
@@ -149,14 +166,17 @@ namespace DevExpress.XtraBars
         {
             base.AggiornaVista(vista);
             if (vista is ToolStripButton b) b.Checked = Down;
+            if (vista is ToolStripMenuItem m) m.Checked = Down;
         }
     }
 
     /// <summary>Testo fisso, tipicamente nella barra di stato.</summary>
     public class BarStaticItem : BarItem
     {
+        public XtraEditors.TileItemAppearances ItemAppearance { get; } = new XtraEditors.TileItemAppearances();
         public StringAlignment TextAlignment { get; set; }
         public bool AutoSize { get; set; } = true;
+        public BarItemLinkAlignment Alignment { get; set; }
         public int Width { get; set; }
 
         protected override ToolStripItem NuovaVista(bool grande) => new ToolStripStatusLabel();
@@ -220,6 +240,11 @@ namespace DevExpress.XtraBars.Ribbon
         public bool ShowCaptionButton { get; set; } = true;
         public bool AllowTextClipping { get; set; } = true;
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
+
+        private bool _enabled = true;
+
+        /// <summary>Abilita o disabilita tutte le voci del gruppo.</summary>
+        public bool Enabled { get { return _enabled; } set { _enabled = value; foreach (var l in ItemLinks) l.Item.Enabled = value; } }
     }
 
     public class RibbonPageGroupCollection : Collection<RibbonPageGroup>
@@ -247,7 +272,7 @@ namespace DevExpress.XtraBars.Ribbon
     }
 
     /// <summary>Ribbon: intestazioni delle pagine e, sotto, i comandi della pagina scelta.</summary>
-    public class RibbonControl : Control, ISupportInitialize
+    public partial class RibbonControl : Control, ISupportInitialize
     {
         private readonly ToolStrip _intestazioni = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
         private readonly ToolStrip _comandi = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32) };
@@ -272,11 +297,15 @@ namespace DevExpress.XtraBars.Ribbon
         public object LargeImages { get; set; }
         public BarItem ExpandCollapseItem { get; private set; }
         public int MaxItemId { get; set; }
-        public bool ShowApplicationButton { get; set; }
+        public DefaultBoolean ShowApplicationButton { get; set; }
         public bool ShowToolbarCustomizeItem { get; set; }
         public bool ShowPageHeadersMode { get; set; }
         public RibbonControlStyle RibbonStyle { get; set; }
         public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
+        public RibbonQuickAccessToolbar Toolbar { get; } = new RibbonQuickAccessToolbar();
+        /// <summary>Voci a destra delle intestazioni delle pagine.</summary>
+        public BarItemLinkCollection PageHeaderItemLinks { get; } = new BarItemLinkCollection();
+        public XtraLayout.OptionsCustomizationForm OptionsCustomizationForm { get; } = new XtraLayout.OptionsCustomizationForm();
         public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
 
         public RibbonStatusBar StatusBar
@@ -319,6 +348,13 @@ namespace DevExpress.XtraBars.Ribbon
             {
                 var p = pagina;
                 _intestazioni.Items.Add(new ToolStripButton(p.Text, null, (s, e) => SelectedPage = p) { Checked = p == SelectedPage });
+            }
+            foreach (var link in PageHeaderItemLinks)
+            {
+                link.Item.Ribbon = this;
+                var vista = link.Item.CreaVista(link, false);
+                vista.Alignment = ToolStripItemAlignment.Right;
+                _intestazioni.Items.Add(vista);
             }
             _comandi.Items.Clear();
             var selezionata = SelectedPage;
@@ -376,5 +412,134 @@ namespace DevExpress.XtraBars.Ribbon
     {
         public RibbonControl Ribbon { get; set; }
         public RibbonStatusBar StatusBar { get; set; }
+    }
+}
+
+namespace DevExpress.XtraBars
+{
+    /// <summary>Scorciatoia da tastiera di una voce; vale come i suoi Keys.</summary>
+    public class BarShortcut
+    {
+        public BarShortcut(Keys key) { Key = key; }
+        public Keys Key { get; private set; }
+        public static implicit operator Keys(BarShortcut shortcut) => shortcut?.Key ?? Keys.None;
+    }
+
+    /// <summary>Bordo della form che ospita le barre di un <see cref="BarManager"/>.</summary>
+    public partial class BarDockControl : Control
+    {
+        public BarDockControl() { Size = new Size(0, 0); }
+        public BarManager Manager { get; set; }
+    }
+
+    /// <summary>Gestore delle barre e dei menu di una form: tiene le voci.</summary>
+    public partial class BarManager : Component, ISupportInitialize
+    {
+        public BarManager() { }
+        public BarManager(IContainer container) { container?.Add(this); }
+        public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();
+        public BarItems Items { get; } = new BarItems();
+        public Control Form { get; set; }
+        public int MaxItemId { get; set; }
+        public object Images { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { CostruisciBarre(); }
+    }
+
+    public partial class LinkPersistInfo
+    {
+        public LinkPersistInfo(BarItem item) { Item = item; }
+        public LinkPersistInfo(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
+        public BarItem Item { get; private set; }
+        public bool BeginGroup { get; set; }
+    }
+
+    /// <summary>Menu a comparsa con le voci di LinksPersistInfo; il clic su una voce lancia il suo ItemClick.</summary>
+    public class PopupMenu : Component, ISupportInitialize
+    {
+        public PopupMenu() { }
+        public PopupMenu(IContainer container) { container?.Add(this); }
+        public List<LinkPersistInfo> LinksPersistInfo { get; } = new List<LinkPersistInfo>();
+        public BarManager Manager { get; set; }
+        public string Name { get; set; }
+        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
+        public Ribbon.RibbonControl Ribbon { get; set; }
+
+        public void ShowPopup(Point screenPoint)
+        {
+            var menu = new ContextMenuStrip();
+            menu.Items.AddRange(CreaVoci());
+            menu.Show(screenPoint);
+        }
+
+        /// <summary>Le voci di LinksPersistInfo e di ItemLinks, con i separatori dei gruppi.</summary>
+        internal ToolStripItem[] CreaVoci()
+        {
+            var voci = new List<ToolStripItem>();
+            foreach (var l in LinksPersistInfo.Select(p => new BarItemLink(p.Item) { BeginGroup = p.BeginGroup }).Concat(ItemLinks))
+            {
+                if (l.BeginGroup && voci.Count > 0) voci.Add(new ToolStripSeparator());
+                voci.Add(l.Item.CreaVista(l, false));
+            }
+            return voci.ToArray();
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
+
+namespace DevExpress.XtraBars.Alerter
+{
+    public class AlertClickEventArgs : EventArgs
+    {
+        public AlertClickEventArgs(Form alertForm) { AlertForm = alertForm; }
+        public Form AlertForm { get; private set; }
+    }
+
+    public delegate void AlertClickEventHandler(object sender, AlertClickEventArgs e);
+
+    public class AlertFormEventArgs : EventArgs
+    {
+        public AlertFormEventArgs(Form alertForm) { AlertForm = alertForm; }
+        public Form AlertForm { get; private set; }
+    }
+
+    public delegate void AlertFormEventHandler(object sender, AlertFormEventArgs e);
+
+    /// <summary>Avviso in una piccola finestra in basso a destra dello schermo, chiusa dopo AutoFormDelay millisecondi.</summary>
+    public class AlertControl : Component
+    {
+        public AlertControl() { }
+        public AlertControl(IContainer container) { container?.Add(this); }
+        public int AutoFormDelay { get; set; } = 7000;
+        public bool AllowHtmlText { get; set; }
+
+        public event AlertClickEventHandler AlertClick;
+        public event AlertFormEventHandler BeforeFormShow;
+
+        public void Show(Form owner, string caption, string text)
+        {
+            var form = new Form { FormBorderStyle = FormBorderStyle.FixedToolWindow, ShowInTaskbar = false, TopMost = true, Text = caption, StartPosition = FormStartPosition.Manual, Size = new Size(300, 100) };
+            var testo = new Label { Dock = DockStyle.Fill, Text = AllowHtmlText ? System.Text.RegularExpressions.Regex.Replace(text ?? "", "<[^>]*>", "") : text };
+            testo.Click += (s, e) => AlertClick?.Invoke(this, new AlertClickEventArgs(form));
+            form.Controls.Add(testo);
+            BeforeFormShow?.Invoke(this, new AlertFormEventArgs(form));
+            var area = Screen.PrimaryScreen.WorkingArea;
+            form.Location = new Point(area.Right - form.Width, area.Bottom - form.Height);
+            var timer = new Timer { Interval = Math.Max(1, AutoFormDelay) };
+            timer.Tick += (s, e) => { timer.Dispose(); form.Close(); };
+            form.Show(owner);
+            timer.Start();
+        }
+    }
+}
+
+namespace DevExpress.XtraBars.Ribbon
+{
+    public class RibbonQuickAccessToolbar
+    {
+        public bool ShowCustomizeItem { get; set; } = true;
+        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
     }
 }

@@ -30,14 +30,14 @@ namespace DevExpress.XtraEditors
 
     public enum ScrollUIMode { Default, Desktop, Touch, Fluent }
 
-    public class XtraForm : Form, ISupportInitialize
+    public partial class XtraForm : Form, ISupportInitialize
     {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public void BeginInit() { }
         public void EndInit() { }
     }
 
-    public class XtraUserControl : UserControl, ISupportInitialize
+    public partial class XtraUserControl : UserControl, ISupportInitialize
     {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public void BeginInit() { }
@@ -88,23 +88,25 @@ namespace DevExpress.XtraEditors
 
     public class XtraScrollableControl : ScrollableControl { }
 
-    public class LabelControl : Label
+    public partial class LabelControl : Label
     {
         public LabelControl() { AutoSize = true; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LabelAutoSizeMode AutoSizeMode { get { return AutoSize ? LabelAutoSizeMode.Default : LabelAutoSizeMode.None; } set { AutoSize = value != LabelAutoSizeMode.None; } }
         public bool AllowHtmlString { get; set; }
+        public IStyleController StyleController { get; set; }
     }
 
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
 
     /// <summary>Pulsante; con <see cref="BindCommand"/> esegue un comando del view model al clic.</summary>
-    public class SimpleButton : Button
+    public partial class SimpleButton : Button
     {
         public SimpleButton() { UseVisualStyleBackColor = true; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public bool AllowFocus { get { return GetStyle(ControlStyles.Selectable); } set { SetStyle(ControlStyles.Selectable, value); } }
+        public IStyleController StyleController { get; set; }
 
         public void BindCommand(Expression<Action> commandSelector, object source = null, Func<object> queryCommandParameter = null)
         {
@@ -186,6 +188,11 @@ namespace DevExpress.XtraEditors
 
         public UserLookAndFeel LookAndFeel => Properties.LookAndFeel;
 
+        public IStyleController StyleController { get; set; }
+
+        /// <summary>L'utente sta modificando il valore (il controllo interno ha il fuoco).</summary>
+        public bool IsEditorActive => Inner.Focused;
+
         /// <summary>Imposta il valore; <paramref name="mostra"/> lo riporta nel controllo interno.</summary>
         protected bool CambiaValore(object value, bool mostra)
         {
@@ -197,7 +204,9 @@ namespace DevExpress.XtraEditors
             _editValue = changing.NewValue;
             if (mostra) Mostra();
             IsModified = true;
-            OnEditValueChanged(EventArgs.Empty);
+            // Come durante l'inizializzazione: un editor non ancora posto su una form (valori dati dal
+            // costruttore del controllo che lo contiene) non notifica il cambio.
+            if (FindForm() != null) OnEditValueChanged(EventArgs.Empty);
             return true;
         }
 
@@ -215,7 +224,7 @@ namespace DevExpress.XtraEditors
 
         protected abstract void ShowValue(object value);
 
-        protected virtual void OnEditValueChanged(EventArgs e) { EditValueChanged?.Invoke(this, e); }
+        protected virtual void OnEditValueChanged(EventArgs e) { EditValueChanged?.Invoke(this, e); Properties.OnEditValueChanged(this, e); }
 
         internal virtual void OnPropertiesChanged() { Inner.Enabled = !Properties.ReadOnly || this is TextEdit; }
 
@@ -274,21 +283,25 @@ namespace DevExpress.XtraEditors
         protected override bool Multilinea => true;
     }
 
-    public class ButtonEdit : TextEdit
+    public partial class ButtonEdit : TextEdit
     {
         private readonly Button _bottone = new Button { Dock = DockStyle.Right, Width = 22, Text = "...", TabStop = false };
 
         public ButtonEdit()
         {
             _bottone.Click += (s, e) =>
-                ButtonClick?.Invoke(this, new ButtonPressedEventArgs(Properties.Buttons.Count > 0 ? Properties.Buttons[0] : new EditorButton()));
+            {
+                var args = new ButtonPressedEventArgs(Properties.Buttons.Count > 0 ? Properties.Buttons[0] : new EditorButton());
+                ButtonClick?.Invoke(this, args);
+                Properties.OnButtonClick(this, args);
+            };
             Controls.Add(_bottone);
         }
 
         public event ButtonPressedEventHandler ButtonClick;
     }
 
-    public class CheckEdit : BaseEdit
+    public partial class CheckEdit : BaseEdit
     {
         protected override Control CreateInner()
         {
@@ -410,7 +423,7 @@ namespace DevExpress.XtraEditors
 
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
 
-        public decimal Value { get { return EditValue == null ? 0 : Convert.ToDecimal(EditValue); } set { EditValue = value; } }
+        public decimal Value { get { return EditValue == null || EditValue is DBNull ? 0 : Convert.ToDecimal(EditValue); } set { EditValue = value; } }
 
         internal override void OnPropertiesChanged()
         {
@@ -426,7 +439,7 @@ namespace DevExpress.XtraEditors
         protected override void ShowValue(object value)
         {
             var n = (NumericUpDown)Inner;
-            var v = value == null ? 0 : Convert.ToDecimal(value);
+            var v = value == null || value is DBNull ? 0 : Convert.ToDecimal(value);
             n.Value = Math.Max(n.Minimum, Math.Min(n.Maximum, v));
         }
     }
@@ -476,7 +489,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Gruppo di pulsanti d'opzione dagli elementi di Properties.Items; EditValue è il valore scelto.</summary>
-    public class RadioGroup : BaseEdit
+    public partial class RadioGroup : BaseEdit
     {
         protected override Control CreateInner() => new TableLayoutPanel();
 
@@ -645,6 +658,13 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Finestra di messaggio: quella di sistema.</summary>
+    /// <summary>Sorgente di date di un RangeControl: i designer la creano soltanto, qui non disegna nulla.</summary>
+    public class DateTimeChartRangeControlClient : Component, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
     public static class XtraMessageBox
     {
         public static DialogResult Show(string text) => MessageBox.Show(text);
@@ -665,6 +685,8 @@ namespace DevExpress.XtraEditors.Controls
     public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
 
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+
+    public enum BestFitMode { None, BestFit, BestFitResizePopup }
 
     public enum ButtonPredefines { Ellipsis, Close, Right, Left, Up, Down, OK, Plus, Minus, Redo, Undo, Combo, Delete, Search, Clear, Glyph, DropDown, SpinUp, SpinDown }
 
@@ -705,7 +727,7 @@ namespace DevExpress.XtraEditors.Controls
         public override string ToString() => Description;
     }
 
-    public class ImageComboBoxItem
+    public partial class ImageComboBoxItem
     {
         public ImageComboBoxItem() { }
         public ImageComboBoxItem(object value) { Value = value; Description = Convert.ToString(value); }
@@ -748,7 +770,7 @@ namespace DevExpress.XtraEditors.Controls
         }
     }
 
-    public class ImageComboBoxItemCollection : ComboBoxItemCollection
+    public partial class ImageComboBoxItemCollection : ComboBoxItemCollection
     {
         public void Add(string description, object value, int imageIndex) { Add(new ImageComboBoxItem(description, value, imageIndex)); }
 
@@ -764,7 +786,7 @@ namespace DevExpress.XtraEditors.Controls
 namespace DevExpress.XtraEditors.Repository
 {
     /// <summary>Opzioni di un editor, o di un editor di cella della griglia.</summary>
-    public class RepositoryItem : Component, ISupportInitialize
+    public partial class RepositoryItem : Component, ISupportInitialize
     {
         private bool _readOnly;
         private BorderStyles _borderStyle;
@@ -791,7 +813,7 @@ namespace DevExpress.XtraEditors.Repository
         public void EndInit() { Aggiorna(); }
     }
 
-    public class RepositoryItemTextEdit : RepositoryItem
+    public partial class RepositoryItemTextEdit : RepositoryItem
     {
         private int _maxLength;
         private char _passwordChar;
@@ -803,10 +825,15 @@ namespace DevExpress.XtraEditors.Repository
         public CharacterCasing CharacterCasing { get; set; }
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
+        /// <summary>Testo d'invito per il valore vuoto: conservato.</summary>
+        public string NullValuePrompt { get; set; }
+        public bool NullValuePromptShowForEmptyValue { get; set; }
+        public bool ShowNullValuePromptWhenFocused { get; set; }
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
+        public event EventHandler Click;
         public TextEditStyles TextEditStyle { get; set; }
     }
 
@@ -841,13 +868,17 @@ namespace DevExpress.XtraEditors.Repository
         public ImageComboBoxItem GetItem(object value) => Items.GetItem(value);
     }
 
-    public class RepositoryItemCheckEdit : RepositoryItem
+    public partial class RepositoryItemCheckEdit : RepositoryItem
     {
         private string _caption;
 
         public string Caption { get { return _caption; } set { _caption = value; Aggiorna(); } }
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
+        /// <summary>Stile e immagine della casella selezionata: conservati (le griglie mostrano una casella).</summary>
+        public CheckStyles CheckStyle { get; set; }
+        public Image PictureChecked { get; set; }
+        public event EventHandler CheckedChanged;
     }
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
@@ -864,10 +895,12 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemDateEdit : RepositoryItemButtonEdit
     {
         public RepositoryItemTextEdit CalendarTimeProperties { get; } = new RepositoryItemTextEdit();
+        /// <summary>Il valore che vale come data vuota (una data o il suo testo): conservato.</summary>
+        public object NullDate { get; set; }
         public RepositoryItemTextEdit VistaTimeProperties { get; } = new RepositoryItemTextEdit();
     }
 
-    public class RepositoryItemPictureEdit : RepositoryItem
+    public partial class RepositoryItemPictureEdit : RepositoryItem
     {
         private PictureSizeMode _sizeMode;
 
@@ -898,6 +931,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemMarqueeProgressBar : RepositoryItem
     {
         public int MarqueeAnimationSpeed { get; set; } = 100;
+        public Utils.Drawing.ProgressAnimationMode ProgressAnimationMode { get; set; }
         public bool ShowTitle { get; set; }
     }
 
@@ -905,4 +939,426 @@ namespace DevExpress.XtraEditors.Repository
     {
         public void AddRange(RepositoryItem[] items) { foreach (var i in items) Add(i); }
     }
+}
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>Righe e valori di una sorgente dati (lista, BindingSource, DataTable) per gli editor di ricerca.</summary>
+    internal static class SorgenteDati
+    {
+        public static IList Righe(object dataSource) =>
+            dataSource == null ? new object[0] : ListBindingHelper.GetList(dataSource) as IList ?? ((IEnumerable)ListBindingHelper.GetList(dataSource)).Cast<object>().ToList();
+
+        public static object Valore(object riga, string membro) =>
+            riga == null || string.IsNullOrEmpty(membro) ? riga : TypeDescriptor.GetProperties(riga).Find(membro, true)?.GetValue(riga);
+
+        /// <summary>Uguaglianza dei valori chiave, anche fra tipi numerici diversi (short e int).</summary>
+        public static bool Uguali(object a, object b) => Equals(a, b) || a != null && b != null && !(a is string) && Convert.ToString(a) == Convert.ToString(b);
+    }
+
+    /// <summary>Elenco a discesa delle righe di Properties.DataSource (mostra DisplayMember); EditValue è il ValueMember della riga scelta.</summary>
+    public class LookUpEdit : BaseEdit
+    {
+        private IList _righe = new object[0];
+
+        protected override Control CreateInner()
+        {
+            var c = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+            c.SelectedIndexChanged += (s, e) => ValoreDaUtente(c.SelectedIndex >= 0 && c.SelectedIndex < _righe.Count ? SorgenteDati.Valore(_righe[c.SelectedIndex], Properties.ValueMember) : null);
+            return c;
+        }
+
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemLookUpEdit();
+
+        public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)base.Properties;
+
+        /// <summary>La riga della sorgente dati che ha per valore EditValue.</summary>
+        public object GetSelectedDataRow() => _righe.Cast<object>().FirstOrDefault(r => SorgenteDati.Uguali(SorgenteDati.Valore(r, Properties.ValueMember), EditValue));
+
+        public override string Text { get { return Inner.Text; } set { } }
+
+        internal override void OnPropertiesChanged()
+        {
+            var c = (ComboBox)Inner;
+            _righe = SorgenteDati.Righe(Properties.DataSource);
+            c.Enabled = !Properties.ReadOnly;
+            c.Items.Clear();
+            foreach (var r in _righe) c.Items.Add(Convert.ToString(SorgenteDati.Valore(r, Properties.DisplayMember)));
+            ShowValue(EditValue);
+        }
+
+        protected override void ShowValue(object value)
+        {
+            var c = (ComboBox)Inner;
+            var i = 0;
+            while (i < _righe.Count && !SorgenteDati.Uguali(SorgenteDati.Valore(_righe[i], Properties.ValueMember), value)) i++;
+            c.SelectedIndex = i < _righe.Count && i < c.Items.Count ? i : -1;
+        }
+    }
+
+    /// <summary>Ricerca con una griglia (Properties.View) come elenco: qui lo stesso elenco a discesa.</summary>
+    public class GridLookUpEdit : LookUpEdit
+    {
+        /// <summary>Lanciato quando si apre l'elenco.</summary>
+        public event CancelEventHandler QueryPopUp;
+
+        protected override Control CreateInner()
+        {
+            var c = (ComboBox)base.CreateInner();
+            c.DropDown += (s, e) => QueryPopUp?.Invoke(this, new CancelEventArgs());
+            return c;
+        }
+
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemGridLookUpEdit();
+
+        public new RepositoryItemGridLookUpEdit Properties => (RepositoryItemGridLookUpEdit)base.Properties;
+    }
+
+    public class SearchLookUpEdit : GridLookUpEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSearchLookUpEdit();
+
+        public new RepositoryItemSearchLookUpEdit Properties => (RepositoryItemSearchLookUpEdit)base.Properties;
+    }
+
+    public class CalcEdit : SpinEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemCalcEdit();
+
+        public new RepositoryItemCalcEdit Properties => (RepositoryItemCalcEdit)base.Properties;
+    }
+
+    public class MemoExEdit : MemoEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemMemoExEdit();
+
+        public new RepositoryItemMemoExEdit Properties => (RepositoryItemMemoExEdit)base.Properties;
+    }
+
+    /// <summary>Pannello mostrato come tendina da un <see cref="PopupContainerEdit"/>.</summary>
+    public class PopupContainerControl : PanelControl
+    {
+        public PopupContainerControl() { Visible = false; }
+    }
+
+    /// <summary>Testo con un pulsante che apre Properties.PopupControl in una tendina; alla chiusura QueryResultValue dà il nuovo valore.</summary>
+    public class PopupContainerEdit : ButtonEdit
+    {
+        public PopupContainerEdit()
+        {
+            ButtonClick += (s, e) => ShowPopup();
+        }
+
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupContainerEdit();
+
+        public new RepositoryItemPopupContainerEdit Properties => (RepositoryItemPopupContainerEdit)base.Properties;
+
+        public event CancelEventHandler QueryPopUp;
+        public event CancelEventHandler QueryCloseUp;
+        public event QueryResultValueEventHandler QueryResultValue;
+
+        public void ShowPopup()
+        {
+            var apri = new CancelEventArgs();
+            QueryPopUp?.Invoke(this, apri);
+            if (apri.Cancel || Properties.PopupControl == null) return;
+            var tendina = new ToolStripDropDown { AutoClose = true };
+            Properties.PopupControl.Visible = true;
+            tendina.Items.Add(new ToolStripControlHost(Properties.PopupControl) { AutoSize = false, Size = Properties.PopupControl.Size });
+            tendina.Closing += (s, e) => { var chiudi = new CancelEventArgs(); QueryCloseUp?.Invoke(this, chiudi); e.Cancel = chiudi.Cancel; };
+            tendina.Closed += (s, e) => ClosePopup();
+            tendina.Show(this, new Point(0, Height));
+        }
+
+        /// <summary>Chiude la tendina: il valore che QueryResultValue restituisce diventa EditValue.</summary>
+        public void ClosePopup()
+        {
+            var risultato = new QueryResultValueEventArgs { Value = EditValue };
+            QueryResultValue?.Invoke(this, risultato);
+            EditValue = risultato.Value;
+        }
+    }
+
+    /// <summary>Elenco di voci con casella di spunta.</summary>
+    public class CheckedListBoxControl : Control, ISupportInitialize
+    {
+        private readonly CheckedListBox _lista = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true, IntegralHeight = false };
+
+        public CheckedListBoxControl()
+        {
+            Items.Changed = () => { _lista.Items.Clear(); foreach (var i in Items) _lista.Items.Add(i, i.CheckState); };
+            _lista.ItemCheck += (s, e) => Items[e.Index].CheckState = e.NewValue;
+            Controls.Add(_lista);
+        }
+
+        public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
+        public bool MultiColumn { get { return _lista.MultiColumn; } set { _lista.MultiColumn = value; } }
+        public int CheckedItemsCount => Items.Count(i => i.CheckState == CheckState.Checked);
+
+        public void SetItemChecked(int index, bool value)
+        {
+            Items[index].CheckState = value ? CheckState.Checked : CheckState.Unchecked;
+            _lista.SetItemChecked(index, value);
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public enum TileControlScrollMode { Default, None, ScrollBar, ScrollButtons }
+
+    public enum TileItemSize { Default, Small, Medium, Wide, Large }
+
+    public enum TileItemContentAlignment { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight, Manual }
+
+    public class TileItemAppearances
+    {
+        public AppearanceObject Normal { get; } = new AppearanceObject();
+        public AppearanceObject Hovered { get; } = new AppearanceObject();
+        public AppearanceObject Selected { get; } = new AppearanceObject();
+    }
+
+    /// <summary>Testo di una mattonella, disegnato in TextLocation.</summary>
+    public class TileItemElement
+    {
+        public TileItemAppearances Appearance { get; } = new TileItemAppearances();
+        public string Text { get; set; }
+        public int MaxWidth { get; set; }
+        public TileItemContentAlignment TextAlignment { get; set; }
+        public Point TextLocation { get; set; }
+    }
+
+    public class TileItemEventArgs : EventArgs
+    {
+        public TileItemEventArgs(TileItem item) { Item = item; }
+        public TileItem Item { get; private set; }
+    }
+
+    public delegate void TileItemClickEventHandler(object sender, TileItemEventArgs e);
+
+    /// <summary>Mattonella: i suoi testi (Elements) su uno sfondo del colore di AppearanceItem.Normal.</summary>
+    public class TileItem : Control
+    {
+        public TileItem()
+        {
+            Size = new Size(182, 182);
+            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
+        }
+
+        public int Id { get; set; }
+        public TileGroup Group { get; internal set; }
+        public List<TileItemElement> Elements { get; } = new List<TileItemElement>();
+        public TileItemAppearances AppearanceItem { get; } = new TileItemAppearances();
+        public DefaultBoolean AllowHtmlText { get; set; }
+        public TileItemSize ItemSize { get; set; }
+        public DefaultBoolean EnableItemDoubleClickEvent { get; set; }
+        public bool Checked { get; set; }
+
+        public event TileItemClickEventHandler ItemClick;
+        public event TileItemClickEventHandler ItemDoubleClick;
+
+        public void PerformDoubleClick() { if (EnableItemDoubleClickEvent == DefaultBoolean.True) ItemDoubleClick?.Invoke(this, new TileItemEventArgs(this)); }
+
+        protected override void OnClick(EventArgs e) { base.OnClick(e); ItemClick?.Invoke(this, new TileItemEventArgs(this)); }
+
+        protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); PerformDoubleClick(); }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            var a = AppearanceItem.Normal;
+            var sfondo = a.BackColor.IsEmpty ? Group?.Control?.AppearanceItem.Normal.BackColor ?? SystemColors.Highlight : a.BackColor;
+            using (var b = new SolidBrush(sfondo)) e.Graphics.FillRectangle(b, ClientRectangle);
+            if (Group?.Control?.SelectedItem == this) e.Graphics.DrawRectangle(Pens.Black, 0, 0, Width - 1, Height - 1);
+            foreach (var el in Elements)
+                TextRenderer.DrawText(e.Graphics, el.Text, el.Appearance.Normal.Font ?? Font, new Rectangle(el.TextLocation, new Size(Width - el.TextLocation.X, Height - el.TextLocation.Y)),
+                    Color.White, TextFormatFlags.WordBreak | TextFormatFlags.EndEllipsis);
+        }
+    }
+
+    public class TileItemCollection : Collection<TileItem>
+    {
+        internal TileGroup Owner;
+        protected override void InsertItem(int index, TileItem item) { item.Group = Owner; base.InsertItem(index, item); Owner.Control?.Disponi(); }
+        protected override void RemoveItem(int index) { base.RemoveItem(index); Owner.Control?.Disponi(); }
+        protected override void ClearItems() { base.ClearItems(); Owner.Control?.Disponi(); }
+    }
+
+    public class TileGroup : Component
+    {
+        public TileGroup() { Items = new TileItemCollection { Owner = this }; }
+        internal TileControl Control;
+        public string Name { get; set; }
+        public string Text { get; set; }
+        public TileItemCollection Items { get; private set; }
+    }
+
+    public class TileGroupCollection : Collection<TileGroup>
+    {
+        internal TileControl Owner;
+        protected override void InsertItem(int index, TileGroup item) { item.Control = Owner; base.InsertItem(index, item); Owner.Disponi(); }
+    }
+
+    /// <summary>Mattonelle dei gruppi in fila, con barra di scorrimento orizzontale.</summary>
+    public class TileControl : FlowLayoutPanel
+    {
+        private TileItem _selectedItem;
+
+        public TileControl()
+        {
+            Groups = new TileGroupCollection { Owner = this };
+            WrapContents = false;
+            AutoScroll = true;
+        }
+
+        public TileGroupCollection Groups { get; private set; }
+        public TileItemAppearances AppearanceItem { get; } = new TileItemAppearances();
+        public AppearanceObject AppearanceText { get; } = new AppearanceObject();
+        public bool AllowDrag { get; set; }
+        public bool AllowDragTilesBetweenGroups { get; set; }
+        public bool AllowItemHover { get; set; }
+        public bool AllowSelectedItem { get; set; }
+        public Size DragSize { get; set; }
+        public int IndentBetweenItems { get; set; }
+        public int ItemSize { get; set; } = 120;
+        public int MaxId { get; set; }
+        public int RowCount { get; set; } = 1;
+        public TileControlScrollMode ScrollMode { get; set; }
+        public bool ShowText { get; set; }
+
+        public TileItem SelectedItem
+        {
+            get { return _selectedItem; }
+            set { _selectedItem = value; if (value != null && Controls.Contains(value)) ScrollControlIntoView(value); foreach (Control c in Controls) c.Invalidate(); }
+        }
+
+        internal void Disponi()
+        {
+            SuspendLayout();
+            Controls.Clear();
+            foreach (var g in Groups)
+                foreach (var i in g.Items)
+                {
+                    i.Size = new Size(ItemSize * 2, ItemSize * 2);
+                    i.Margin = new Padding(IndentBetweenItems / 4);
+                    Controls.Add(i);
+                }
+            ResumeLayout();
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum EditValueChangedFiringMode { Default, Buffered }
+
+    public enum CheckStyles { Standard, Radio, UserDefined, Style1, Style2, Style3, Style4, Style5, Style6, Style7, Style8, Style9, Style10, Style11, Style12, Style13, Style14, Style15, Style16 }
+
+    public enum SearchMode { OnlyInPopup, AutoComplete, AutoFilter, AutoSearch }
+
+    /// <summary>Colonna mostrata nell'elenco di un LookUpEdit.</summary>
+    public class LookUpColumnInfo
+    {
+        public LookUpColumnInfo() { }
+        public LookUpColumnInfo(string fieldName) : this(fieldName, fieldName) { }
+        public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
+        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment)
+            : this(fieldName, caption) { Width = width; FormatType = formatType; FormatString = formatString; Visible = visible; Alignment = alignment; }
+        public string FieldName { get; set; }
+        public string Caption { get; set; }
+        public int Width { get; set; }
+        public FormatType FormatType { get; set; }
+        public string FormatString { get; set; }
+        public bool Visible { get; set; } = true;
+        public HorzAlignment Alignment { get; set; }
+    }
+
+    public class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>
+    {
+        public void AddRange(LookUpColumnInfo[] columns) { foreach (var c in columns) Add(c); }
+    }
+
+    public partial class CheckedListBoxItem
+    {
+        public CheckedListBoxItem() { }
+        public CheckedListBoxItem(object value) { Value = value; }
+        public CheckedListBoxItem(object value, string description) { Value = value; Description = description; }
+        public CheckedListBoxItem(object value, bool isChecked) { Value = value; CheckState = isChecked ? CheckState.Checked : CheckState.Unchecked; }
+        public object Value { get; set; }
+        public string Description { get; set; }
+        public CheckState CheckState { get; set; }
+        public override string ToString() => Description ?? Convert.ToString(Value);
+    }
+
+    public class CheckedListBoxItemCollection : EditorItemCollection<CheckedListBoxItem> { }
+
+    public class QueryResultValueEventArgs : EventArgs
+    {
+        public object Value { get; set; }
+    }
+
+    public delegate void QueryResultValueEventHandler(object sender, QueryResultValueEventArgs e);
+}
+
+namespace DevExpress.XtraEditors.Mask
+{
+    public enum MaskType { None, Numeric, DateTime, RegEx, Simple }
+
+    public class MaskProperties
+    {
+        public string EditMask { get; set; }
+        public MaskType MaskType { get; set; }
+        public bool UseMaskAsDisplayFormat { get; set; }
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public partial class RepositoryItemLookUpEdit : RepositoryItemButtonEdit
+    {
+        private object _dataSource;
+        private string _displayMember, _valueMember;
+
+        public object DataSource { get { return _dataSource; } set { _dataSource = value; Aggiorna(); } }
+        public string DisplayMember { get { return _displayMember; } set { _displayMember = value; Aggiorna(); } }
+        public string ValueMember { get { return _valueMember; } set { _valueMember = value; Aggiorna(); } }
+        public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
+        public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
+        public SearchMode SearchMode { get; set; }
+        public bool PopupSizeable { get; set; }
+
+        public event EventHandler Popup;
+        public event EventHandler EditValueChanged;
+        public event ButtonPressedEventHandler ButtonClick;
+    }
+
+    public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEdit
+    {
+        public XtraGrid.Views.Grid.GridView View { get; set; } = new XtraGrid.Views.Grid.GridView();
+        public Size PopupFormSize { get; set; }
+        public Controls.BestFitMode BestFitMode { get; set; }
+    }
+
+    public class RepositoryItemSearchLookUpEdit : RepositoryItemGridLookUpEdit { }
+
+    public class RepositoryItemCalcEdit : RepositoryItemSpinEdit
+    {
+        public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
+        public Mask.MaskProperties Mask { get; } = new Mask.MaskProperties();
+    }
+
+    public class RepositoryItemMemoExEdit : RepositoryItemTextEdit
+    {
+        public event CancelEventHandler QueryPopUp;
+    }
+
+    public class RepositoryItemPopupContainerEdit : RepositoryItemButtonEdit
+    {
+        public PopupContainerControl PopupControl { get; set; }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>Controllo che dà l'aspetto agli editor (il layout che li ospita).</summary>
+    public interface IStyleController { }
 }

@@ -141,6 +141,8 @@ namespace DevExpress.XtraGrid
         public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public GridLevelTree LevelTree { get; } = new GridLevelTree();
+        /// <summary>Il gestore dei menu (un ribbon o un BarManager), conservato.</summary>
+        public object MenuManager { get; set; }
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
         public bool UseEmbeddedNavigator { get; set; }
         public bool ShowOnlyPredefinedDetails { get; set; }
@@ -174,7 +176,31 @@ namespace DevExpress.XtraGrid.Localization
     public enum GridStringId
     {
         MenuColumnSortAscending, MenuColumnSortDescending, MenuColumnClearSorting, MenuColumnColumnCustomization,
-        MenuColumnGroup, MenuColumnUnGroup, MenuColumnBestFit, MenuColumnFilterEditor, MenuColumnRemoveColumn, MenuColumnShowColumn
+        MenuColumnGroup, MenuColumnUnGroup, MenuColumnBestFit, MenuColumnFilterEditor, MenuColumnRemoveColumn, MenuColumnShowColumn,
+        CardViewNewCard, CardViewQuickCustomizationButton, CardViewQuickCustomizationButtonFilter,
+        CardViewQuickCustomizationButtonSort, ColumnViewExceptionMessage, CustomFilterDialog2FieldCheck,
+        CustomFilterDialogCancelButton, CustomFilterDialogCaption, CustomFilterDialogClearFilter, CustomFilterDialogEmptyOperator,
+        CustomFilterDialogEmptyValue, CustomFilterDialogFormCaption, CustomFilterDialogHint, CustomFilterDialogOkButton,
+        CustomFilterDialogRadioAnd, CustomFilterDialogRadioOr, CustomizationBands, CustomizationCaption, CustomizationColumns,
+        CustomizationFormBandHint, CustomizationFormColumnHint, FileIsNotFoundError, FilterBuilderApplyButton,
+        FilterBuilderCancelButton, FilterBuilderCaption, FilterPanelCustomizeButton, FindControlClearButton,
+        FindControlFindButton, GridGroupPanelText, GridNewRowText, GridOutlookIntervals, GroupSummaryEditorFormCancelButton,
+        GroupSummaryEditorFormCaption, GroupSummaryEditorFormItemsTabCaption, GroupSummaryEditorFormOrderTabCaption,
+        GroupSummaryEditorSummaryAverage, GroupSummaryEditorSummaryCount, GroupSummaryEditorSummarySum,
+        MenuColumnAutoFilterRowHide, MenuColumnAutoFilterRowShow, MenuColumnAverageSummaryTypeDescription,
+        MenuColumnBandCustomization, MenuColumnBestFitAllColumns, MenuColumnClearFilter, MenuColumnClearGroupSummarySorting,
+        MenuColumnCountSummaryTypeDescription, MenuColumnCustomSummaryTypeDescription, MenuColumnExpressionEditor,
+        MenuColumnFilter, MenuColumnFilterMode, MenuColumnFilterModeDisplayText, MenuColumnFilterModeValue,
+        MenuColumnFindFilterHide, MenuColumnFindFilterShow, MenuColumnGroupBox, MenuColumnGroupInterval,
+        MenuColumnGroupIntervalDay, MenuColumnGroupIntervalMonth, MenuColumnGroupIntervalNone, MenuColumnGroupIntervalSmart,
+        MenuColumnGroupIntervalYear, MenuColumnGroupSummaryEditor, MenuColumnGroupSummarySortFormat,
+        MenuColumnSortGroupBySummaryMenu, MenuColumnSumSummaryTypeDescription, MenuFooterAddSummaryItem, MenuFooterAverage,
+        MenuFooterAverageFormat, MenuFooterClearSummaryItems, MenuFooterCount, MenuFooterCountFormat, MenuFooterCountGroupFormat,
+        MenuFooterCustomFormat, MenuFooterMax, MenuFooterMaxFormat, MenuFooterMin, MenuFooterMinFormat, MenuFooterNone,
+        MenuFooterSum, MenuFooterSumFormat, MenuGroupPanelClearGrouping, MenuGroupPanelFullCollapse, MenuGroupPanelFullExpand,
+        MenuGroupPanelHide, MenuGroupPanelShow, PopupFilterAll, PopupFilterBlanks, PopupFilterCustom, PopupFilterNonBlanks,
+        PrintDesignerBandHeader, PrintDesignerBandedView, PrintDesignerCardView, PrintDesignerDescription, PrintDesignerGridView,
+        PrintDesignerLayoutView, SearchLookUpAddNewButton, WindowErrorCaption
     }
 
     /// <summary>Testi della griglia.</summary>
@@ -194,6 +220,23 @@ namespace DevExpress.XtraGrid.Localization
                 default: return id.ToString();
             }
         }
+
+        public virtual string Language { get { return "English"; } }
+    }
+}
+
+namespace DevExpress.XtraGrid.EditForm
+{
+    public enum EditFormColumnCaptionLocation { Default, Near, Top }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    /// <summary>Come la colonna compare nel modulo di modifica della riga (qui conservato).</summary>
+    public class OptionsColumnEditForm
+    {
+        public string Caption { get; set; }
+        public EditForm.EditFormColumnCaptionLocation CaptionLocation { get; set; }
     }
 }
 
@@ -213,14 +256,14 @@ namespace DevExpress.XtraGrid.Columns
         public DefaultBoolean AllowGroup { get; set; }
     }
 
-    public class OptionsColumnFilter
+    public partial class OptionsColumnFilter
     {
         public bool AllowFilter { get; set; } = true;
         public bool AllowAutoFilter { get; set; } = true;
     }
 
     /// <summary>Colonna della griglia: il campo che mostra, la didascalia, la posizione, il formato.</summary>
-    public class GridColumn : Component
+    public partial class GridColumn : Component
     {
         private string _fieldName = "", _caption;
         private bool _visible;
@@ -239,6 +282,7 @@ namespace DevExpress.XtraGrid.Columns
         public RepositoryItem ColumnEdit { get; set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        public OptionsColumnEditForm OptionsEditForm { get; } = new OptionsColumnEditForm();
         public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
@@ -246,7 +290,12 @@ namespace DevExpress.XtraGrid.Columns
         public int GroupIndex { get; set; } = -1;
         public int SortIndex { get; set; } = -1;
         public UnboundColumnType UnboundType { get; set; }
+        /// <summary>Espressione della colonna non associata: qui vale solo una costante di testo ('...').</summary>
+        public string UnboundExpression { get; set; }
         public Type ColumnType { get; internal set; }
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
+        public FormatInfo GroupFormat { get; } = new FormatInfo();
+        public ColumnFilterInfo FilterInfo { get; set; } = new ColumnFilterInfo();
         public BaseView View { get; internal set; }
         public object Tag { get; set; }
 
@@ -364,8 +413,22 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 
+    /// <summary>Richiesta (IsGetData) del valore di una colonna non associata per una riga.</summary>
+    public class CustomColumnDataEventArgs : EventArgs
+    {
+        public CustomColumnDataEventArgs(GridColumn column, int listSourceRowIndex, object row, bool isGetData) { Column = column; ListSourceRowIndex = listSourceRowIndex; Row = row; IsGetData = isGetData; }
+        public GridColumn Column { get; private set; }
+        public int ListSourceRowIndex { get; private set; }
+        public object Row { get; private set; }
+        public bool IsGetData { get; private set; }
+        public bool IsSetData => !IsGetData;
+        public object Value { get; set; }
+    }
+
+    public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
+
     /// <summary>Vista di una griglia.</summary>
-    public abstract class BaseView : Component, ISupportInitialize
+    public abstract partial class BaseView : Component, ISupportInitialize
     {
         private GridControl _gridControl;
 
@@ -382,6 +445,35 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public virtual void RefreshData() { }
 
+        /// <summary>
+        /// Salva nella chiave di registro (percorso completo, con l'hive) posizione, larghezza e
+        /// ordinamento di ogni colonna, un valore per colonna.
+        /// </summary>
+        public void SaveLayoutToRegistry(string path)
+        {
+            if (this is ColumnView v)
+                foreach (var c in v.Columns)
+                    Microsoft.Win32.Registry.SetValue(path, c.Name ?? c.FieldName, string.Join(";", c.VisibleIndex, c.Width, (int)c.SortOrder));
+        }
+
+        /// <summary>Riprende le colonne salvate da <see cref="SaveLayoutToRegistry"/>; le altre restano come sono.</summary>
+        public void RestoreLayoutFromRegistry(string path)
+        {
+            if (!(this is ColumnView v)) return;
+            foreach (var c in v.Columns)
+            {
+                var p = (Microsoft.Win32.Registry.GetValue(path, c.Name ?? c.FieldName, null) as string)?.Split(';');
+                if (p == null || p.Length != 3) continue;
+                c.Width = int.Parse(p[1]);
+                c.SortOrder = (ColumnSortOrder)int.Parse(p[2]);
+                c.VisibleIndex = int.Parse(p[0]);
+            }
+        }
+
+        /// <summary>La disposizione delle colonne si legge dal designer: qui non si salva né si ripristina.</summary>
+        public void SaveLayoutToStream(System.IO.Stream stream) { }
+        public void RestoreLayoutFromStream(System.IO.Stream stream) { }
+
         internal virtual void Scollega() { }
 
         public void BeginUpdate() { }
@@ -397,10 +489,15 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridColumnSortInfoCollection SortInfo { get; } = new GridColumnSortInfoCollection();
         public GridColumn FocusedColumn { get; set; }
         public string ActiveFilterString { get; set; }
+        /// <summary>Il criterio del filtro (un CriteriaOperator), conservato.</summary>
+        public object ActiveFilterCriteria { get; set; }
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor { get; internal set; }
+
+        public void ClearColumnsFilter() { foreach (var c in Columns) c.FilterInfo = new ColumnFilterInfo(); ActiveFilterCriteria = null; }
         public bool ActiveFilterEnabled { get; set; } = true;
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
-        public event EventHandler SelectionChanged;
+        public event SelectionChangedEventHandler SelectionChanged;
         public event CellValueChangedEventHandler CellValueChanged;
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
 
@@ -414,8 +511,14 @@ namespace DevExpress.XtraGrid.Views.Base
 
         protected abstract void ColonneCambiate();
 
-        protected virtual void OnFocusedRowChanged(FocusedRowChangedEventArgs e) { FocusedRowChanged?.Invoke(this, e); }
-        protected virtual void OnSelectionChanged(EventArgs e) { SelectionChanged?.Invoke(this, e); }
+        public event FocusedRowObjectChangedEventHandler FocusedRowObjectChanged;
+
+        protected virtual void OnFocusedRowChanged(FocusedRowChangedEventArgs e)
+        {
+            FocusedRowChanged?.Invoke(this, e);
+            FocusedRowObjectChanged?.Invoke(this, new FocusedRowObjectChangedEventArgs(e.FocusedRowHandle, (this as Grid.GridView)?.GetRow(e.FocusedRowHandle)));
+        }
+        protected virtual void OnSelectionChanged(SelectionChangedEventArgs e) { SelectionChanged?.Invoke(this, e); }
         protected virtual void OnCellValueChanged(CellValueChangedEventArgs e) { CellValueChanged?.Invoke(this, e); }
 
         internal string TestoDaMostrare(GridColumn col, object valore, int riga)
@@ -443,7 +546,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public enum NewItemRowPosition { None, Top, Bottom }
 
-    public class GridOptionsBehavior
+    public partial class GridOptionsBehavior
     {
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
@@ -456,6 +559,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class GridOptionsView
     {
+        public bool ShowGroupExpandCollapseButtons { get; set; } = true;
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowIndicator { get; set; } = true;
         public bool ShowColumnHeaders { get; set; } = true;
@@ -485,9 +589,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowRowSizing { get; set; }
     }
 
+    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
+
     public class GridOptionsSelection
     {
         public bool MultiSelect { get; set; }
+        /// <summary>Come si selezionano più righe (con MultiSelect): qui sempre per riga.</summary>
+        public GridMultiSelectMode MultiSelectMode { get; set; }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
         public bool EnableAppearanceFocusedRow { get; set; } = true;
         public bool EnableAppearanceHideSelection { get; set; } = true;
@@ -566,7 +674,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
 
     /// <summary>Vista a tabella della griglia.</summary>
-    public class GridView : ColumnView
+    public partial class GridView : ColumnView
     {
         private IList _lista;
         private PropertyDescriptorCollection _proprieta;
@@ -588,6 +696,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
         public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
+        public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
+        public GridOptionsFilter OptionsFilter { get; } = new GridOptionsFilter();
+        public StyleFormatConditionCollection FormatConditions { get; } = new StyleFormatConditionCollection();
+        public event CustomRowCellEditEventHandler CustomRowCellEdit;
         public GridSummaryItemCollection GroupSummary { get; } = new GridSummaryItemCollection();
         public GridColumn GroupFormatColumn { get; set; }
         public string GroupFormat { get; set; }
@@ -597,6 +709,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public ScrollVisibility VertScrollVisibility { get; set; }
         public ScrollVisibility HorzScrollVisibility { get; set; }
         public int RowHeight { get; set; } = -1;
+        public int RowSeparatorHeight { get; set; }
+
+        /// <summary>Le viste di dettaglio non sono mostrate: aprire una riga master non cambia nulla.</summary>
+        public void SetMasterRowExpandedEx(int rowHandle, int relationIndex, bool expand) { }
         public string NewItemRowText { get; set; }
 
         public event PopupMenuShowingEventHandler PopupMenuShowing;
@@ -634,7 +750,23 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public int GetDataSourceRowIndex(int rowHandle) => IsValidRowHandle(rowHandle) && _lista != null ? _lista.IndexOf(_righe[rowHandle]) : -1;
 
-        public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
+        public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null
+            : column.UnboundType != UnboundColumnType.Bound ? ValoreNonAssociato(rowHandle, column) : GetRowCellValue(rowHandle, column.FieldName);
+
+        /// <summary>Le colonne non associate (UnboundType) chiedono il valore a CustomUnboundColumnData.</summary>
+        public event CustomColumnDataEventHandler CustomUnboundColumnData;
+
+        private object ValoreNonAssociato(int rowHandle, GridColumn column)
+        {
+            var riga = GetRow(rowHandle);
+            var espressione = column.UnboundExpression;
+            if (riga != null && espressione != null && espressione.Length > 1 && espressione[0] == '\'' && espressione[espressione.Length - 1] == '\'')
+                return espressione.Substring(1, espressione.Length - 2);
+            if (riga == null || CustomUnboundColumnData == null) return null;
+            var e = new CustomColumnDataEventArgs(column, GetDataSourceRowIndex(rowHandle), riga, true);
+            CustomUnboundColumnData(this, e);
+            return e.Value;
+        }
 
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
@@ -646,6 +778,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public string GetRowCellDisplayText(int rowHandle, GridColumn column) => TestoDaMostrare(column, GetRowCellValue(rowHandle, column), rowHandle);
 
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
+
+        /// <summary>Il valore della cella con il fuoco.</summary>
+        public object GetFocusedValue() => GetFocusedRowCellValue(FocusedColumn);
 
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
 
@@ -748,6 +883,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void ExpandAllGroups() { }
 
         public void CollapseAllGroups() { }
+
+        /// <summary>Senza viste di dettaglio non c'è nulla da chiudere.</summary>
+        public void CollapseAllDetails() { }
 
         public void PopulateColumns()
         {
@@ -909,7 +1047,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             _griglia.CellFormatting += FormattaCella;
             _griglia.CellPainting += DisegnaCella;
             _griglia.CurrentCellChanged += (s, e) => { if (!_aggiornando) CambiaFuoco(_griglia.CurrentCell?.RowIndex ?? GridControl.InvalidRowHandle); FocusedColumn = _griglia.CurrentCell == null ? null : _griglia.Columns[_griglia.CurrentCell.ColumnIndex].Tag as GridColumn; };
-            _griglia.SelectionChanged += (s, e) => { if (!_aggiornando) OnSelectionChanged(EventArgs.Empty); };
+            _griglia.SelectionChanged += (s, e) => { if (!_aggiornando) OnSelectionChanged(new SelectionChangedEventArgs()); };
             _griglia.ColumnHeaderMouseClick += IntestazioneCliccata;
             _griglia.CellMouseClick += (s, e) =>
             {
@@ -1100,5 +1238,79 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public bool InColumn => HitTest == GridHitTest.Column;
         public bool InColumnPanel => HitTest == GridHitTest.Column || HitTest == GridHitTest.ColumnPanel;
         public bool IsValid => HitTest != GridHitTest.None;
+    }
+}
+
+namespace DevExpress.XtraGrid
+{
+    public enum FormatConditionEnum { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
+
+    /// <summary>Aspetto delle celle che soddisfano una condizione (qui conservato).</summary>
+    public partial class StyleFormatCondition
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public Columns.GridColumn Column { get; set; }
+        public FormatConditionEnum Condition { get; set; }
+        public string Expression { get; set; }
+        public object Value1 { get; set; }
+        public object Value2 { get; set; }
+        public bool ApplyToRow { get; set; }
+    }
+
+    public class StyleFormatConditionCollection : Collection<StyleFormatCondition>
+    {
+        public void AddRange(StyleFormatCondition[] conditions) { foreach (var c in conditions) Add(c); }
+    }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    /// <summary>Filtro di una colonna: il criterio (un CriteriaOperator) come dato.</summary>
+    public class ColumnFilterInfo
+    {
+        public ColumnFilterInfo() { }
+        public ColumnFilterInfo(object filterCriteria) { FilterCriteria = filterCriteria; }
+        public object FilterCriteria { get; private set; }
+        public override string ToString() => Convert.ToString(FilterCriteria);
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class FocusedRowObjectChangedEventArgs : EventArgs
+    {
+        public FocusedRowObjectChangedEventArgs(int rowHandle, object row) { RowHandle = rowHandle; Row = row; }
+        public int RowHandle { get; private set; }
+        public object Row { get; private set; }
+    }
+
+    public delegate void FocusedRowObjectChangedEventHandler(object sender, FocusedRowObjectChangedEventArgs e);
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class CustomRowCellEditEventArgs : EventArgs
+    {
+        public CustomRowCellEditEventArgs(int rowHandle, GridColumn column, RepositoryItem repositoryItem) { RowHandle = rowHandle; Column = column; RepositoryItem = repositoryItem; }
+        public int RowHandle { get; private set; }
+        public GridColumn Column { get; private set; }
+        public RepositoryItem RepositoryItem { get; set; }
+    }
+
+    public delegate void CustomRowCellEditEventHandler(object sender, CustomRowCellEditEventArgs e);
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class GridOptionsFind
+    {
+        public bool AlwaysVisible { get; set; }
+        public bool SearchInPreview { get; set; }
+    }
+
+    public class GridOptionsFilter
+    {
+        public bool AllowFilterEditor { get; set; } = true;
+        public bool AllowMRUFilterList { get; set; } = true;
     }
 }

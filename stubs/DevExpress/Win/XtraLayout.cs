@@ -52,7 +52,7 @@ namespace DevExpress.XtraLayout
     }
 
     /// <summary>Elemento del layout: posizione e dimensioni nel gruppo, didascalia, visibilità.</summary>
-    public abstract class BaseLayoutItem : Component, ISupportInitialize
+    public abstract partial class BaseLayoutItem : Component, ISupportInitialize
     {
         private string _text = "";
         private bool _textVisible = true;
@@ -105,7 +105,7 @@ namespace DevExpress.XtraLayout
     }
 
     /// <summary>Elemento che contiene un controllo, con la didascalia accanto o sopra.</summary>
-    public class LayoutControlItem : BaseLayoutItem
+    public partial class LayoutControlItem : BaseLayoutItem
     {
         public LayoutControlItem() { }
 
@@ -116,7 +116,7 @@ namespace DevExpress.XtraLayout
         public bool ContentVisible { get; set; } = true;
     }
 
-    public class EmptySpaceItem : BaseLayoutItem
+    public partial class EmptySpaceItem : BaseLayoutItem
     {
         public EmptySpaceItem() { TextVisible = false; }
     }
@@ -144,12 +144,11 @@ namespace DevExpress.XtraLayout
     }
 
     /// <summary>Gruppo di elementi, con o senza bordo e titolo.</summary>
-    public class LayoutControlGroup : BaseLayoutItem
+    public partial class LayoutControlGroup : LayoutGroup
     {
         public LayoutControlGroup() { Items.Changed = () => Owner?.Aggiorna(); }
 
         public LayoutItemCollection Items { get; } = new LayoutItemCollection();
-        public bool GroupBordersVisible { get; set; } = true;
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool ExpandButtonVisible { get; set; }
         public bool Expanded { get; set; } = true;
@@ -205,6 +204,12 @@ namespace DevExpress.XtraLayout
         public TabPageCollection TabPages { get; } = new TabPageCollection();
         public DefaultBoolean ShowTabHeader { get; set; }
 
+        public void BeginUpdate() { Owner?.BeginUpdate(); }
+
+        public void EndUpdate() { Owner?.EndUpdate(); }
+        public DefaultBoolean ShowHeaderFocus { get; set; }
+        public XtraEditors.Controls.BorderStyles BorderStylePage { get; set; }
+
         public int SelectedTabPageIndex
         {
             get { return _selectedIndex; }
@@ -230,7 +235,7 @@ namespace DevExpress.XtraLayout
     }
 
     /// <summary>Contenitore che dispone i controlli secondo l'albero di elementi di <see cref="Root"/>.</summary>
-    public class LayoutControl : ContainerControl, ISupportInitialize
+    public partial class LayoutControl : ContainerControl, ISupportInitialize, XtraEditors.IStyleController
     {
         private const int AltezzaTitolo = 22;
         private readonly List<Action<Graphics>> _disegni = new List<Action<Graphics>>();
@@ -254,6 +259,10 @@ namespace DevExpress.XtraLayout
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
         public OptionsView OptionsView { get; } = new OptionsView();
         public bool AllowCustomizationMenu { get; set; } = true;
+
+        /// <summary>La disposizione si legge dal designer: qui non si salva né si ripristina.</summary>
+        public void SaveLayoutToStream(System.IO.Stream stream) { }
+        public void RestoreLayoutFromStream(System.IO.Stream stream) { }
 
         public void BeginUpdate() { _aggiornamenti++; }
 
@@ -433,5 +442,14 @@ namespace DevExpress.XtraLayout
             foreach (var c in _clic.ToList())
                 if (c.Key.Contains(e.Location)) { c.Value(); break; }
         }
+    }
+}
+
+namespace DevExpress.XtraDataLayout
+{
+    /// <summary>Layout i cui editor sono legati a DataSource (i collegamenti li crea il designer con DataBindings).</summary>
+    public class DataLayoutControl : XtraLayout.LayoutControl
+    {
+        public object DataSource { get; set; }
     }
 }

@@ -39,7 +39,7 @@ namespace DevExpress.XtraTab
 
     public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
 
-    public class XtraTabControl : TabControl, System.ComponentModel.ISupportInitialize
+    public partial class XtraTabControl : TabControl, System.ComponentModel.ISupportInitialize
     {
         private XtraTabPage _precedente;
 
@@ -52,6 +52,9 @@ namespace DevExpress.XtraTab
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public DefaultBoolean ShowTabHeader { get; set; }
+        public DefaultBoolean ShowHeaderFocus { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStylePage { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
 
         public event TabPageChangedEventHandler SelectedPageChanged;
 
