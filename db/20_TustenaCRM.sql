@@ -66,7 +66,8 @@ CREATE TABLE [PianoDeiConti] (
     [IDPianoDeiConti] int NOT NULL PRIMARY KEY,
     [IDEsercizio] int NOT NULL,
     [TipoPDC] int NOT NULL,
-    [PianoDeiConti] varchar(40) NULL
+    [PianoDeiConti] varchar(40) NULL,
+    [IDAzienda] int NULL
 )
 GO
 CREATE TABLE [ElementoPDC] (

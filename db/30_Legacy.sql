@@ -118,7 +118,7 @@ CREATE TABLE [Magazzino] ([IDMagazzino] int NOT NULL PRIMARY KEY, [Magazzino] va
 GO
 CREATE TABLE [CategoriaMerceologica] ([IDCategoriaMerceologica] int NOT NULL PRIMARY KEY, [CategoriaMerceologica] varchar(40) NULL)
 GO
-CREATE TABLE [CausaleContabile] ([IDCausaleContabile] int NOT NULL PRIMARY KEY, [CausaleContabile] varchar(40) NULL)
+CREATE TABLE [CausaleContabile] ([IDCausaleContabile] int NOT NULL PRIMARY KEY, [CausaleContabile] varchar(40) NULL, [Extracontabile] bit NOT NULL DEFAULT 0, [IDRegistroIva] int NULL)
 GO
 CREATE TABLE [TipoPosizioneScadenza] ([IDTipoPosizioneScadenza] int NOT NULL PRIMARY KEY, [TipoPosizioneScadenza] varchar(40) NULL)
 GO
@@ -195,7 +195,12 @@ CREATE TABLE [TestataMovimentoContabile] (
     [DataDocumento] datetime NULL,
     [NumeroDocumento] varchar(40) NULL,
     [Protocollo] int NULL,
-    [Annotazioni] varchar(255) NULL
+    [Annotazioni] varchar(255) NULL,
+    [Provvisorio] bit NOT NULL DEFAULT 0,
+    [RilevazioneRateo] bit NOT NULL DEFAULT 0,
+    [IDEsercizio] int NULL,
+    [IDFiliale] int NULL,
+    [DataFiniIVA] datetime NULL
 )
 GO
 -- Segno: 'D' dare, 'A' avere.

@@ -8,14 +8,13 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DMTSTORAGEPANELLib;
 
 namespace DMTStoragePanel
 {
     public class DMTApplicationGlobals
     {
         private SqlConnectionStringBuilder _connectionStringBuilder;
-        private OleDbConnectionStringBuilder _oleDbBuilder;
+        private System.Data.Common.DbConnectionStringBuilder _oleDbBuilder;
         private RegistryInfo _registryInfo;
         /// <summary>
         /// Bitmask qui dichiarate parametrizza alcune aree di codice chiave per la coerenza della funzione complessiva del gestore.
@@ -169,10 +168,10 @@ namespace DMTStoragePanel
         {
             if (_registryInfo == null || _registryInfo.ConnectionString == string.Empty)
                 return false;
-            _oleDbBuilder = new OleDbConnectionStringBuilder(_registryInfo.ConnectionString);
+            _oleDbBuilder = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = _registryInfo.ConnectionString };
             if (!_oleDbBuilder.ContainsKey("Initial Catalog"))
                 return false;
-            _connectionStringBuilder.DataSource = _oleDbBuilder.DataSource;
+            _connectionStringBuilder.DataSource = _oleDbBuilder["Data Source"].ToString();
             _connectionStringBuilder.InitialCatalog = _oleDbBuilder["Initial Catalog"].ToString();
             if (_registryInfo.TrustedConnection)
             {

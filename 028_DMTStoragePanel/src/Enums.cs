@@ -30,6 +30,7 @@ namespace DMTStoragePanel
     NonDefinito = 0,
     RegistroIvaVendite = 1,
     RegistroIvaAcquisti = 2,
+    GiornaleDiContabilità = 3,
     RegistroIvaCorrispettivi = 4,
     RegistroIvaCorrispettiviDaVentilare = 5,
   }

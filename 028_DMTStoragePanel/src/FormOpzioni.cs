@@ -24,8 +24,8 @@ namespace DMTStoragePanel
 {
     public partial class FormOpzioni : XtraForm
     {
-        private const string URL_CCT_SITE = "https://cct.teamsystem.com";
-        private const string URL_CCT_SERVICES = "https://cct-ws.teamsystem.com";
+        private static readonly string URL_CCT_SITE = Settings.Default.UrlCctSite;
+        private static readonly string URL_CCT_SERVICES = Settings.Default.UrlCctServices;
         private ConfigurationDMS configuration;
         private bool loadingConfiguration;
         private List<int> tipoOggettoContabili;
@@ -170,13 +170,13 @@ namespace DMTStoragePanel
             string restrizioneWhere = null;
 
             // This builds "WHERE (IDTipoOggetto = a OR IDTipoOggetto = b ...)" from every
-            // TipoOggetto except Undefined. For example, values 87 and 136 give "WHERE
+            // TipoOggetto except NonDefinito. For example, values 87 and 136 give "WHERE
             // (IDTipoOggetto = 87 OR IDTipoOggetto = 136)". If no other value exists, the result
             // is just ")".
             int nTipiOggetto = 0;
             foreach (TipoOggetto tipo in Enum.GetValues(typeof(TipoOggetto)))
             {
-                if (tipo != TipoOggetto.Undefined)
+                if (tipo != TipoOggetto.NonDefinito)
                 {
                     int valore = (int)tipo;
 

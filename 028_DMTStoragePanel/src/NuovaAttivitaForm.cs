@@ -11,12 +11,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Lorbemex.OBRAZO.CalvaRen.CctTransfer;
-using Lorbemex.OBRAZO.CalvaRen.CctTransfer.Enum;
-using Lorbemex.OBRAZO.CalvaRen.CctTransfer.Wrapper;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DocumentFiltersCond;
 using DMTStoragePanel.ViewModels;
-using MessageLibrary;
 
 namespace DMTStoragePanel
 {

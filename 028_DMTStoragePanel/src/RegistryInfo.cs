@@ -68,7 +68,7 @@ namespace DMTStoragePanel
 			{
 				if(ExistRegistryKey())
 				{
-					return (string)Registry.GetValue(pathApplicationAndSection, "Username", null);
+					return (string)Registry.GetValue(pathApplicationAndSection, "UserName", null);
 				}
                 return null;
 			}
@@ -250,7 +250,7 @@ namespace DMTStoragePanel
             {
                 if (ExistRegistryKey())
                 {
-                    return (string)new OleDbConnectionStringBuilder((string)Registry.GetValue(pathMenuSettings, "ConnectionString", null))["Initial Catalog"];
+                    return (string)new System.Data.Common.DbConnectionStringBuilder { ConnectionString = (string)Registry.GetValue(pathMenuSettings, "ConnectionString", null) }["Initial Catalog"];
                 }
                 return null;
             }

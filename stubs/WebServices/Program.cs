@@ -86,6 +86,7 @@ app.MapPost("/fsm10/convert", services.ConvertFsm10);
 app.MapGet("/liquidazione/v2/ricevute/{hubId}", services.Ricevuta);
 new Reviso(data).Map(app);
 new Cct().Map(app);
+new Asw().Map(app);
 app.MapPost("/{**path}", services.Soap);
 Console.WriteLine($"DorriNex web services stand-in on https://127.0.0.1:{port}/");
 app.Run();

@@ -2,7 +2,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferProdService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.solradex.com/CS/2015/11", Name="PdI2044DC")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.teamsystem.com/CS/2015/11", Name="PdI2044DC")]
     internal class PdI2044DC : PdIBase {
         
         private int AnnoField;

@@ -1,7 +1,7 @@
 namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferProdService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2029DC", Namespace="http://www.vendor.example/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2029DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     [System.SerializableAttribute()]
     internal class PdI2029DC : PdIBase {
         
@@ -134,7 +134,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferProdService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2030DC", Namespace="http://www.vendor.example/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2030DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     [System.SerializableAttribute()]
     internal class PdI2030DC : PdIBase {
         
@@ -267,7 +267,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferProdService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2031DC", Namespace="http://www.vendor.example/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2031DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     [System.SerializableAttribute()]
     internal class PdI2031DC : PdIBase {
         
@@ -400,7 +400,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferProdService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2032DC", Namespace="http://www.vendor.example/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2032DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     [System.SerializableAttribute()]
     internal class PdI2032DC : PdIBase {
         
@@ -533,7 +533,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferProdService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2033DC", Namespace="http://www.vendor.example/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2033DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     [System.SerializableAttribute()]
     internal class PdI2033DC : PdIBase {
         
@@ -634,7 +634,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferProdService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2034DC", Namespace="http://www.vendor.example/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2034DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     [System.SerializableAttribute()]
     internal class PdI2034DC : PdIBase {
         
@@ -783,7 +783,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferProdService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2035DC", Namespace="http://www.vendor.example/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2035DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     [System.SerializableAttribute()]
     internal class PdI2035DC : PdIBase {
         
@@ -932,7 +932,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferProdService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2036DC", Namespace="http://www.vendor.example/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2036DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     [System.SerializableAttribute()]
     internal class PdI2036DC : PdIBase {
         

@@ -4,7 +4,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferProdService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2020DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2020DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2020DC : PdIBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -153,7 +153,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferProdService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2021DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2021DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2021DC : PdIBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -254,7 +254,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferProdService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2022DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2022DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2022DC : PdIBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -387,7 +387,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferProdService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2023DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2023DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2023DC : PdIBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -536,7 +536,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferProdService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2024DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2024DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2024DC : PdIBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -637,7 +637,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferProdService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2025DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2025DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2025DC : PdIBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -786,7 +786,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferProdService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2026DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2026DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2026DC : PdIBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -887,7 +887,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferProdService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2027DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2027DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2027DC : PdIBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -1004,7 +1004,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferProdService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2028DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2028DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2028DC : PdIBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]

@@ -3,7 +3,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2020DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2020DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2020DC : PdIBase {
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -162,7 +162,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2021DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2021DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2021DC : PdIBase {
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -270,7 +270,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2022DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2022DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2022DC : PdIBase {
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -412,7 +412,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2023DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2023DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2023DC : PdIBase {
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -571,7 +571,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2024DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2024DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2024DC : PdIBase {
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -679,7 +679,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2025DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2025DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2025DC : PdIBase {
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -838,7 +838,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2026DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2026DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2026DC : PdIBase {
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -946,7 +946,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2027DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2027DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2027DC : PdIBase {
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -1071,7 +1071,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2028DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2028DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2028DC : PdIBase {
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]

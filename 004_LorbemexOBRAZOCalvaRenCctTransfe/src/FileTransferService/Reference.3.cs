@@ -2,7 +2,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2037DC", Namespace="http://www.fiscalarchive.example/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2037DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2037DC : PdIBase {
         
         private int AnnoField;
@@ -87,7 +87,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2038DC", Namespace="http://www.fiscalarchive.example/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2038DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2038DC : PdIBase {
         
         private int AnnoField;
@@ -172,7 +172,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2039DC", Namespace="http://www.fiscalarchive.example/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2039DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2039DC : PdIBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -257,7 +257,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2040DC", Namespace="http://www.fiscalarchive.example/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2040DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2040DC : PdIBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -374,7 +374,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2041DC", Namespace="http://www.fiscalarchive.example/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2041DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2041DC : PdIBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -507,7 +507,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2042DC", Namespace="http://www.fiscalarchive.example/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2042DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2042DC : PdIBase {
         
         private int AnnoField;
@@ -608,7 +608,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2043DC", Namespace="http://www.fiscalarchive.example/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2043DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2043DC : PdIBase {
         
         private int AnnoField;
@@ -709,7 +709,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2044DC", Namespace="http://www.fiscalarchive.example/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2044DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2044DC : PdIBase {
         
         private int AnnoField;
@@ -810,7 +810,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2045DC", Namespace="http://www.fiscalarchive.example/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2045DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2045DC : PdIBase {
         
         private int AnnoField;
@@ -942,7 +942,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2046DC", Namespace="http://www.fiscalarchive.example/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2046DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2046DC : PdIBase {
         
         private int AnnoField;

@@ -4,7 +4,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2029DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2029DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2029DC : PdIBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -137,7 +137,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2030DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2030DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2030DC : PdIBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -270,7 +270,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2031DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2031DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2031DC : PdIBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -403,7 +403,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2032DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2032DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2032DC : PdIBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -536,7 +536,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2033DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2033DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2033DC : PdIBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -637,7 +637,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2034DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2034DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2034DC : PdIBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -786,7 +786,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2035DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2035DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2035DC : PdIBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -935,7 +935,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CctTransfer.FileTransferService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2036DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2036DC", Namespace="http://www.teamsystem.com/CS/2015/11")]
     internal class PdI2036DC : PdIBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]

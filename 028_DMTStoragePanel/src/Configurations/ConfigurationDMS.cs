@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using System.IO;
 using System.Text;
 using DMTStoragePanel.ViewModels;
-using Lorbemex.OBRAZO.WTaskScheduler.Classi;
 
 
 namespace DMTStoragePanel.Configurations

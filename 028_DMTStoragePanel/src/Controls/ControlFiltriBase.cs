@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DMTStoragePanel.Utility;
 using DevExpress.XtraEditors;
 
 namespace DMTStoragePanel.Controls

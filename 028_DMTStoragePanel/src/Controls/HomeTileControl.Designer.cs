@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using System.Drawing;
-using Lorbemex.OBRAZO.CalvaRen.CctTransfer.Helpers;
 using DMTStoragePanel.Model;
 
 namespace DMTStoragePanel.Controls

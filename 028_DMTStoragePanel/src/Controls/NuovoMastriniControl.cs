@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DMTStoragePanel.Model;
 using System.Threading.Tasks;
-using Lorbemex.OBRAZO.Utili;
 using DMTStoragePanel.Properties;
 
 namespace DMTStoragePanel.Controls

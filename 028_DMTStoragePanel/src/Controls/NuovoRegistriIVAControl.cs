@@ -283,7 +283,7 @@ namespace DMTStoragePanel.Controls
 
 			// A monthly VAT settlement does not allow quarterly printing, so the box is unchecked
 			// as well as disabled. Otherwise a stale true would stay in the bound settings.
-			if (StampanteTaskScheduler.StampanteTaskScheduler.TipoLiquidazioneIva.Mensile ==
+			if (TipoLiquidazioneIva.Mensile ==
 				_DbContext.GetTipoLiquidazioneIva(idPeriodoIva, idAttivitaAzienda))
 			{
 				checkEditStampaPerTrimestre.Checked = false;

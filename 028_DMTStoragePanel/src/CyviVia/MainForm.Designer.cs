@@ -1,4 +1,4 @@
-namespace CyviVia
+namespace DMTStoragePanel
 {
     partial class MainForm
     {
@@ -19,7 +19,7 @@ namespace CyviVia
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
-            this.riepilogoGeneraleControl = new CyviVia.Controls.RiepilogoGeneraleControl();
+            this.riepilogoGeneraleControl = new DMTStoragePanel.Controls.RiepilogoGeneraleControl();
             this.barButtonNuovaStampa = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItemOpzioni = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonProgressiviNumerazioneRegistri = new DevExpress.XtraBars.BarButtonItem();
@@ -67,7 +67,7 @@ namespace CyviVia
             this.ribbonStatusBar = new DevExpress.XtraBars.Ribbon.RibbonStatusBar();
             this.xtraTabControlRoot = new DevExpress.XtraTab.XtraTabControl();
             this.xtraTabPageHome = new DevExpress.XtraTab.XtraTabPage();
-            this.homeTileControl = new CyviVia.Controls.HomeTileControl();
+            this.homeTileControl = new DMTStoragePanel.Controls.HomeTileControl();
             this.xtraTabPageRiepilogo = new DevExpress.XtraTab.XtraTabPage();
             ((System.ComponentModel.ISupportInitialize)(this.imageCollectionDockPanel)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ribbonControlMain)).BeginInit();
@@ -484,23 +484,23 @@ namespace CyviVia
             // 
             this.imageCollection32.ImageSize = new System.Drawing.Size(32, 32);
             this.imageCollection32.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imageCollection32.ImageStream")));
-            this.imageCollection32.InsertImage(global::CyviVia.Properties.Resources.cancella_32, "cancella_32", typeof(global::CyviVia.Properties.Resources), 0);
+            this.imageCollection32.InsertImage(global::DMTStoragePanel.Properties.Resources.cancella_32, "cancella_32", typeof(global::DMTStoragePanel.Properties.Resources), 0);
             this.imageCollection32.Images.SetKeyName(0, "cancella_32");
-            this.imageCollection32.InsertImage(global::CyviVia.Properties.Resources.documenti_32, "documenti_32", typeof(global::CyviVia.Properties.Resources), 1);
+            this.imageCollection32.InsertImage(global::DMTStoragePanel.Properties.Resources.documenti_32, "documenti_32", typeof(global::DMTStoragePanel.Properties.Resources), 1);
             this.imageCollection32.Images.SetKeyName(1, "documenti_32");
-            this.imageCollection32.InsertImage(global::CyviVia.Properties.Resources.documenti_contabili_32, "documenti_contabili_32", typeof(global::CyviVia.Properties.Resources), 2);
+            this.imageCollection32.InsertImage(global::DMTStoragePanel.Properties.Resources.documenti_contabili_32, "documenti_contabili_32", typeof(global::DMTStoragePanel.Properties.Resources), 2);
             this.imageCollection32.Images.SetKeyName(2, "documenti_contabili_32");
-            this.imageCollection32.InsertImage(global::CyviVia.Properties.Resources.firma_32, "firma_32", typeof(global::CyviVia.Properties.Resources), 3);
+            this.imageCollection32.InsertImage(global::DMTStoragePanel.Properties.Resources.firma_32, "firma_32", typeof(global::DMTStoragePanel.Properties.Resources), 3);
             this.imageCollection32.Images.SetKeyName(3, "firma_32");
-            this.imageCollection32.InsertImage(global::CyviVia.Properties.Resources.nuovo_32, "nuovo_32", typeof(global::CyviVia.Properties.Resources), 4);
+            this.imageCollection32.InsertImage(global::DMTStoragePanel.Properties.Resources.nuovo_32, "nuovo_32", typeof(global::DMTStoragePanel.Properties.Resources), 4);
             this.imageCollection32.Images.SetKeyName(4, "nuovo_32");
-            this.imageCollection32.InsertImage(global::CyviVia.Properties.Resources.opzioni_32, "opzioni_32", typeof(global::CyviVia.Properties.Resources), 5);
+            this.imageCollection32.InsertImage(global::DMTStoragePanel.Properties.Resources.opzioni_32, "opzioni_32", typeof(global::DMTStoragePanel.Properties.Resources), 5);
             this.imageCollection32.Images.SetKeyName(5, "opzioni_32");
-            this.imageCollection32.InsertImage(global::CyviVia.Properties.Resources.riepilogo_32, "riepilogo_32", typeof(global::CyviVia.Properties.Resources), 6);
+            this.imageCollection32.InsertImage(global::DMTStoragePanel.Properties.Resources.riepilogo_32, "riepilogo_32", typeof(global::DMTStoragePanel.Properties.Resources), 6);
             this.imageCollection32.Images.SetKeyName(6, "riepilogo_32");
-            this.imageCollection32.InsertImage(global::CyviVia.Properties.Resources.form_search, "form_search", typeof(global::CyviVia.Properties.Resources), 7);
+            this.imageCollection32.InsertImage(global::DMTStoragePanel.Properties.Resources.form_search, "form_search", typeof(global::DMTStoragePanel.Properties.Resources), 7);
             this.imageCollection32.Images.SetKeyName(7, "form_search");
-            this.imageCollection32.InsertImage(global::CyviVia.Properties.Resources.filtra_32, "filtra_32", typeof(global::CyviVia.Properties.Resources), 8);
+            this.imageCollection32.InsertImage(global::DMTStoragePanel.Properties.Resources.filtra_32, "filtra_32", typeof(global::DMTStoragePanel.Properties.Resources), 8);
             this.imageCollection32.Images.SetKeyName(8, "filtra_32");
             this.imageCollection32.Images.SetKeyName(9, "cct-icon.png");
             this.imageCollection32.Images.SetKeyName(10, "progressivi-numerazione-registri_32.png");
@@ -649,7 +649,7 @@ namespace CyviVia
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup4;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup5;
         private DevExpress.XtraBars.Ribbon.RibbonStatusBar ribbonStatusBar;
-        private CyviVia.Controls.RiepilogoGeneraleControl riepilogoGeneraleControl;
+        private DMTStoragePanel.Controls.RiepilogoGeneraleControl riepilogoGeneraleControl;
         private DevExpress.XtraBars.BarButtonItem barButtonItemDocumentoTrasporto;
         private DevExpress.XtraBars.BarButtonItem barButtonItemContoVisione;
         private DevExpress.XtraBars.BarButtonItem barButtonItemMagazzini;
@@ -680,7 +680,7 @@ namespace CyviVia
         private DevExpress.XtraTab.XtraTabPage xtraTabPageRiepilogo;
         private DevExpress.XtraBars.BarButtonItem barButtonItemCCTSite;
         private DevExpress.XtraBars.BarButtonItem barButtonItemAggiorna;
-        private CyviVia.Controls.HomeTileControl homeTileControl;
+        private DMTStoragePanel.Controls.HomeTileControl homeTileControl;
         private DevExpress.XtraBars.BarButtonItem barButtonItemEsegui;
         private DevExpress.XtraBars.BarButtonItem barButtonItemPostel;
         private DevExpress.XtraBars.BarButtonItem barButtonItemInterrompi;

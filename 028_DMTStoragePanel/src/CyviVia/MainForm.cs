@@ -11,23 +11,21 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraGrid.Views.BandedGrid;
 
 using Microsoft.Win32;
-using CyviVia.Model;
+using DMTStoragePanel.Model;
 
 using DevExpress.XtraBars.Alerter;
 using System.IO;
-using CyviVia.UserSettings;
+using DMTStoragePanel.UserSettings;
 using System.Diagnostics.CodeAnalysis;
-using Lorbemex.OBRAZO.ObrazoStorage.CctTransfer;
 using System.Data.Common;
 using Lorbemex.OBRAZO.WTaskScheduler;
 using System.Data.SqlClient;
 using System.Data.Entity;
-using CyviVia.Controls;
+using DMTStoragePanel.Controls;
 
-namespace CyviVia
+namespace DMTStoragePanel
 {
     public partial class MainForm : RibbonForm
 	{
@@ -37,7 +35,7 @@ namespace CyviVia
         /// </summary>
         SplashForm splahForm;
 
-        CyviVia.UserSettings.UserSettingsManager uManager;
+        DMTStoragePanel.UserSettings.UserSettingsManager uManager;
 
         string _UrlSite = string.Empty;
 
@@ -113,9 +111,9 @@ namespace CyviVia
         /// </summary>
         private void LoadStorageModality()
         {
-            using (StorageDbContext context = new StorageDbContext(OBRAZOApplicationGlobals.Instance.ConnectionString))
+            using (StorageDbContext context = new StorageDbContext(DMTApplicationGlobals.Instance.ConnectionString))
             {
-                DMS_Configurazione configuration = context.DMS_Configurazioni.Where(conf => conf.IDAzienda == OBRAZOApplicationGlobals.Instance.RegistryInfo.IDFirm).FirstOrDefault();
+                DMS_Configurazione configuration = context.DMS_Configurazioni.Where(conf => conf.IDAzienda == DMTApplicationGlobals.Instance.RegistryInfo.IDFirm).FirstOrDefault();
                 if (configuration != null)
                 {
                     barStaticItemConfigurazione.Caption = configuration.Descrizione;
@@ -206,8 +204,8 @@ namespace CyviVia
         
         void InitResource()
         {
-            Icon = CyviVia.Properties.Resources.CCT_icon1;
-            ribbonControlMain.OptionsCustomizationForm.FormIcon = CyviVia.Properties.Resources.CCT_icon1;
+            Icon = DMTStoragePanel.Properties.Resources.CCT_icon1;
+            ribbonControlMain.OptionsCustomizationForm.FormIcon = DMTStoragePanel.Properties.Resources.CCT_icon1;
 
             BarImageList.Images.Add("IDI_NUOVO_DOC_GENERICO", Functions.GetIcon16x16("IDI_NUOVO_DOC_GENERICO"));
             BarImageList.Images.Add("IDI_PROGRESSIVI_NUMERAZIONE_REGISTRI", Functions.GetIcon16x16("IDI_PROGRESSIVI_NUMERAZIONE_REGISTRI"));
@@ -238,7 +236,7 @@ namespace CyviVia
             ProcessStartInfo pi = new ProcessStartInfo();
 
             pi.UseShellExecute = true;
-            pi.WorkingDirectory = OBRAZOApplicationGlobals.Instance.RegistryInfo.Path;
+            pi.WorkingDirectory = DMTApplicationGlobals.Instance.RegistryInfo.Path;
             pi.FileName = programName;
 
             try
@@ -247,7 +245,7 @@ namespace CyviVia
             }
             catch
             {
-                XtraMessageBox.Show(this, errorMessage, OBRAZOApplicationGlobals.Instance.ProductNameVersion, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(this, errorMessage, DMTApplicationGlobals.Instance.ProductNameVersion, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -271,15 +269,15 @@ namespace CyviVia
 		{
             xtraTabControlRoot.SelectedTabPageIndex = 0;
 
-            OBRAZOApplicationGlobals.Instance.RegistryInfo.SetValue("hExe", this.Handle.ToString());
+            DMTApplicationGlobals.Instance.RegistryInfo.SetValue("hExe", this.Handle.ToString());
 
-            this.Text = this.Text + "  - " + OBRAZOApplicationGlobals.Instance.RegistryInfo.FirmName + " [" + OBRAZOApplicationGlobals.Instance.RegistryInfo.Branch + "]";
+            this.Text = this.Text + "  - " + DMTApplicationGlobals.Instance.RegistryInfo.FirmName + " [" + DMTApplicationGlobals.Instance.RegistryInfo.Branch + "]";
 
             barButtonItemRiepilogoGenerale.Down = true;
             
             // Saved form geometry is restored here and written back in MainForm_FormClosing under
             // the same "MainForm" key; both names must stay in step.
-            uManager.ApplicationSettings = CyviVia.Properties.Settings.Default;
+            uManager.ApplicationSettings = DMTStoragePanel.Properties.Settings.Default;
             uManager.GetSetting("MainForm", typeof(FormPropertiesSetting)).GetValue(this);
         }
 
@@ -297,7 +295,7 @@ namespace CyviVia
         /// </summary>
         void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            OBRAZOApplicationGlobals.Instance.RegistryInfo.DeleteKey(OBRAZOApplicationGlobals.Instance.NomeGestore);
+            DMTApplicationGlobals.Instance.RegistryInfo.DeleteKey(DMTApplicationGlobals.Instance.NomeGestore);
 
             uManager.SetSetting("MainForm", this, typeof(FormPropertiesSetting));
 
@@ -325,7 +323,7 @@ namespace CyviVia
 		private void barButtonProgressiviNumerazioneRegistri_ItemClick(object sender, ItemClickEventArgs e)
 		{
             Cursor.Current = Cursors.WaitCursor;
-			OBRAZOApplicationGlobals.Instance.CallExe(258, this, 0);
+			DMTApplicationGlobals.Instance.CallExe(258, this, 0);
             Cursor.Current = Cursors.Default;
 		}
 
@@ -342,7 +340,7 @@ namespace CyviVia
 
         private void barButtonHelp_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Process.Start(OBRAZOApplicationGlobals.Instance.RegistryInfo.Path.ToString() + "\\" + CyviVia.Properties.Resources.ResourceManager.GetString("IDS_HELPFILE"));
+            Process.Start(DMTApplicationGlobals.Instance.RegistryInfo.Path.ToString() + "\\" + DMTStoragePanel.Properties.Resources.ResourceManager.GetString("IDS_HELPFILE"));
         }
                 
         private void barButtonAbout_ItemClick(object sender, ItemClickEventArgs e)
@@ -353,17 +351,17 @@ namespace CyviVia
 
         private void barButtonAggNovita_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Process.Start(CyviVia.Properties.Resources.ResourceManager.GetString("IDS_SITO_AGG_E_NOVITA"));            
+            Process.Start(DMTStoragePanel.Properties.Resources.ResourceManager.GetString("IDS_SITO_AGG_E_NOVITA"));            
         }
 
         private void barButtonSitoOBRAZO_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Process.Start(CyviVia.Properties.Resources.ResourceManager.GetString("IDS_SITO"));
+            Process.Start(DMTStoragePanel.Properties.Resources.ResourceManager.GetString("IDS_SITO"));
         }
 
         private void barButtonAssistenzaRemota_ItemClick(object sender, ItemClickEventArgs e)
         {
-            StartHelperProgram(CyviVia.Properties.Settings.Default.RemoteAssistenceProgramName, "Impossibile avviare il collegamento con l'assistenza remota");
+            StartHelperProgram(DMTStoragePanel.Properties.Settings.Default.RemoteAssistenceProgramName, "Impossibile avviare il collegamento con l'assistenza remota");
         }        
 
 		#endregion Event handlers        
@@ -470,11 +468,11 @@ namespace CyviVia
         private void EliminaAttivita(AttivitaArchiviazione attivitaSelezionata)
         {
             // The value 2 and the firm id are passed as given to the scheduler manager.
-            using (TaskSchedulerManager tsm = new TaskSchedulerManager(OBRAZOApplicationGlobals.Instance.ConnectionString, 2, OBRAZOApplicationGlobals.Instance.RegistryInfo.IDFirm))
+            using (TaskSchedulerManager tsm = new TaskSchedulerManager(DMTApplicationGlobals.Instance.ConnectionString, 2, DMTApplicationGlobals.Instance.RegistryInfo.IDFirm))
             {
-			    tsm.DeleteTaskByIDRefAttivita(OBRAZOApplicationGlobals.Instance.CompanyName, attivitaSelezionata.IDDocumento);
+			    tsm.DeleteTaskByIDRefAttivita(DMTApplicationGlobals.Instance.CompanyName, attivitaSelezionata.IDDocumento);
 
-                StorageDbContext ctx = new StorageDbContext(OBRAZOApplicationGlobals.Instance.ConnectionString);
+                StorageDbContext ctx = new StorageDbContext(DMTApplicationGlobals.Instance.ConnectionString);
 
                 var documento = ctx.DMS_Documenti.Find(attivitaSelezionata.IDDocumento);
                 if (documento != null)
@@ -530,7 +528,7 @@ namespace CyviVia
             catch (Exception ex)
             {
                 XtraMessageBox.Show(String.Format("Si è verificato un errore inaspettato: \n{0}", ex.Message),
-                    OBRAZOApplicationGlobals.Instance.ProductNameVersion, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    DMTApplicationGlobals.Instance.ProductNameVersion, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -564,7 +562,7 @@ namespace CyviVia
         private void barButtonItemFirma_ItemClick(object sender, ItemClickEventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            OBRAZOApplicationGlobals.Instance.CallExe(300, this, 0);
+            DMTApplicationGlobals.Instance.CallExe(300, this, 0);
             Cursor.Current = Cursors.Default;
         }
 

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.IO;
 using DMTStoragePanel.Properties;
-using Lorbemex.OBRAZO.Gestori.Check;
 using System.Data;
 using System.Data.SqlClient;
 using DMTStoragePanel.Model;
@@ -175,7 +174,7 @@ namespace DMTStoragePanel.Filters
 
                 // Journal numbering is checked under the journal's register value, not per
                 // section.
-                if (!Functions.ExistNumerazioneRegistro((int)Model.RegistroIva.GiornaleDiContabilità))
+                if (!Functions.ExistNumerazioneRegistro((int)RegistroIva.GiornaleDiContabilità))
                 {
                     validazioni.Add(new EsitoValidazione() { Tipo = LogEventType.Avviso, Descrizione = Resources.MessageNoNumerazioneRegistro });
                 }

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.IO;
 using DMTStoragePanel.Properties;
-using Lorbemex.OBRAZO.Gestori.Check;
 using DMTStoragePanel.Model;
 
 namespace DMTStoragePanel.Filters

@@ -5,12 +5,10 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.IO;
 using System.Text;
-using DevExpress.Data.Linq.Helpers;
 using DMTStoragePanel.Properties;
 using System.Data.SqlClient;
 using System.Data;
 using DMTStoragePanel.Model;
-using Lorbemex.OBRAZO.Gestori.Check;
 
 namespace DMTStoragePanel.Filters
 {

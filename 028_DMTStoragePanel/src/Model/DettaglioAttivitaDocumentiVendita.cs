@@ -50,7 +50,7 @@ namespace DMTStoragePanel.Model
                 this.Al = ModelHelper.GetDataFormattata(filters.DataFine);
                 // A positive VAT period id means the range is a VAT period; zero or less means the
                 // Dal/Al date range applies.
-                this.Intervallo = filters.IDPeriodoIva > 0 ? TipoIntervalloDocumentiVendita.PeriodoIva : TipoIntervalloDocumentiVendita.IntervalloDate;
+                this.Intervallo = filters.IDPeriodoIva > 0 ? TipoIntervalloDocumentiVendita.Iva : TipoIntervalloDocumentiVendita.Data;
                 this.DaNumero = filters.NumeroInizio.ToString();
                 this.ANumero = filters.NumeroFine.ToString();
                 this.IncludiDocumentiArchiviati = filters.IncludiDocumentiArchiviati;

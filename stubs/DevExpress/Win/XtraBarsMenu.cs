@@ -347,3 +347,12 @@ namespace DevExpress.XtraBars
         public void EndInit() { }
     }
 }
+
+namespace DevExpress.XtraBars
+{
+    public partial class BarItem
+    {
+        /// <summary>Larghezza della voce piccola con testo: qui solo conservata.</summary>
+        public int SmallWithTextWidth { get; set; }
+    }
+}

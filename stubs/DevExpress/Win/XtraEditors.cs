@@ -250,7 +250,7 @@ namespace DevExpress.XtraEditors
         protected override Control CreateInner()
         {
             var t = new TextBox { AutoSize = false, Multiline = Multilinea, ScrollBars = Multilinea ? ScrollBars.Vertical : ScrollBars.None };
-            t.TextChanged += (s, e) => ValoreDaUtente(t.Text);
+            t.TextChanged += (s, e) => { ValoreDaUtente(t.Text); OnTextChanged(e); };
             return t;
         }
 

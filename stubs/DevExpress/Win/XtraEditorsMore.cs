@@ -395,3 +395,12 @@ namespace DevExpress.XtraEditors.Repository
         public ContentAlignment PictureAlignment { get; set; } = ContentAlignment.MiddleCenter;
     }
 }
+
+namespace DevExpress.XtraEditors
+{
+    public partial class XtraForm
+    {
+        /// <summary>Pulsante di chiusura nella barra del titolo: qui solo conservato.</summary>
+        public bool CloseBox { get; set; } = true;
+    }
+}

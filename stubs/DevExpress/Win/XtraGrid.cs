@@ -599,6 +599,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableAppearanceFocusedCell { get; set; } = true;
         public bool EnableAppearanceFocusedRow { get; set; } = true;
         public bool EnableAppearanceHideSelection { get; set; } = true;
+        /// <summary>Larghezza della colonna delle caselle di selezione: qui solo conservata.</summary>
+        public int CheckBoxSelectorColumnWidth { get; set; }
     }
 
     public class GridOptionsMenu
@@ -929,7 +931,40 @@ namespace DevExpress.XtraGrid.Views.Grid
         private PropertyDescriptor Proprieta(string nome)
         {
             if (_proprieta == null || string.IsNullOrEmpty(nome)) return null;
-            return _proprieta.Find(nome, false) ?? _proprieta.Find(nome, true);
+            var p = _proprieta.Find(nome, false) ?? _proprieta.Find(nome, true);
+            if (p != null || !nome.Contains(".")) return p;
+            // Campo di un oggetto collegato ("Oggetto.Numero"): un descrittore per ogni passo.
+            var passi = new List<PropertyDescriptor>();
+            foreach (var parte in nome.Split('.'))
+            {
+                var d = passi.Count == 0 ? _proprieta.Find(parte, true) : TypeDescriptor.GetProperties(passi[passi.Count - 1].PropertyType).Find(parte, true);
+                if (d == null) return null;
+                passi.Add(d);
+            }
+            return new ProprietaAnnidata(nome, passi);
+        }
+
+        /// <summary>Legge (e scrive) il campo in fondo al percorso; un passo null dà null.</summary>
+        private sealed class ProprietaAnnidata : PropertyDescriptor
+        {
+            private readonly List<PropertyDescriptor> _passi;
+
+            public ProprietaAnnidata(string nome, List<PropertyDescriptor> passi) : base(nome, null) { _passi = passi; }
+
+            private object Padre(object riga)
+            {
+                for (int i = 0; riga != null && i < _passi.Count - 1; i++) riga = _passi[i].GetValue(riga);
+                return riga;
+            }
+
+            public override object GetValue(object component) { var padre = Padre(component); return padre == null ? null : _passi[_passi.Count - 1].GetValue(padre); }
+            public override void SetValue(object component, object value) { var padre = Padre(component); if (padre != null) _passi[_passi.Count - 1].SetValue(padre, value); }
+            public override Type ComponentType => _passi[0].ComponentType;
+            public override Type PropertyType => _passi[_passi.Count - 1].PropertyType;
+            public override bool IsReadOnly => _passi[_passi.Count - 1].IsReadOnly;
+            public override bool CanResetValue(object component) => false;
+            public override void ResetValue(object component) { }
+            public override bool ShouldSerializeValue(object component) => false;
         }
 
         /// <summary>Rilegge le righe dalla sorgente dati e le mostra.</summary>

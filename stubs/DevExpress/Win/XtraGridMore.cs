@@ -74,3 +74,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object GetListSourceRowCellValue(int listSourceRowIndex, GridColumn column) => GetRowCellValue(GetRowHandle(listSourceRowIndex), column);
     }
 }
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public partial class BaseView
+    {
+        /// <summary>La riga mostrata in quella posizione, per le viste a righe; null per le altre.</summary>
+        public object GetRow(int rowHandle) => (this as DevExpress.XtraGrid.Views.Grid.GridView)?.GetRow(rowHandle);
+    }
+}

@@ -56,6 +56,24 @@ namespace DevExpress.Xpo
 
         public bool InTransaction => transaction != null;
 
+        /// <summary>La connessione (aperta) della sessione, per i comandi SQL di chi la usa.</summary>
+        public IDbConnection Connection
+        {
+            get
+            {
+                lock (sync)
+                {
+                    if (connection == null || connection.State != ConnectionState.Open)
+                    {
+                        connection?.Dispose();
+                        connection = new SqlConnection(connectionString);
+                        connection.Open();
+                    }
+                    return connection;
+                }
+            }
+        }
+
         internal static bool IsLoading => loading > 0;
 
         public void Disconnect()

@@ -1,4 +1,4 @@
-namespace CyviVia.Controls {
+namespace DMTStoragePanel.Controls {
     partial class DettaglioAttivitaMastriniControl {
         private System.ComponentModel.IContainer components = null;
 
@@ -172,7 +172,7 @@ namespace CyviVia.Controls {
             // 
             // dettaglioAttivitaMastriniBindingSource
             // 
-            this.dettaglioAttivitaMastriniBindingSource.DataSource = typeof(CyviVia.Model.DettaglioAttivitaMastrini);
+            this.dettaglioAttivitaMastriniBindingSource.DataSource = typeof(DMTStoragePanel.Model.DettaglioAttivitaMastrini);
             // 
             // simpleButtonChiudi
             // 

@@ -3,11 +3,11 @@
 using System;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
-using CyviVia.Model;
+using DMTStoragePanel.Model;
 
 #endregion
 
-namespace CyviVia.Controls {
+namespace DMTStoragePanel.Controls {
     public partial class DettaglioAttivitaMastriniControl : XtraUserControl, IDettaglioAttivitaControl {
 
 

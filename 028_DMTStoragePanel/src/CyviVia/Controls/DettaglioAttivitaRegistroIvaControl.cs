@@ -1,9 +1,9 @@
-using CyviVia.Model;
+using DMTStoragePanel.Model;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace CyviVia.Controls
+namespace DMTStoragePanel.Controls
 {
     /// <summary>
     /// DettaglioAttivita per attivita di stampa del registro IVA

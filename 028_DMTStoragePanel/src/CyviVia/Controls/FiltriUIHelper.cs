@@ -2,9 +2,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using CyviVia.Model;
-using CyviVia.Properties;
-namespace CyviVia.Controls
+using DMTStoragePanel.Model;
+using DMTStoragePanel.Properties;
+namespace DMTStoragePanel.Controls
 {
     public class FiltriUIHelper
     {

@@ -1,4 +1,4 @@
-namespace CyviVia.Controls
+namespace DMTStoragePanel.Controls
 {
     partial class NuovoDocumentiVenditaControl
     {
@@ -23,7 +23,7 @@ namespace CyviVia.Controls
             this.storageSettingsDataVenditeBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.radioGroup = new DevExpress.XtraEditors.RadioGroup();
             this.labelControlPrevista = new DevExpress.XtraEditors.LabelControl();
-            this.controlGridValidazione = new CyviVia.Controls.ControlGridValidazione();
+            this.controlGridValidazione = new DMTStoragePanel.Controls.ControlGridValidazione();
             this.comboBoxEditTra = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.ElaboraCheckEdit = new DevExpress.XtraEditors.CheckEdit();
             this.DataDocumentoDalDateEdit = new DevExpress.XtraEditors.DateEdit();

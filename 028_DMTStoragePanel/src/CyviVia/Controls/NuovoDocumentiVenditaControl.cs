@@ -5,13 +5,13 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout.Utils;
-using CyviVia.Model;
-using CyviVia.Properties;
+using DMTStoragePanel.Model;
+using DMTStoragePanel.Properties;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 
-namespace CyviVia.Controls
+namespace DMTStoragePanel.Controls
 {
     public partial class NuovoDocumentiVenditaControl : XtraUserControl, INuovaAttivita
     {
@@ -95,11 +95,11 @@ namespace CyviVia.Controls
             this.Cursor = Cursors.WaitCursor;
 
             this.bindingSourceAttivitaAzienda.DataSource = _DbContext.AttivitaAzienda
-                .Where(a => a.IDAzienda == OBRAZOApplicationGlobals.Instance.RegistryInfo.IDFirm).ToList();
+                .Where(a => a.IDAzienda == DMTApplicationGlobals.Instance.RegistryInfo.IDFirm).ToList();
 
             this.bindingSourceFiliale.DataSource = ModelHelper.LoadFiliali((settings as StorageSettingsDataVendite).IDAttivitaAzienda, _DbContext);
             this.bindingSourcePeriodoIva.DataSource = _DbContext.PeriodoIva
-                .Where(p => p.IDAzienda == OBRAZOApplicationGlobals.Instance.RegistryInfo.IDFirm)
+                .Where(p => p.IDAzienda == DMTApplicationGlobals.Instance.RegistryInfo.IDFirm)
                 .OrderByDescending(p => p.Anno)
                 .ToList();
 
@@ -149,7 +149,7 @@ namespace CyviVia.Controls
 
         public async Task InitDataSourceAsync(IStorageSettings settings)
         {
-            using (StorageDbContext dbContext = new StorageDbContext(OBRAZOApplicationGlobals.Instance.ConnectionString))
+            using (StorageDbContext dbContext = new StorageDbContext(DMTApplicationGlobals.Instance.ConnectionString))
             {
             }
         }
@@ -214,7 +214,7 @@ namespace CyviVia.Controls
             if (idFiliale > 0)
                 listsezis = _DbContext.SelectSezionaleDaFiliale(idFiliale, tipoOggetto).OrderBy(s => s.Sezionale).ToList();
             else
-                listsezis = _DbContext.SelectSezionaleDaTipoOggetto(OBRAZOApplicationGlobals.Instance.RegistryInfo.IDFirm, tipoOggetto).OrderBy(s => s.Sezionale).ToList();
+                listsezis = _DbContext.SelectSezionaleDaTipoOggetto(DMTApplicationGlobals.Instance.RegistryInfo.IDFirm, tipoOggetto).OrderBy(s => s.Sezionale).ToList();
             // Row 0 with IDSezionale 0 stands for all series. A value of 0 in the lookup therefore
             // selects it rather than showing an empty value.
             listsezis.Insert(0, new SezionaleResult() { IDSezionale = 0, Sezionale = Resources.TuttiSezionali, Filiale = "", Prefisso = "" });

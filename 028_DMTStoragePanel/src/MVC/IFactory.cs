@@ -1,0 +1,9 @@
+namespace DMTStoragePanel.MVC
+{
+  /// <summary>
+  /// Factory provided by an IApplicationType.
+  /// </summary>
+  public interface IFactory
+  {
+  }
+}
