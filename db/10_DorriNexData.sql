@@ -449,7 +449,8 @@ CREATE TABLE [Sezionale] (
     [IDUtenteUltimaVariazione] int NOT NULL,
     [Sezionale] varchar(40) NULL,
     [Prefisso] char(10) NULL,
-    [VirtualDelete] int NOT NULL
+    [VirtualDelete] int NOT NULL,
+    [IDTipoOggetto] int NULL
 )
 GO
 CREATE TABLE [SitoPerAnagrafica] (

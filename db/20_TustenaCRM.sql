@@ -42,7 +42,7 @@ GO
 CREATE TABLE [GT_ConfigurazioneAziendaXTipo] (
     [IDGT_ConfigurazioneAziendaXTipo] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [IDTipoOggetto] int NOT NULL,
-    [DataDa] datetime NOT NULL,
+    [DataDa] datetime NULL,
     [IDGT_ConfigurazioneAzienda] int NOT NULL
 )
 GO

@@ -114,7 +114,7 @@ CREATE TABLE [CategoriaAnagrafica] ([IDCategoriaAnagrafica] int NOT NULL PRIMARY
 GO
 CREATE TABLE [RaggruppamentoFatturato] ([IDRaggruppamentoFatturato] int NOT NULL PRIMARY KEY, [RaggruppamentoFatturato] varchar(40) NULL)
 GO
-CREATE TABLE [Magazzino] ([IDMagazzino] int NOT NULL PRIMARY KEY, [Magazzino] varchar(40) NULL)
+CREATE TABLE [Magazzino] ([IDMagazzino] int NOT NULL PRIMARY KEY, [Magazzino] varchar(40) NULL, [IDFiliale] int NULL)
 GO
 CREATE TABLE [CategoriaMerceologica] ([IDCategoriaMerceologica] int NOT NULL PRIMARY KEY, [CategoriaMerceologica] varchar(40) NULL)
 GO

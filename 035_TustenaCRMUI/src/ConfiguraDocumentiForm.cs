@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using TustenaCRMUI.Controls;
 using System.Data.SqlClient;
 using TustenaCRMUI.Model;
+using Lorbemex.OBRAZO.TustenaCRM.Model;
 using DevExpress.XtraEditors;
 using TustenaCRMUI;
 

@@ -77,7 +77,7 @@ namespace TustenaCRMUI
         {
             bindingSourceLog.DataSource = ActivityHistoryManager.GetHistoryFromTask(TCApplicationGlobals.Instance.ApplicationGlobals.GetConnectionString(), TustenaServicesManager.TipoTask);
             AttivitaPianificate attivita;
-            using (TaskSchedulerManager tm = new TaskSchedulerManager(TCApplicationGlobals.Instance.ApplicationGlobals.GetConnectionString(), ((Int32)TustenaServicesManager.TipoTask)))
+            using (TaskSchedulerManager tm = new TaskSchedulerManager(TCApplicationGlobals.Instance.ApplicationGlobals.GetConnectionString(), ((Int32)TustenaServicesManager.TipoTask), 0))
                 attivita = tm.AttivitaDaTipoTask();
             InitStatusbar(attivita);
             bindingSourceLastDetail.DataSource = LoadLastDetail();
@@ -178,7 +178,7 @@ namespace TustenaCRMUI
 
         private void barButtonItemPianifica_ItemClick(object sender, ItemClickEventArgs e)
         {
-            TaskSchedulerManager taskSchedulerManager = new TaskSchedulerManager(TCApplicationGlobals.Instance.ApplicationGlobals.GetConnectionString(), (int)TustenaServicesManager.TipoTask);
+            TaskSchedulerManager taskSchedulerManager = new TaskSchedulerManager(TCApplicationGlobals.Instance.ApplicationGlobals.GetConnectionString(), (int)TustenaServicesManager.TipoTask, 0);
             try
             {
                 // Opening the scheduling dialog is skipped while a sync is running unless the user
@@ -200,7 +200,7 @@ namespace TustenaCRMUI
         /// </summary>
         private async void barButtonItemEsegui_ItemClick(object sender, ItemClickEventArgs e)
         {
-            using (TaskSchedulerManager taskSchedulerManager = new TaskSchedulerManager(TCApplicationGlobals.Instance.ApplicationGlobals.GetConnectionString(), (int)TustenaServicesManager.TipoTask))
+            using (TaskSchedulerManager taskSchedulerManager = new TaskSchedulerManager(TCApplicationGlobals.Instance.ApplicationGlobals.GetConnectionString(), (int)TustenaServicesManager.TipoTask, 0))
             {
                 AttivitaPianificate attivita = taskSchedulerManager.AttivitaDaTipoTask();
                 // A manual run requires an existing schedule; without one the run is refused.
@@ -246,7 +246,7 @@ namespace TustenaCRMUI
                                     ((DateTime)attivita.AttivaDa).ToString("HH:mm:ss"), ((DateTime)attivita.AttivaDa).ToLongDateString());
                 if (XtraMessageBox.Show(this, messaggio, TustenaCRMUI.Properties.Resources.TitleDefault, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == System.Windows.Forms.DialogResult.Yes)
                 {
-                    using (TaskSchedulerManager taskSchedulerManager = new TaskSchedulerManager(TCApplicationGlobals.Instance.ApplicationGlobals.GetConnectionString(), (int)TustenaServicesManager.TipoTask))
+                    using (TaskSchedulerManager taskSchedulerManager = new TaskSchedulerManager(TCApplicationGlobals.Instance.ApplicationGlobals.GetConnectionString(), (int)TustenaServicesManager.TipoTask, 0))
                     {
                         taskSchedulerManager.DisattivaTask();
                         return false;

@@ -57,9 +57,11 @@ namespace TustenaCRMUI
             {
                 using (TaskSchedulerManager tsManager = new TaskSchedulerManager(TCApplicationGlobals.Instance.ApplicationGlobals.GetConnectionString(), (int)Lorbemex.OBRAZO.TustenaCRM.TustenaServicesManager.TipoTask, 0))
                 {
-                    // Creates the COM component by CLSID so its fnCryptString can encrypt the
+                    // Creates the COM component by CLSID (the interop assembly's class registered
+                    // with it, where there is one) so its fnCryptString can encrypt the
                     // connection string before it goes on the task's command line.
-                    Type obrazoFunctions = Type.GetTypeFromCLSID(new Guid("7E2E64E9-11B8-11D3-ABEB-00105A2FBE08"));
+                    Guid clsid = new Guid("7E2E64E9-11B8-11D3-ABEB-00105A2FBE08");
+                    Type obrazoFunctions = Array.Find(typeof(obrazoFunctionsLib.Functions).Assembly.GetTypes(), t => t.IsClass && t.GUID == clsid) ?? Type.GetTypeFromCLSID(clsid);
                     obrazoFunctionsLib.Functions obrazoFunctionsCOM = (obrazoFunctionsLib.Functions)Activator.CreateInstance(obrazoFunctions);
                     // Subscribe before CreateRecurrentTask so the success entry is written to the
                     // activity history when the task is created.

@@ -16,9 +16,9 @@ namespace Lorbemex.OBRAZO.TustenaCRM.Model
         public int IDGT_ConfigurazioneAziendaXTipo { get; set; }
 		public int IDTipoOggetto { get; set; }
 		/// <summary>
-		/// Not nullable, so every row needs a date.
+		/// Null when the type is exported from its first document.
 		/// </summary>
-		public System.DateTime DataDa { get; set; }
+		public System.DateTime? DataDa { get; set; }
 
 		public int IDGT_ConfigurazioneAzienda { get; set; }
 

@@ -5,7 +5,6 @@ using System.Security.Principal;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using Lorbemex.OBRAZO.Gestori.Model;
 using Lorbemex.OBRAZO.Gestori.UISettings;
 using Lorbemex.OBRAZO.WTaskScheduler;

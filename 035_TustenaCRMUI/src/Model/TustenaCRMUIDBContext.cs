@@ -1,5 +1,6 @@
 using System;
 using System.Data.Entity;
+using Lorbemex.OBRAZO.TustenaCRM.Model;
 
 namespace TustenaCRMUI.Model
 {

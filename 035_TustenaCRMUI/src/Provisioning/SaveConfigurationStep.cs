@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using TustenaCRMUI.Model;
+using Lorbemex.OBRAZO.TustenaCRM.Model;
 using System.Linq;
 
 namespace TustenaCRMUI.Provisioning
