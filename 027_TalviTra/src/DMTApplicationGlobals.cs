@@ -549,7 +549,7 @@ namespace TalviTra
             reg.LASTUSER = user;
             reg.LastUserPWD = password;
 
-            OleDbConnectionStringBuilder oleDB = new OleDbConnectionStringBuilder(reg.CONNECTIONSTRING);
+            System.Data.Common.DbConnectionStringBuilder oleDB = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = reg.CONNECTIONSTRING };
             OdbcConnectionStringBuilder odbc = new OdbcConnectionStringBuilder(reg.ODBCCONNECTIONSTRING);
 
             if (!trusted)
@@ -720,9 +720,9 @@ namespace TalviTra
             }
 
             // Change connection string
-            OleDbConnectionStringBuilder strConnection =
-                    new OleDbConnectionStringBuilder(reg.CONNECTIONSTRING);
-            _connectionStringBuilder.DataSource = strConnection.DataSource;
+            System.Data.Common.DbConnectionStringBuilder strConnection =
+                    new System.Data.Common.DbConnectionStringBuilder { ConnectionString = reg.CONNECTIONSTRING };
+            _connectionStringBuilder.DataSource = strConnection["Data Source"].ToString();
             _connectionStringBuilder.InitialCatalog = strConnection["Initial Catalog"].ToString();
             _connectionStringBuilder.IntegratedSecurity = true;
             _connectionStringBuilder.Remove("User ID");

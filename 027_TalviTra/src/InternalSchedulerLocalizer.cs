@@ -1,6 +1,5 @@
 namespace TalviTra
 {
-	using DevExpress.Utils.Localization;
 
 	using DevExpress.XtraScheduler.Localization;
 

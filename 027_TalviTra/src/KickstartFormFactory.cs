@@ -12,7 +12,6 @@ namespace TalviTra
 	using Lorbemex.OBRAZO;
 	using Lorbemex.OBRAZO.UI;
 	using Lorbemex.OBRAZO.VisualBasic;
-	using Lorbemex.Core;
 	using Lorbemex.UI.Kickstart;
 	using TalviTra.Scheduler;
 
@@ -48,7 +47,7 @@ namespace TalviTra
 
 				if (DMTApplicationGlobals.Instance.IsTrustedMode)
 				{
-					if (DMTApplicationGlobals.Instance.CheckCredentials() == CredentialsResult.OK)
+					if (DMTApplicationGlobals.Instance.CheckCredentials() == DMTCredentialCheckStatus.Authenticated)
 						logonRequired = false;
 
 					// An active user forces the login window even after credentials passed, so the
@@ -70,7 +69,7 @@ namespace TalviTra
 			{
 				// Init the connection string with arguments given on the command line
 				DMTApplicationGlobals.Instance.InitializeConnectionString(logonArgs[0], logonArgs[1]);
-				if (DMTApplicationGlobals.Instance.CheckCredentials(logonArgs[0], logonArgs[1]) == CredentialsResult.OK)
+				if (DMTApplicationGlobals.Instance.CheckCredentials(logonArgs[0], logonArgs[1]) == DMTCredentialCheckStatus.Authenticated)
 				{
 					// Set logonRequired to false because we have already successfully authenticated the user using the 
 					// arguments provided on the command line.

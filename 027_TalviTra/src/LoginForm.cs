@@ -161,7 +161,7 @@ namespace TalviTra
         /// </summary>
         private void cmdTSID_Click(object sender, System.EventArgs e)
         {
-            if (DMTApplicationGlobals.Instance.CheckCredentials(this.TextLogin, this.TextPwd) != DMTApplicationGlobals.CheckCredentialsResult.OK)
+            if (DMTApplicationGlobals.Instance.CheckCredentials(this.TextLogin, this.TextPwd) != DMTCredentialCheckStatus.Authenticated)
             {
                 MessageBox.Show("Accesso negato, le credenziali inserite non sono valide!", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
@@ -194,7 +194,7 @@ namespace TalviTra
         /// </summary>
         private static bool VerifyUniqueTSId(SqlConnection connection, string tsid, string username)
         {
-            using (SqlCommand cmd = new SqlCommand("SELECT IDUtente FROM Utente WHERE SolraDexID = @tsid AND Utente <> @username", connection))
+            using (SqlCommand cmd = new SqlCommand("SELECT IDUtente FROM Utente WHERE TeamSystemID = @tsid AND Utente <> @username", connection))
             {
                 cmd.Parameters.AddWithValue("@tsid", (object)tsid ?? string.Empty);
                 cmd.Parameters.AddWithValue("@username", (object)username ?? string.Empty);

@@ -13,7 +13,6 @@ using Lorbemex.Rss.Client;
 using Lorbemex.UI.Kickstart;
 using Spring.Context;
 using Spring.Context.Support;
-using Spring.Objects.Factory;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -37,7 +36,6 @@ namespace TalviTra
         private bool _isConnected = true;
         private bool _showClosingMessage = true;
         Spring.Context.IApplicationContext ctx = ContextRegistry.GetContext();
-        private static readonly log4net.ILog log = log4net.LogManager.GetLogger(typeof(MainForm));
 
         #region implementazione interfaccia scheduler
         /// <summary>

@@ -1,25 +1,8 @@
 using Lorbemex.UI.Kickstart;
 using Lorbemex.Rss;
-using Lorbemex.Ver.utilities;
-using Lorbemex.Ver.utilities.UI;
-using Lorbemex.Ver.utilities.UI.Messaging;
-using Lorbemex.OBRAZO.BusinessLogicClient;
-using Lorbemex.OBRAZO.BusinessLogicLayer;
-using Lorbemex.OBRAZO.Core.Contracts;
-using Lorbemex.OBRAZO.Facade;
-using Lorbemex.OBRAZO.Facade.Provisioning;
 using Lorbemex.OBRAZO.Navigator;
-using Lorbemex.OBRAZO.Presentation.Forms;
-using Lorbemex.OBRAZO.Presentation.Helpers;
-using Lorbemex.OBRAZO.Presentation.Interfaces;
-using Lorbemex.OBRAZO.Presentation.Properties;
 using Lorbemex.OBRAZO.UI;
-using Lorbemex.UI.Controls;
-using TalviTra.MenuCommands;
 using TalviTra.Scheduler;
-using TalviTra.Stampe;
-using TalviTra.Settings;
-using DevExpress.Utils.Skins;
 using DevExpress.Xpo;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
@@ -30,8 +13,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraScheduler.Commands;
-using DevExpress.XtraScheduler.Native;
 using DevExpress.XtraSplashScreen;
 using System;
 using System.Collections;
@@ -40,8 +21,6 @@ using System.Resources;
 using System.Windows.Forms;
 using Spring.Context;
 using Spring.Context.Support;
-using Spring.Objects;
-using Spring.Objects.Events;
 
 namespace TalviTra
 {

@@ -477,7 +477,7 @@ namespace TalviTra {
             {
                 BackupState backupState = DMTApplicationGlobals.Instance.BackupState;
 
-                if (backupState != BackupState.Current)
+                if (backupState != BackupState.Actual)
                 {
                     string message = TalviTra.Properties.Resources.MessageObsoleteBackup;
 

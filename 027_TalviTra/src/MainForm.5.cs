@@ -12,13 +12,10 @@ namespace TalviTra
     using Lorbemex.OBRAZO.Legacy;
     using Lorbemex.OBRAZO.Legacy.ReadOnly;
     using Lorbemex.OBRAZO.Navigator;
-    using Lorbemex.OBRAZO.Navigator.BusinessOrientedServices;
     using Lorbemex.OBRAZO.UI;
     using Lorbemex.OBRAZO.VisualBasic;
     using TalviTra.Controls;
-    using Lorbemex.Printing.Crystal;
     using Lorbemex.Rss.Client;
-    using Lorbemex.UI.Base;
     using Lorbemex.UI.Kickstart;
     using System.Diagnostics;
     using System.Data.SqlClient;
@@ -35,7 +32,6 @@ namespace TalviTra
     public partial class MainForm : KickstartMainForm,
         ISchedulerWindow
     {
-        private static readonly ILog log = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
         #region Login Webservice Events
 
         private void loginNovita_SendCredentialsCompleted(object sender, AsyncCompletedEventArgs e)

@@ -5,43 +5,13 @@ using System.Drawing.Text;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Lorbemex.BackupScheduler;
-using Lorbemex.BackupScheduler.BackupLogData;
-using Lorbemex.BackupScheduler.GoogleDriveManager;
-using Lorbemex.OBRAZO.Common.Binding;
-using Lorbemex.OBRAZO.Data;
-using Lorbemex.OBRAZO.Data.ServerSide;
-using Lorbemex.OBRAZO.Data.Supporto;
-using Lorbemex.OBRAZO.Devices;
-using Lorbemex.OBRAZO.Lingua.Language.Service;
-using Lorbemex.OBRAZO.Navigator.Interfaces;
-using Lorbemex.OBRAZO.Navigator.Navigatore;
-using Lorbemex.OBRAZO.Professional.DatabaseAgentGoogleWCF;
-using Lorbemex.OBRAZO.Professional.WCF;
-using Lorbemex.OBRAZO.ProfessionalProvisioningService;
-using Lorbemex.OBRAZO.Security.SSO.Classes.SSO;
 using Lorbemex.OBRAZO.UI;
 using Lorbemex.UI.Kickstart;
-using Lorbemex.OBRAZO.UpdateLog;
-using Lorbemex.OBRAZO.User_Update;
-using Lorbemex.OBRAZO.Users;
-using Lorbemex.OBRAZO.VB.Navigatore;
 using Lorbemex.OBRAZO.VisualBasic;
-using Lorbemex.LorvaRex.Provisioning.Data.DmtCustomization.DmtCustomization.BusinessLogicLayer;
-using Lorbemex.LorvaRex.Provisioning.Data.License.BusinessLogicLayer;
-using Lorbemex.LorvaRex.Provisioning.Data.License.DataObject;
-using Lorbemex.LorvaRex.Provisioning.Data.License.Infrastructure;
-using Lorbemex.LorvaRex.Provisioning.Databases.BusinessLogicLayer;
-using Lorbemex.LorvaRex.Provisioning.Databases.DataObject;
-using Lorbemex.LorvaRex.Provisioning.Databases.Infrastructure;
-using Lorbemex.Provisioning.Data.DmtSettings.BusinessLogicLayer;
-using TalviTra.Navigator;
 using TalviTra.Scheduler;
-using DevExpress.Data.PLinqServer;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
-using CrystalDecisions.Shared;
-using CrystalDecisions.Windows.Forms;
 using System.Data.SqlClient;
 
 #endregion
@@ -76,7 +46,7 @@ namespace TalviTra
                     // The audit component is created from its COM class id at run time. If that
                     // class is not registered on the machine, the call throws and no login is
                     // recorded.
-                    DmtGDPR.Log gdprlog = (DmtGDPR.Log)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("60559160-6A80-4216-9A7D-203455A13385"))); ;
+                    DmtGDPR.Log gdprlog = new DmtGDPR.Log(); ;
                     gdprlog.Application = "DMT Professional";
                     gdprlog.Client = GetMachineID(connection);
                     // The component connects through OLE DB, not SqlClient, so the provider prefix
@@ -108,7 +78,7 @@ namespace TalviTra
                 if (GDPRModuleEnabled())
                 {
                     connection.Open();
-                    DmtGDPR.Log gdprlog = (DmtGDPR.Log)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("60559160-6A80-4216-9A7D-203455A13385"))); ;
+                    DmtGDPR.Log gdprlog = new DmtGDPR.Log(); ;
                     gdprlog.Application = "DMT Professional";
                     gdprlog.Client = GetMachineID(connection);
                     if (DMTApplicationGlobals.Instance.IsTrustedMode)

@@ -4,11 +4,8 @@ using DevExpress.XtraBars;
 using Lorbemex.BackupScheduler;
 using TalviTra.Scheduler;
 using DevExpress.XtraScheduler;
-using DevExpress.XtraExport;
 using Lorbemex.Rss;
-using Lorbemex.ContabilitaGenerale.Operazioni.Base;
 using System.Collections.Generic;
-using Lorbemex.AccettazioneCaricoLavoro.Presentation;
 using TalviTra.Properties;
 using Lorbemex.UI.Kickstart;
 

@@ -1,22 +1,13 @@
 #region using directives
 
 using System.Collections.Generic;
-using Lorbemex.OBRAZO.Visual.Commons;
 using Lorbemex.UI.Kickstart;
-using Lorbemex.UI.Commons;
-using Lorbemex.UI.Commons.Navigator;
 using Lorbemex.OBRAZO.Legacy;
 using System.Windows.Forms;
 using Spring.Context;
 using Spring.Context.Support;
 using DevExpress.XtraBars;
-using Lorbemex.OBRAZO.Visual.Commons.Images;
 using TalviTra.Scheduler;
-using TalviTra.Provisioning;
-using Lorbemex.UI.Commons.Forms;
-using Lorbemex.UI.Commons.Scheduler;
-using Lorbemex.UI.Commons.Settings;
-using Lorbemex.OBRAZO.UI.FormManager;
 
 #endregion
 
@@ -24,6 +15,11 @@ namespace TalviTra
 {
 	public partial class MainForm : KickstartMainForm, ISchedulerWindow
 	{
+#if GESTIONE_DOCUMENTI
+        // Ricevitori non collegati a nessuna voce: chiamano la gestione documenti
+        // (Session.GlobalSession, TipoDocumentoStandard, Lorbemex.OBRAZO.UI.Shortcut,
+        // ApplicationResourcesManager, CQuavitiaTabButtonManager) che non fa parte della suite,
+        // quindi restano fuori dalla compilazione.
         #region receivers
 		#region Aggiungere qui in nuovi receiver
 
@@ -82,6 +78,7 @@ namespace TalviTra
             // Enter unchanged.
             if (resources == "True") CQuavitiaTabButtonManager.GetIstance().setFormTabButton();
         }
+#endif
 
         /// <summary>
         /// Task buttons route through barButtonTask_ItemClick and Trova items through

@@ -20,11 +20,9 @@ using DevExpress.Data.Filtering;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraTreeList.Columns;
 
 using Lorbemex.OBRAZO.Navigator;
 using Lorbemex.Rss.Client;
-using Lorbemex.Rss.Client.ExceptionHandling;
 
 using TalviTra.Scheduler;
 

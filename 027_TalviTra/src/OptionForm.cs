@@ -10,7 +10,6 @@ using System.IO.IsolatedStorage;
 using System.Diagnostics;
 using Spring.Context;
 using Spring.Context.Support;
-using Spring.Objects.Factory;
 using TalviTra.UserSettings;
 
 using TalviTra.Properties;

@@ -371,7 +371,7 @@ namespace TalviTra
             DMTRegistry currentRegistry = new DMTRegistry(Application.ProductName);
             if (currentRegistry != null)
             {
-                string temp = currentRegistry.DeleteCredentials;
+                bool temp = currentRegistry.DeleteCredentials;
             }
 
             using (ContextRegistry.GetContext())
@@ -476,7 +476,7 @@ namespace TalviTra
                     }
                 }
 
-                if (checkStatus == DMTCredentialCheckStatus.Autenticated)
+                if (checkStatus == DMTCredentialCheckStatus.Authenticated)
                 {
                     SqlConnectionStringBuilder sqlSBuilder = new SqlConnectionStringBuilder(DMTApplicationGlobals.Instance.ConnectionString);
                     string dbName = sqlSBuilder.InitialCatalog;
@@ -676,7 +676,7 @@ namespace TalviTra
             }
             else
             {
-                if (checkStatus != DMTCredentialCheckStatus.Autenticated)
+                if (checkStatus != DMTCredentialCheckStatus.Authenticated)
                 {
                     KickstartCoordinator.SplashForm.SafeClose();
                     MessageBox.Show("Accesso negato, le credenziali inserite non sono valide!", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);

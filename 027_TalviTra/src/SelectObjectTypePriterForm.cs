@@ -42,6 +42,14 @@ namespace TalviTra
             filialeCorrentementeSelezionata = DMTApplicationGlobals.Instance.Filiale;
 		}
 
+        // Without the native DMTPRCHK.DLL (outside Windows) the hardware ID cannot be read, so the
+        // workstation is identified by its machine name.
+        private static string IdHWPC()
+        {
+            try { return Lorbemex.OBRAZO.Legacy.ReadOnly.RisorsaSistema.GetHWID(); }
+            catch (DllNotFoundException) { return Environment.MachineName; }
+        }
+
         /// <summary>
         /// Si occupa di caricare i dati con le relative risorse, in base alla sessione specificata e alla filiale corrente.
         /// </summary>
@@ -57,7 +65,7 @@ namespace TalviTra
             groupOperator.OperatorType = DevExpress.Data.Filtering.GroupOperatorType.And;
 
             // Only printers registered for this workstation's hardware ID can be picked.
-            groupOperator.Operands.Add(new DevExpress.Data.Filtering.BinaryOperator("IdHWPC", Lorbemex.OBRAZO.Legacy.ReadOnly.RisorsaSistema.GetHWID()));
+            groupOperator.Operands.Add(new DevExpress.Data.Filtering.BinaryOperator("IdHWPC", IdHWPC()));
 
             risorse = new DevExpress.Xpo.XPCollection<RisorsaSistema>(loadSession, Lorbemex.OBRAZO.Legacy.VirtualDeleteCriteria.CreateGroupOperator(groupOperator));
             repositoryItemImageComboBox1.Items.Clear();
@@ -100,7 +108,7 @@ namespace TalviTra
                     // loading another branch's data.
                     groupOperator.Operands.Add(new DevExpress.Data.Filtering.BinaryOperator("Filiale.OID", DMTApplicationGlobals.Instance.Filiale.OID));
 
-                    groupOperator.Operands.Add(new DevExpress.Data.Filtering.BinaryOperator("RisorsaSistema.IdHWPC", Lorbemex.OBRAZO.Legacy.ReadOnly.RisorsaSistema.GetHWID()));
+                    groupOperator.Operands.Add(new DevExpress.Data.Filtering.BinaryOperator("RisorsaSistema.IdHWPC", IdHWPC()));
                     tipoOggetto.TipoOggettoRisorseFiliale.Filter = groupOperator;
 
                     try

@@ -380,6 +380,7 @@ namespace SeltaRen
             // 
             this.ribbonPageGroupB2B.ItemLinks.Add(this.barButtonAnagrafica);
             this.ribbonPageGroupB2B.ItemLinks.Add(this.barButtonMappatura);
+            this.ribbonPageGroupB2B.ItemLinks.Add(this.barButtonMappaturaTS);
             this.ribbonPageGroupB2B.ItemLinks.Add(this.barButtonConsoleB2B, true);
             this.ribbonPageGroupB2B.ItemLinks.Add(this.barButtonItemConfigurazioniAzienda, true);
             this.ribbonPageGroupB2B.Name = "ribbonPageGroupB2B";

@@ -3,8 +3,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using System.Resources;
-using DevExpress.XtraBars.Docking2010;
-using DevExpress.XtraBars.Docking;
 using Autofac;
 using Appccelerate.EventBroker;
 using Lorbemex.OBRAZO.DorriNex.UI;
@@ -40,10 +38,10 @@ namespace SeltaRen
         private void MainForm_Load(object sender, EventArgs e)
         {
             string vConstant1 = ((AssemblyProductAttribute)Attribute.GetCustomAttribute(Assembly.GetExecutingAssembly(), typeof(AssemblyProductAttribute), false)).Product;
-            // The key is built here from the product name and a fixed title, while cleanup on
-            // dispose builds it from the assembly title, so both must name the same key for it to
-            // be deleted.
-            RegistryInfo RegAppName = new RegistryInfo(vConstant1, "SELTAREN");
+            string vConstantTitle1 = ((AssemblyTitleAttribute)Attribute.GetCustomAttribute(Assembly.GetExecutingAssembly(), typeof(AssemblyTitleAttribute), false)).Title;
+            // The key is built from the product name and the assembly title, the same key that
+            // cleanup on dispose deletes.
+            RegistryInfo RegAppName = new RegistryInfo(vConstant1, vConstantTitle1);
             // Reading Handle forces the window handle to exist, which holds by the time Load runs.
             RegAppName.SetExe(this.Handle);
             RegAppName.CreateGestoreSettingsKey();

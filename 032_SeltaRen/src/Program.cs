@@ -177,7 +177,10 @@ namespace SeltaRen
             builder.RegisterType<AziendaDownloader>().As<IAziendaDownloader>();
             builder.RegisterType<SincronizzaAziendaJob>().As<ISincronizzaAziendaJob>();
             builder.RegisterType<EFatturaDownloader>().As<IEFatturaDownloader>();
-            builder.RegisterType<HubNotifier>().As<IHubNotifier>();
+            builder.RegisterType<HubNotifier>().As<IHubNotifier>()
+                .WithParameter(new NamedParameter("tipoTrasferimento", HubNotifier.TIPO_TRASFERIMENTO_INVIO))
+                .WithParameter(new NamedParameter("timeSpanForFullSynchronization", TimeSpan.FromDays(7)))
+                .WithParameter(new ResolvedParameter((p, c) => p.Name == "idAzienda", (p, c) => c.Resolve<IDMTSettings>().GetSetting<int>("IDAzienda")));
             // Actions and form services are registered by name. Consumers must resolve them with
             // exactly these keys, because a name mismatch is only detected at resolve time.
             builder.RegisterType<AcquisisciDocumentiFormService>().Named<IActionService>("AcquisisciDocumenti");

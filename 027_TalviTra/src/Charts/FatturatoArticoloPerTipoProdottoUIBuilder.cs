@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using Lorbemex.OBRAZO.UI.Charts;
 
 using DevExpress.Utils;
 using DevExpress.XtraBars;
@@ -83,7 +82,7 @@ namespace TalviTra.Charts
             }
 
             // Both periods use the same company id, read once from the application globals.
-            azienda = Lorbemex.OBRAZO.Legacy.DMTApplicationGlobals.Instance.Filiale.Attivita.Azienda.OID;
+            azienda = DMTApplicationGlobals.Instance.Filiale.Attivita.Azienda.OID;
 
             ((FatturatoArticoloPerTipoProdotto)formObjects.Source1).IdAzienda = azienda;
             ((FatturatoArticoloPerTipoProdotto)formObjects.Source1).DataDa = ((IPeriodUIOption)formObjects.Period1.EditValue).FromDate;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using Lorbemex.OBRAZO.UI.Charts;
 
 using DevExpress.Utils;
 using DevExpress.XtraBars;
@@ -81,7 +80,7 @@ namespace TalviTra.Charts
             }
 
             // Both sources are filtered by the current company.
-            azienda = Lorbemex.OBRAZO.Legacy.DMTApplicationGlobals.Instance.Filiale.Attivita.Azienda.OID;
+            azienda = DMTApplicationGlobals.Instance.Filiale.Attivita.Azienda.OID;
 
             ((FatturatoArticolo)formObjects.Source1).IdAzienda = azienda;
             ((FatturatoArticolo)formObjects.Source1).DataDa = ((IPeriodUIOption)formObjects.Period1.EditValue).FromDate;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using Lorbemex.OBRAZO.UI.Charts;
 
 using DevExpress.Utils;
 using DevExpress.XtraBars;
@@ -77,7 +76,7 @@ namespace TalviTra.Charts
                 ((IDocumentTypeUIOption)item.Value).Set(item.CheckState == CheckState.Checked);
             }
 
-            azienda = Lorbemex.OBRAZO.Legacy.DMTApplicationGlobals.Instance.Filiale.Attivita.Azienda.OID;
+            azienda = DMTApplicationGlobals.Instance.Filiale.Attivita.Azienda.OID;
 
             ((FatturatoPerCategoria)formObjects.Source1).IdAzienda = azienda;
             ((FatturatoPerCategoria)formObjects.Source1).DataDa = ((IPeriodUIOption)formObjects.Period1.EditValue).FromDate;

@@ -1,6 +1,5 @@
 using DevExpress.XtraCharts;
 
-using Lorbemex.OBRAZO.UI.Charts;
 
 namespace TalviTra.Charts
 {

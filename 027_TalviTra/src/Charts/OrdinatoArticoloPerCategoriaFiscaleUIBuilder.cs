@@ -50,7 +50,7 @@ namespace TalviTra.Charts {
 
 
             // Both periods are loaded for the same company, taken from the current branch.
-            idAzienda = Lorbemex.OBRAZO.Legacy.BusinessLogic.DMTApplicationGlobals.Instance.Filiale.Attivita.Azienda.OID;
+            idAzienda = DMTApplicationGlobals.Instance.Filiale.Attivita.Azienda.OID;
             // The columns are rebuilt before the parameters are set, so the refreshed data binds
             // to the new layout.
             GridUtility.CreateColumnsOrdersByArticle(this.formObjects.Grid1, this.formObjects.Source1, "Categoria fiscale");

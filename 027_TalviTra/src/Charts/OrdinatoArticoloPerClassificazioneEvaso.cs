@@ -1,6 +1,5 @@
 using DevExpress.XtraCharts;
 using TalviTra.Charts;
-using DMT.Statistics.Data;
 
 namespace TalviTra.Charts
 {

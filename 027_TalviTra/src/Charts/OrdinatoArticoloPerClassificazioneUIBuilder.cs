@@ -1,11 +1,9 @@
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using TalviTra.Charts;
-using DMT.Statistics.Data;
 using Spring.Context;
 using Spring.Context.Support;
 using Lorbemex.Rss;
-using DMT.Classi;
 
 namespace TalviTra.Charts
 {

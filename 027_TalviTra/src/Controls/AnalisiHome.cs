@@ -4,11 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Lorbemex.Rss;
 using System.Collections.Generic;
-using TalviTra.Code;
-using Lorbemex.Reports;
-using Lorbemex.NavigatorBroker;
-using Lorbemex.NavigatorBroker.Tasks;
-using Lorbemex.Commons.Tasks;
 using System.Data.SqlClient;
 using log4net;
 using DevExpress.XtraBars;
@@ -17,8 +12,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Xpo;
 using Lorbemex.OBRAZO.Legacy;
-using Lorbemex.Skins;
-using TalviTra.UI;
 using DevExpress.XtraCharts;
 
 

@@ -29,7 +29,7 @@ namespace TalviTra.Controls
             InitializeComponent();
 
             this.dialogDateRange = new FormDateRange();
-            this.nomeAzienda = OBRAZOApplicationGlobals.Instance.GetAnagraficaNome();
+            this.nomeAzienda = DMTApplicationGlobals.Instance.GetAnagraficaNome();
 
             //Imposta i tag dei pulsanti di tipo
             barButtonIstogramma2D.Tag = ViewType.Bar;

@@ -9,14 +9,9 @@ using DevExpress.Xpo;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
 using DevExpress.XtraScheduler;
-using DevExpress.XtraScheduler.Native;
 using DevExpress.XtraPrinting;
-using Lorbemex.OBRAZO.Business;
-using Lorbemex.OBRAZO.Commons;
-using Lorbemex.OBRAZO.Commons.DataSets;
 using DevExpress.XtraEditors;
 using TalviTra.Scheduler;
-using Lorbemex.OBRAZO.UI.Grid.Renderer;
 
 namespace TalviTra.Controls
 {

@@ -11,12 +11,9 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.Localization;
-using DevExpress.XtraScheduler.Reporting;
 using DevExpress.XtraScheduler.UI;
 
 using Lorbemex.OBRAZO.Legacy;
-using Lorbemex.OBRAZO.Modules.Navigation.UI;
-using Lorbemex.OBRAZO.Modules.Navigation.UI.Messages;
 
 using Spring.Context.Support;
 

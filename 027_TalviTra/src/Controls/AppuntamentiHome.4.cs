@@ -8,10 +8,8 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Spring.Context;
 using Spring.Context.Support;
 using TalviTra;
-using TalviTra.Security;
 using TalviTra.UserSettings;
 using TalviTra.Scheduler;
-using DMT.Navigator;
 
 namespace TalviTra.Controls
 {

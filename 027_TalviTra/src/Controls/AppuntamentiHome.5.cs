@@ -3,8 +3,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing;
 using System.Windows.Forms;
-using Lorbemex.OBRAZO.LEGACY.Business;
-using Lorbemex.OBRAZO.UI.Complete;
 using Lorbemex.Rss;
 using DevExpress.XtraScheduler;
 using DevExpress.Utils;

@@ -11,14 +11,10 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraScheduler;
-using DevExpress.XtraScheduler.Streaming;
 using DevExpress.XtraScheduler.UI;
-using DevExpress.XtraScheduler.Xml;
 using TalviTra.GridPrinting;
 using TalviTra.Properties;
 using TalviTra.Scheduler;
-using TalviTra.Scheduler.Source;
-using TalviTra.Support;
 
 
 
@@ -35,10 +31,6 @@ namespace TalviTra.Controls
         ISchedulerController controller;
         string title;
 
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
         private LayoutControl layoutControl;
         private SchedulerControl schedulerControl;
         private SchedulerStorage schedulerStorage;

@@ -7,7 +7,6 @@ namespace TalviTra.Controls
 	using System.Net.NetworkInformation;
 	using System.Reflection;
 	using System.Windows.Forms;
-	using CrystalDecisions.CrystalReports.Engine;
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraGrid;
 	using DevExpress.XtraGrid.Views.Base;

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
-using Lorbemex.OBRAZO.UI.ProSynergy;
 using DevExpress.Xpo;
 using Lorbemex.OBRAZO;
-using DMTMainClass.Imports;
 
 #pragma warning disable 1591
 

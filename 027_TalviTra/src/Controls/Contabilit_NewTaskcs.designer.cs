@@ -30,16 +30,16 @@ namespace TalviTra.Controls
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ContabilitàNewTaskcs));
             this.FindTasksLabel = new DevExpress.XtraEditors.LabelControl();
-            this.CmdCorrispettivi = new TalviTra.RoundedLinkLabel();
-            this.CmdRegPrimaNota = new TalviTra.RoundedLinkLabel();
-            this.CmdBilanci = new TalviTra.RoundedLinkLabel();
-            this.CmdGiornale = new TalviTra.RoundedLinkLabel();
-            this.CmdRegistriIVA = new TalviTra.RoundedLinkLabel();
-            this.CmdLiquIVA = new TalviTra.RoundedLinkLabel();
-            this.CmdNewFattVendCorVent = new TalviTra.RoundedLinkLabel();
-            this.CmdNewFattVendCor = new TalviTra.RoundedLinkLabel();
-            this.CmdNewFattVendita = new TalviTra.RoundedLinkLabel();
-            this.CmdNewFatturaAcqu = new TalviTra.RoundedLinkLabel();
+            this.CmdCorrispettivi = new TalviTra.Controls.RoundedLinkLabel();
+            this.CmdRegPrimaNota = new TalviTra.Controls.RoundedLinkLabel();
+            this.CmdBilanci = new TalviTra.Controls.RoundedLinkLabel();
+            this.CmdGiornale = new TalviTra.Controls.RoundedLinkLabel();
+            this.CmdRegistriIVA = new TalviTra.Controls.RoundedLinkLabel();
+            this.CmdLiquIVA = new TalviTra.Controls.RoundedLinkLabel();
+            this.CmdNewFattVendCorVent = new TalviTra.Controls.RoundedLinkLabel();
+            this.CmdNewFattVendCor = new TalviTra.Controls.RoundedLinkLabel();
+            this.CmdNewFattVendita = new TalviTra.Controls.RoundedLinkLabel();
+            this.CmdNewFatturaAcqu = new TalviTra.Controls.RoundedLinkLabel();
             this.SuspendLayout();
             // 
             // FindTasksLabel

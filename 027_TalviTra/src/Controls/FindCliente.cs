@@ -11,7 +11,6 @@ using TalviTra.Controls;
 using Lorbemex.OBRAZO.UI;
 using Lorbemex.OBRAZO.Legacy.ReadOnly;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Spring.Objects.Factory;
 using TalviTra.UserSettings;
 
 namespace TalviTra.Controls

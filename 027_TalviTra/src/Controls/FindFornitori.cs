@@ -11,7 +11,6 @@ using Lorbemex.OBRAZO.UI;
 using Lorbemex.OBRAZO.Legacy.ReadOnly;
 using Lorbemex.OBRAZO.VisualBasic;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Grid.Drawing;
 
 namespace TalviTra.Controls {
   [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity")]

@@ -17,8 +17,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Lorbemex.OBRAZO.Navigator;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
-using Lorbemex.OBRAZO.Common;
-using DevExpress.Printing;
 using TalviTra.GridPrinting;
 using System.Data;
 using TalviTra.UserSettings;

@@ -106,7 +106,7 @@ namespace TalviTra.Controls
                     imageIndex = imageListStampe.Images.IndexOfKey(subCategory.ImageResourceName);
                 }
                 TreeNode node = new TreeNode(subCategory.Description);
-                node.Tag = ((DmtXPBaseObject)subCategory).OID;
+                node.Tag = ((ObrazoXPBaseObject)subCategory).OID;
                 node.ImageIndex = imageIndex;
                 treeViewStampe.Nodes.Add(node);
             }
@@ -134,7 +134,7 @@ namespace TalviTra.Controls
                         imageIndex = imageListGrafici.Images.IndexOfKey(task.ImageResourceName);
                     }
                     TreeNode node = new TreeNode(task.Description);
-                    node.Tag = ((DmtXPBaseObject)task).OID;
+                    node.Tag = ((ObrazoXPBaseObject)task).OID;
                     node.ImageIndex = imageIndex;
                     treeViewCharts.Nodes.Add(node);
                 }

@@ -183,7 +183,7 @@ namespace TalviTra.Controls
             if (TaskClicked != null)
             {
                 Lorbemex.OBRAZO.Legacy.ReadOnly.Funzione funzione = ((Lorbemex.OBRAZO.Legacy.ReadOnly.VoceMenu)((Label)sender).Tag).Funzione;
-                TaskClicked(this, new TalviTra.Controls.TaskClickedEventArgs(funzione));
+                TaskClicked(this, new TalviTra.TaskClickedEventArgs(funzione));
             }
         }
 

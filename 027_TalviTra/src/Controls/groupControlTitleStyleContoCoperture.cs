@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using System.Drawing;
-using DevExpress.XtraEditors.ViewInfo;
 
 namespace TalviTra.Controls {
   /// <summary>

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
-using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraGrid;
 
 namespace TalviTra.GridPrinting

@@ -7,7 +7,6 @@ using RibbonControl = DevExpress.XtraBars.Ribbon.RibbonControl;
 using RibbonPage = DevExpress.XtraBars.Ribbon.RibbonPage;
 using RibbonPageGroup = DevExpress.XtraBars.Ribbon.RibbonPageGroup;
 using DevExpress.LookAndFeel;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraLayout;

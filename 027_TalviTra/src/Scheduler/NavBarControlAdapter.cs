@@ -15,7 +15,6 @@ using DevExpress.XtraNavBar;
 
 using TalviTra.Scheduler;
 using Spring.Context.Support;
-using Spring.Objects.Factory;
 
 namespace TalviTra.Scheduler
 {

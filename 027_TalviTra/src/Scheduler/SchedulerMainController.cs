@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 
 using DevExpress.XtraScheduler;
 
-using TalviTra.BusinessLogic;
 
 using Lorbemex.LorvaRex.Provisioning;
 
@@ -163,7 +162,7 @@ namespace TalviTra.Scheduler
         {
             // Only edits of appointments owned by user -1 are cancelled; the comparison with the
             // current user changes nothing unless that user's OID is -1.
-            if (e.RequestType == AppointmentModifyRequestType.Edit
+            if (e.RequestType == ModifyRequestType.ChangingDeleting
                     && e.UserId != DMTApplicationGlobals.Instance.Utente.OID
                     && e.UserId == -1)
             {
@@ -179,7 +178,7 @@ namespace TalviTra.Scheduler
 
         private void AutomaticAppointmentsLoad(object sender, AutomaticAppointmentsLoadEventArgs e)
         {
-          TalviTra.BusinessLogic.DataManager dataManager = new DataManager();
+          DataManager dataManager = new DataManager();
           dataManager.StartManager();
         }
 

@@ -6,6 +6,7 @@ namespace TalviTra.Scheduler {
     public delegate void AutomaticAppointmentsLoadEventHandler(object sender, AutomaticAppointmentsLoadEventArgs e);
     public delegate void CurrentAppointmentChangedEventHandler(object sender, CurrentAppointmentChangedEventArgs e);
     public delegate void RequestViewChangeEventHandler(object sender, RequestViewChangeEventArgs args);
+    public delegate void AppointmentEditEventHandler(object sender, AppointmentEditEventArgs e);
     /// <summary>
     /// Which appointments the view shows: private only, public only, or both.
     /// </summary>

@@ -3,6 +3,7 @@ using Appccelerate.EventBroker.Handlers;
 using Lorbemex.OBRAZO.Gestori.AppSettings;
 using Lorbemex.OBRAZO.DorriNex.Configuration;
 using Lorbemex.OBRAZO.DorriNex.Data;
+using Lorbemex.OBRAZO.DorriNex.Jobs;
 using Lorbemex.OBRAZO.DorriNex.UI.Service;
 using NLog;
 using System;

@@ -193,7 +193,10 @@ namespace SeltaRen.Presenter
                     // missed.
                     leggiDatiAziendaJob.LetturaCompleted += LeggiDatiAziendaJob_LetturaCompleted;
                     IAuthenticationInfo authInfo = (await this.AuthenticationInfo.Value).Info;
-                    await leggiDatiAziendaJob.DoWorkAsync(authInfo, _viewModel.AziendaCorrente.PartitaIva);
+                    await leggiDatiAziendaJob.DoWorkAsync(authInfo, _viewModel.AziendaCorrente.PartitaIva, null);
+                    ILeggiDatiCommercialistiJob leggiDatiCommercialistiJob = this._datiCommercialistiJobFactory(aziendaDownloader, dbContextFactory.DbContext);
+                    leggiDatiCommercialistiJob.LetturaCompleted += LeggiDatiCommercialistiJob_LetturaCompleted;
+                    await leggiDatiCommercialistiJob.DoWorkAsync(authInfo, _viewModel.AziendaCorrente.PartitaIva);
                 }
             }
             catch (Exception ex)
@@ -243,7 +246,7 @@ namespace SeltaRen.Presenter
                 // Assumes the hub offices grid is bound through a BindingSource; rebinding its
                 // DataSource refreshes the grid without replacing the binding.
                 BindingSource bsUfficiHub = _gridControlUfficiHub.DataSource as BindingSource;
-                bsUfficiHub.DataSource = _viewModel.UfficiHub.OrderBy(u => u.Id);
+                bsUfficiHub.DataSource = _viewModel.UfficiHub.OrderBy(u => u.Id).ToList();
 
                 // Aggiorno il resto dei campi
                 this.View.BindingSourceDatiAziendaHub.DataSource = _viewModel.AziendaHub;
@@ -310,7 +313,7 @@ namespace SeltaRen.Presenter
             // With no local offices the grid keeps its previous data source. Local offices are
             // shown ordered by HubID.
             if (_viewModel.UfficiLocali.Count > 0)
-                this.View.BindingSourceUfficiLocali.DataSource = _viewModel.UfficiLocali.OrderBy(u => u.HubID);
+                this.View.BindingSourceUfficiLocali.DataSource = _viewModel.UfficiLocali.OrderBy(u => u.HubID).ToList();
         }
         private void ReloadNazioni()
         {

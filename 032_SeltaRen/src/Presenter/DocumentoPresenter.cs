@@ -15,7 +15,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
 using NLog;
 using System;
 using System.Collections.Generic;
@@ -212,6 +211,10 @@ namespace SeltaRen.Presenter
 
                 Registry.SetValue(pathApplicationAndSectionIDField, "IDField", _viewModel.SelectedItem.IDOggetto.ToString());
                 Registry.SetValue(pathApplicationAndSectionIDField, "Modality", "2");
+                // Mono salva le chiavi modificate su disco solo dopo qualche secondo: il programma
+                // avviato subito dopo le leggerebbe ancora vecchie.
+                foreach (var key in new[] { pathApplicationAndSection, pathApplicationAndSectionIDField })
+                    using (var registryKey = Registry.CurrentUser.OpenSubKey(key.Substring(keyCurrentUserPath.Length + 1), true)) registryKey.Flush();
 
                 /*AGGIORNAMENTO REGISTRO DI SISTEMA*/
 
@@ -291,6 +294,10 @@ namespace SeltaRen.Presenter
 
                 Registry.SetValue(pathApplicationAndSectionIDField, "IDField", "");
                 Registry.SetValue(pathApplicationAndSectionIDField, "Modality", "2");
+                // Mono salva le chiavi modificate su disco solo dopo qualche secondo: il programma
+                // avviato subito dopo le leggerebbe ancora vecchie.
+                foreach (var key in new[] { pathApplicationAndSection, pathApplicationAndSectionIDField })
+                    using (var registryKey = Registry.CurrentUser.OpenSubKey(key.Substring(keyCurrentUserPath.Length + 1), true)) registryKey.Flush();
 
                 /*AGGIORNAMENTO REGISTRO DI SISTEMA*/
 

@@ -19,7 +19,6 @@ using System.Windows.Forms;
 using Lorbemex.OBRAZO.DorriNex.Service;
 using System.Data.Entity;
 using SeltaRen.Event;
-using Lorbemex.OBRAZO.DorriNex.UI.Extensions;
 
 namespace SeltaRen.Presenter
 {

@@ -1,7 +1,6 @@
 using Appccelerate.EventBroker;
 using Autofac;
 using Lorbemex.OBRAZO.DorriNex.Configuration;
-using Lorbemex.OBRAZO.DorriNex.DomainModel;
 using Lorbemex.OBRAZO.DorriNex.UI.Service;
 using SeltaRen.Presenter;
 using SeltaRen.Properties;

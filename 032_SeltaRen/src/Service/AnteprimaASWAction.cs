@@ -58,7 +58,7 @@ namespace SeltaRen.Service
                 {
                     // The last argument selects the preview style; AnteprimaASWPDFAction uses 2 on
                     // the same service and endpoint.
-                    _preview.Run("https://anteprima.example", hubDocumento.DocExchange.BinaryData.DocExchange, 1);
+                    _preview.Run(System.Configuration.ConfigurationManager.AppSettings["UrlAnteprimaASW"], hubDocumento.DocExchange.BinaryData.DocExchange, 1);
 
                     OnExecuteCompleted(new ExecuteActionCompletedEventArgs(nameof(AnteprimaASWAction)));
                 }

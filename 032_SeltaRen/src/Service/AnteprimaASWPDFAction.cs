@@ -56,7 +56,7 @@ namespace SeltaRen.Service
                 {
                     // Mode 2 is the only difference from AnteprimaASWAction; keep the endpoint in
                     // step with that class.
-                    _preview.Run("https://anteprima.example", hubDocumento.DocExchange.BinaryData.DocExchange, 2);
+                    _preview.Run(System.Configuration.ConfigurationManager.AppSettings["UrlAnteprimaASW"], hubDocumento.DocExchange.BinaryData.DocExchange, 2);
 
                     OnExecuteCompleted(new ExecuteActionCompletedEventArgs(nameof(AnteprimaASWPDFAction)));
                 }

@@ -5,8 +5,8 @@ namespace SeltaRen.Service
 {
     /// <summary>
     /// Holds the settings needed to reach the online services for one company; the hub
-    /// configuration constructor fills only the credentials, start date, CCT and email body, and
-    /// leaves the service URIs and names to be set separately.
+    /// configuration constructor copies them all, so a save that replaces the credentials keeps the
+    /// service URIs and names.
     /// </summary>
     public class ConfigurazioniAzienda
     {
@@ -22,6 +22,13 @@ namespace SeltaRen.Service
             StartFrom = hubConfiguration.StartFrom;
             CCT = hubConfiguration.CCT;
             EmailBody = hubConfiguration.EmailBody;
+            AnagraficaServiceUri = hubConfiguration.AnagraficaServiceUri;
+            ApplicationName = hubConfiguration.ApplicationName;
+            AuthServiceUri = hubConfiguration.AuthServiceUri;
+            EFatturaServiceUri = hubConfiguration.EFatturaServiceUri;
+            HubServiceUri = hubConfiguration.HubServiceUri;
+            MessageServiceUri = hubConfiguration.MessageServiceUri;
+            PortaleUrl = hubConfiguration.PortaleUrl;
 
         }
         #endregion

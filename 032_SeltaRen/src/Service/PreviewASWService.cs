@@ -3,7 +3,6 @@ using System.IO;
 using System.Net;
 using RestSharp;
 using Newtonsoft.Json;
-using Lorbemex.OBRAZO.DorriNex.UI.BindingModels;
 
 namespace SeltaRen.Service
 {

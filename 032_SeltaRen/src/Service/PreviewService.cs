@@ -1,4 +1,3 @@
-using Lorbemex.OBRAZO.DorriNex.UI.BindingModels;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

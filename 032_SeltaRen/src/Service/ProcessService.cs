@@ -83,16 +83,22 @@ namespace SeltaRen.Service
         private string GetApplicationFilePath()
         {
             string basePath;
+            var dorriNexAttivo = _configuration.Value.DorriNexAttivo;
+#if DEBUG
+            string absolutePath = dorriNexAttivo.AbsolutePathDebug, relativePath = dorriNexAttivo.RelativePathDebug;
+#else
+            string absolutePath = dorriNexAttivo.AbsolutePath, relativePath = dorriNexAttivo.RelativePath;
+#endif
 
             // An absolute path wins; otherwise the relative path is resolved against the current
             // working directory, which depends on how the UI was started.
-            if (!string.IsNullOrWhiteSpace(_configuration.Value.DorriNexAttivo.AbsolutePathDebug))
+            if (!string.IsNullOrWhiteSpace(absolutePath))
             {
-                basePath = _configuration.Value.DorriNexAttivo.AbsolutePathDebug;
+                basePath = absolutePath;
             }
             else
             {
-                basePath = Path.Combine(Environment.CurrentDirectory, _configuration.Value.DorriNexAttivo.RelativePathDebug);
+                basePath = Path.Combine(Environment.CurrentDirectory, relativePath);
             }
 
             return Path.Combine(basePath, APPLICATION_FILE_NAME);

@@ -66,9 +66,7 @@ namespace SeltaRen.Service
                     // The Guid is passed through as the document to synchronise.
                     await process.StartProcessAsync(args);
                 }
-                // The action is reported under the name SincronizzaAction, so listeners that match
-                // on that name handle both actions alike.
-                OnExecuteCompleted(new ExecuteActionCompletedEventArgs("SincronizzaAction"));
+                OnExecuteCompleted(new ExecuteActionCompletedEventArgs("SincronizzaDocumentoAction"));
 
             }
             catch (Exception exception)
@@ -76,7 +74,7 @@ namespace SeltaRen.Service
                 Logger.Error(exception, "{0}|operation canceled.", "Execute");
                 // Exceptions are not rethrown; the cancelled flag is set only for
                 // OperationCanceledException and its subclasses.
-                OnExecuteCompleted(new ExecuteActionCompletedEventArgs("SincronizzaAction", exception, exception is OperationCanceledException));
+                OnExecuteCompleted(new ExecuteActionCompletedEventArgs("SincronizzaDocumentoAction", exception, exception is OperationCanceledException));
             }
         }
 

@@ -236,9 +236,8 @@ namespace SeltaRen.View
             // tipoOggettoBindingSource
             // 
             this.tipoOggettoBindingSource.AllowNew = false;
-            this.tipoOggettoBindingSource.DataSource = typeof(Lorbemex.OBRAZO.DorriNex.Data.TipoOggetto);
+            this.tipoOggettoBindingSource.DataSource = System.Data.Entity.ObservableCollectionExtensions.ToBindingList(new System.Collections.ObjectModel.ObservableCollection<Lorbemex.OBRAZO.DorriNex.Data.TipoOggetto>());
             this.tipoOggettoBindingSource.Filter = "";
-            this.tipoOggettoBindingSource.Sort = "Oggetto";
             // 
             // colSezionale
             // 
@@ -383,6 +382,7 @@ namespace SeltaRen.View
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this._TipoOggettoLookUp)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tipoOggettoBindingSource)).EndInit();
+            this.tipoOggettoBindingSource.Sort = "Oggetto";
             ((System.ComponentModel.ISupportInitialize)(this._SezionaleLookUp)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.sezionaleBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.hUBStatoDocumentoBindingSource)).EndInit();

@@ -14,7 +14,6 @@ using System.Threading;
 using Lorbemex.OBRAZO.DorriNex.Factories;
 using NLog;
 using NLog.Fluent;
-using SeltaRen.ViewModel.Core;
 
 
 namespace SeltaRen.ViewModel
@@ -485,9 +484,8 @@ namespace SeltaRen.ViewModel
 
             // p.HUB_IDDocumento == null
             var memberHubIdDocumento = Expression.Property(pe, "HUB_IDDocumento");
-            // Expression.Equal needs both sides of the same type, so HUB_IDDocumento must be a
-            // DateTime? property for this to build.
-            var ConstantDateTimeMinValue = Expression.Constant(null, typeof(DateTime?));
+            // Expression.Equal needs both sides of the same type: HUB_IDDocumento is a Guid?.
+            var ConstantDateTimeMinValue = Expression.Constant(null, typeof(Guid?));
             var condition = Expression.Equal(memberHubIdDocumento, ConstantDateTimeMinValue);
 
             _logger.Trace("Fine di {0}", "GetFiltroNoHubId");

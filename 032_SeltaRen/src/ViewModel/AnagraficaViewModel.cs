@@ -8,9 +8,7 @@ using Lorbemex.OBRAZO.DorriNex.Factories;
 using NLog;
 using System.Data.Entity;
 using Lorbemex.OBRAZO.DorriNex.Configuration;
-using System.Data.Entity.Infrastructure;
 using System.Xml.Serialization;
-using DevExpress.Mvvm.DataAnnotations;
 using Lorbemex.OBRAZO.DorriNex.DES.ServiziAnagrafica;
 
 namespace SeltaRen.ViewModel

@@ -2,9 +2,7 @@ using DevExpress.Mvvm;
 using DevExpress.Mvvm.POCO;
 using NLog;
 using System;
-using Lorbemex.OBRAZO.Gestori.AppSettings.Settings.Utility;
 using System.Xml.Serialization;
-using DevExpress.Mvvm.DataAnnotations;
 using System.Linq.Expressions;
 
 namespace SeltaRen.ViewModel

@@ -4,10 +4,8 @@ using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using System.Threading.Tasks;
 using Lorbemex.OBRAZO.DorriNex.Configuration;
-using Lorbemex.OBRAZO.DorriNex.Models;
 using MelnoRa.Presenter;
 using MelnoRa.Service;
-using MelnoRa.Utility;
 using MelnoRa.Properties;
 using MelnoRa.View;
 

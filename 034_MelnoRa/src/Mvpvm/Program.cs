@@ -8,7 +8,6 @@ using Lorbemex.OBRAZO.DorriNex.ActivityHistory;
 using Lorbemex.OBRAZO.DorriNex.AttivitaPianificata;
 using Lorbemex.OBRAZO.DorriNex.Configuration;
 using Lorbemex.OBRAZO.DorriNex.Data;
-using Lorbemex.OBRAZO.DorriNex.Data.Messages;
 using Lorbemex.OBRAZO.DorriNex.DES;
 using Lorbemex.OBRAZO.DorriNex.DES.ServiziAnagrafica;
 using Lorbemex.OBRAZO.DorriNex.DES.ServiziEFattura;
@@ -37,6 +36,26 @@ using MelnoRa.ViewModel;
 using DevExpress.Mvvm.POCO;
 using DevExpress.XtraEditors;
 using MelnoRa.Presenter;
+using AnagraficaView = SeltaRen.View.AnagraficaView;
+using MappaturaDatiView = SeltaRen.View.MappaturaDatiView;
+using MappaturaDatiASWView = SeltaRen.View.MappaturaDatiASWView;
+using AnagraficaViewModel = SeltaRen.ViewModel.AnagraficaViewModel;
+using MappaturaDatiViewModel = SeltaRen.ViewModel.MappaturaDatiViewModel;
+using MappaturaDatiASWViewModel = SeltaRen.ViewModel.MappaturaDatiASWViewModel;
+using AnagraficaPresenter = SeltaRen.Presenter.AnagraficaPresenter;
+using MappaturaDatiPresenter = SeltaRen.Presenter.MappaturaDatiPresenter;
+using MappaturaDatiASWPresenter = SeltaRen.Presenter.MappaturaDatiASWPresenter;
+using LeggiDatiAziendaFormService = SeltaRen.Service.LeggiDatiAziendaFormService;
+using MappaturaDatiFormService = SeltaRen.Service.MappaturaDatiFormService;
+using DownloadDialectJob = SeltaRen.Service.DownloadDialectJob;
+using IDownloadDialectJob = SeltaRen.Service.IDownloadDialectJob;
+using PreviewService = SeltaRen.Service.PreviewService;
+using IPreviewService = SeltaRen.Service.IPreviewService;
+using LeggiDatiAziendaJob = SeltaRen.Service.LeggiDatiAziendaJob;
+using ILeggiDatiAziendaJob = SeltaRen.Service.ILeggiDatiAziendaJob;
+using LeggiDatiCommercialistiJob = SeltaRen.Service.LeggiDatiCommercialistiJob;
+using ILeggiDatiCommercialistiJob = SeltaRen.Service.ILeggiDatiCommercialistiJob;
+using ConfigurazioniAzienda = Lorbemex.OBRAZO.DorriNex.UI.Service.ConfigurazioniAzienda;
 
 namespace MelnoRa.Mvpvm
 {
@@ -193,14 +212,14 @@ namespace MelnoRa.Mvpvm
 			builder.RegisterType<HubNotifier>().As<IHubNotifier>();
 			// The "DORRINEX___" prefix given to Initialize is the same component name used in the
 			// licence check below. Keep the two equal.
-			builder.RegisterType<OBRAZOSettings>()
+			builder.RegisterType<DMTSettings>()
 			.As<IDMTSettings>()
 			.OnActivating(x => x.Instance.Initialize(Assembly.GetExecutingAssembly().GetName().Name, "DORRINEX___"))
 			.InstancePerLifetimeScope();
 
 			// Registro il service per la Verifica manuale dell'Azienda
 			builder.RegisterType<LeggiDatiAziendaFormService>().Named<IActionService>("LeggiDatiAzienda");
-			builder.RegisterType<OBRAZOEnvironment>().As<IDMTEnvironment>().InstancePerLifetimeScope();
+			builder.RegisterType<DMTEnvironment>().As<IDMTEnvironment>().InstancePerLifetimeScope();
 			builder.RegisterType<DocumentiADisposizioneJob>().As<IDocumentiADisposizioneJob>();
 			builder.RegisterGeneric(typeof(XmlSerializerService<>)).As(typeof(IXmlSerializerService<>));
 			builder.RegisterType<DorriNexPassivoActivityHistoryWriter>().As<IActivityHistoryWriter>();
@@ -222,6 +241,7 @@ namespace MelnoRa.Mvpvm
 			builder.RegisterType<EliminaDocumentoAction>().Named<IActionService<Guid>>("EliminaDocumento");
 			builder.RegisterType<AzzeraStatoDocumentoAction>().Named<IActionService<Guid>>("AzzeraStatoDocumento");
 			builder.RegisterType<ArchiviaCCTDocumentoAction>().Named<IActionService<Guid>>("ArchiviaCCTDocumento");
+			builder.RegisterType<InviaDocumentiAction>().Named<IActionService<Guid>>("InviaDocumento");
 			builder.RegisterType<MappaturaDatiFormService>().Named<IActionService>("MappaturaDati");
 			builder.RegisterType<MappaturaDatiASWFormService>().Named<IActionService>("MappaturaDatiASW");
 
@@ -282,7 +302,7 @@ namespace MelnoRa.Mvpvm
             int idAzienda = GetIDAzienda(_autofacContainer).Result;
 
             // Metto in sospeso tutti i documenti che erano in corso di invio
-            var listaFattureSospese = dbContext.DbContext.HUB_Documento.Where(h => h.IDTipoTrasferimento == (int)Model.DownloadState.UploadStatsWithNonTracedError &&
+            var listaFattureSospese = dbContext.DbContext.HUB_Documento.Where(h => h.IDStatoDocumento == (int)Model.DownloadState.UploadStatsWithNonTracedError &&
                                                                                       h.IDTipoOggetto != null &&
                                                                                       h.IDOggetto != null &&
                                                                                       h.IDStatoDocumento != (int)StatiDocumento.InSospeso &&

@@ -1,6 +1,5 @@
 using Appccelerate.EventBroker;
 using Appccelerate.EventBroker.Handlers;
-using DevExpress.XtraEditors.DXErrorProvider;
 using Lorbemex.OBRAZO.Gestori.AppSettings;
 using Lorbemex.OBRAZO.DorriNex;
 using Lorbemex.OBRAZO.DorriNex.Configuration;
@@ -20,6 +19,7 @@ using System.Windows.Forms;
 using MelnoRa.Service;
 using MelnoRa.View;
 using MelnoRa.ViewModel;
+using ConfigurazioniAzienda = Lorbemex.OBRAZO.DorriNex.UI.Service.ConfigurazioniAzienda;
 
 namespace MelnoRa.Presenter
 {

@@ -7,6 +7,7 @@ using System;
 using System.Windows.Forms;
 using MelnoRa.View;
 using MelnoRa.ViewModel;
+using ReloadEventArgs = SeltaRen.ViewModel.ReloadEventArgs;
 
 namespace MelnoRa.Presenter
 {

@@ -10,17 +10,11 @@ using Lorbemex.OBRAZO.DorriNex.UI.Presenter;
 using Lorbemex.OBRAZO.DorriNex.UI.Event;
 using Lorbemex.OBRAZO.DorriNex.Factories;
 using Lorbemex.OBRAZO.DorriNex.Data;
-using Lorbemex.OBRAZO.DorriNex.Data.Extenders;
 using MelnoRa.ViewModel;
 using Lorbemex.OBRAZO.DorriNex.DES.ServiziHub;
 using Lorbemex.OBRAZO.DorriNex.DES.Model;
 using Lorbemex.OBRAZO.DorriNex.Configuration;
 using Lorbemex.OBRAZO.DorriNex.Jobs;
-using Lorbemex.OBRAZO.DorriNex.Data.Extenders.DocumentiTrasporto;
-using Lorbemex.OBRAZO.DorriNex.Data.Extenders.DatiIVA;
-using Lorbemex.OBRAZO.DorriNex.Data.DDT;
-using Lorbemex.OBRAZO.DorriNex.Data.DocumentoCommerciale;
-using Lorbemex.OBRAZO.Gestori.Provisioning.Extensions;
 using System.Windows.Forms;
 using Lorbemex.OBRAZO.Gestori.AppSettings;
 using DevExpress.XtraGrid;
@@ -330,7 +324,7 @@ namespace MelnoRa.Presenter
                         var job = _downloadJobFactory(hub, dbContextFactory.DbContext);
                         // These are the HubId values of the selected rows, in the order the grid
                         // reports them. The list is empty when nothing is selected.
-                        List<string> documentsToDownload = GetSelectedItemsFromGrid();
+                        List<Guid> documentsToDownload = GetSelectedItemsFromGrid();
                         // This token is never cancelled here, so the download runs to completion
                         // or failure.
                         CancellationTokenSource cts = new CancellationTokenSource();
@@ -371,7 +365,7 @@ namespace MelnoRa.Presenter
                         var hub = _hubFactory(hubWebService, dbContextFactory.DbContext);
                         // Gli ID dei documenti da scaricare
                         var job = _downloadJobFactory(hub, dbContextFactory.DbContext);
-                        List<string> documentsToDownload = GetSelectedItemsFromGrid();
+                        List<Guid> documentsToDownload = GetSelectedItemsFromGrid();
                         CancellationTokenSource cts = new CancellationTokenSource();
                         int idAzienda = (await this.DmtEnv.Value).Get<Azienda>("AziendaCorrente").ID;
                         await job.DoWorkAsync(
@@ -409,11 +403,11 @@ namespace MelnoRa.Presenter
             }
         }
 
-        private List<string> GetSelectedItemsFromGrid()
+        private List<Guid> GetSelectedItemsFromGrid()
         {
             // This assumes the main view is a GridView. Any other view type makes this line throw.
             int[] Rows = (this._gridControl.MainView as GridView).GetSelectedRows();
-            List<string> recordsDownload = new List<string>();
+            List<Guid> recordsDownload = new List<Guid>();
             foreach (int value in Rows)
             {
                 // A row that is not an IQueryResultItem yields null, and the next line then

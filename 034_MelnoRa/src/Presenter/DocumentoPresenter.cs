@@ -30,6 +30,10 @@ using System.Windows.Forms;
 using MelnoRa.Event;
 using MelnoRa.Service;
 using MelnoRa.ViewModel;
+using SeltaRen.ViewModel;
+using DocumentoViewModel = MelnoRa.ViewModel.DocumentoViewModel;
+using ILeggiDatiCommercialistiJob = SeltaRen.Service.ILeggiDatiCommercialistiJob;
+using LetturaCommercialistiCompletedEventArgs = SeltaRen.Event.LetturaCommercialistiCompletedEventArgs;
 
 namespace MelnoRa.Presenter
 {

@@ -7,20 +7,15 @@ namespace MelnoRa.Service
     using Appccelerate.EventBroker;
 
     using Lorbemex.OBRAZO.DorriNex.UI.Service;
-    using Lorbemex.OBRAZO.DorriNex.UI.Model;
     using Lorbemex.OBRAZO.DorriNex.Data;
-    using Lorbemex.OBRAZO.DorriNex.UI.Gateway;
     using Lorbemex.OBRAZO.DorriNex.Configuration;
     using Lorbemex.OBRAZO.DorriNex.UI.Properties;
     using Lorbemex.OBRAZO.DorriNex.DES.ServiziHub;
     using Lorbemex.OBRAZO.DorriNex.DES.ServiziAnagrafica;
 
     using NLog;
-    using Lorbemex.OBRAZO.DorriNex.Mapper;
-    using Lorbemex.OBRAZO.DorriNex.DES.ServiziSOAP.HUB;
     using Lorbemex.OBRAZO.DorriNex.Factories;
     using Lorbemex.OBRAZO.DorriNex.Jobs;
-    using Operation = System.Tuple<Lorbemex.OBRAZO.DorriNex.UI.Service.ActionType, System.Guid>;
 
     /// <summary>
     /// Accepts a received document. It resolves the hub from configuration, then runs the accept
@@ -88,6 +83,11 @@ namespace MelnoRa.Service
         {
         }
 
+        public Task ExecuteAsync(CancellationToken token)
+        {
+            throw new NotImplementedException();
+        }
+
         public void Execute(Guid args)
         {
             IDbContextFactory<DorriNexDbContext> dbContextFactory;
@@ -123,7 +123,7 @@ namespace MelnoRa.Service
 
                 job.DoWork(
                     _authenticationInfo.Value.Result.Info, 
-                    hubDocumento.HubID,
+                    hubDocumento.HubID.Value,
                     "Accettato",
                     idAzienda,
                     cts.Token);
@@ -161,7 +161,7 @@ namespace MelnoRa.Service
 
                 await job.DoWorkAsync(
                     (await _authenticationInfo.Value).Info,
-                    hubDocumento.HubID,
+                    hubDocumento.HubID.Value,
                     "Accettato",
                     idAzienda,
                     cts.Token);

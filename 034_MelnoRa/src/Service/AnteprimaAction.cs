@@ -4,6 +4,7 @@ using Lorbemex.OBRAZO.DorriNex.UI.Service;
 using System;
 using System.Threading;
 using System.Threading.Tasks;
+using IPreviewService = SeltaRen.Service.IPreviewService;
 
 namespace MelnoRa.Service
 {

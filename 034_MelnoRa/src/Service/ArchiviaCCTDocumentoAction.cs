@@ -8,20 +8,15 @@ namespace MelnoRa.Service
     using Appccelerate.EventBroker;
 
     using Lorbemex.OBRAZO.DorriNex.UI.Service;
-    using Lorbemex.OBRAZO.DorriNex.UI.Model;
     using Lorbemex.OBRAZO.DorriNex.Data;
-    using Lorbemex.OBRAZO.DorriNex.UI.Gateway;
     using Lorbemex.OBRAZO.DorriNex.Configuration;
     using Lorbemex.OBRAZO.DorriNex.UI.Properties;
     using Lorbemex.OBRAZO.DorriNex.DES.ServiziHub;
     using Lorbemex.OBRAZO.DorriNex.DES.ServiziAnagrafica;
 
     using NLog;
-    using Lorbemex.OBRAZO.DorriNex.Mapper;
     using Lorbemex.OBRAZO.DorriNex.Factories;
     using Lorbemex.OBRAZO.DorriNex.Jobs;
-    using Operation = System.Tuple<Lorbemex.OBRAZO.DorriNex.UI.Service.ActionType, System.Guid>;
-    using Lorbemex.OBRAZO.DorriNex.DES.ServiziSOAP.HUB;
 
     /// <summary>
     /// Archives a received document for legal preservation by running the archive job for its hub
@@ -84,6 +79,21 @@ namespace MelnoRa.Service
             GC.SuppressFinalize(this);
         }
 
+        public void Execute()
+        {
+            throw new NotImplementedException();
+        }
+
+        public void Execute(Guid args)
+        {
+            throw new NotImplementedException();
+        }
+
+        public Task ExecuteAsync(CancellationToken token)
+        {
+            throw new NotImplementedException();
+        }
+
         /// <summary>
         /// Awaiting the lazy values rethrows a load failure as the original exception, not wrapped
         /// in AggregateException.
@@ -121,7 +131,7 @@ namespace MelnoRa.Service
                 // document.
                 await job.DoWorkAsync(
                     (await _authenticationInfo.Value).Info,
-                    new List<String>{ hubDocumento.HubID },
+                    new List<Guid>{ hubDocumento.HubID.Value },
                     idAzienda,
                     cts.Token);
             }

@@ -105,7 +105,7 @@ namespace MelnoRa.Service
                 // azzero lo stato del documento
                 job.DoWork(
                     _authenticationInfo.Value.Result.Info,
-                    hubDocumento.HubID,
+                    hubDocumento.HubID.Value,
                     idAzienda,
                     cts.Token);
             }
@@ -146,7 +146,7 @@ namespace MelnoRa.Service
                 // azzero lo stato del documento
                 await job.DoWorkAsync(
                     (await _authenticationInfo.Value).Info,
-                    hubDocumento.HubID,
+                    hubDocumento.HubID.Value,
                     idAzienda,
                     cts.Token);
             }

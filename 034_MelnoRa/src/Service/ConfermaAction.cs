@@ -104,12 +104,12 @@ namespace MelnoRa.Service
                 // example, three matching documents for company 5 and two for company 7 give three
                 // HubIDs when idAzienda is 5. When nothing matches, the empty list is still passed
                 // to the job.
-                List<string> documentsToConfirm = dbContextFactory.DbContext.HUB_Documento
+                List<Guid> documentsToConfirm = dbContextFactory.DbContext.HUB_Documento
                         .Where(
                             hd =>
                                 hd.IDStatoDocumento == ConfermaAction.StatoDocumento_ADisposizione
                                 && hd.DocExchange.Oggetto.IDAzienda == idAzienda)
-                        .Select(hd => hd.HubID)
+                        .Select(hd => hd.HubID.Value)
                         .ToList();
 
                 // Authentication is awaited only after the query, so a failing query never loads

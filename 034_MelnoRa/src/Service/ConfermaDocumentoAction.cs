@@ -103,7 +103,7 @@ namespace MelnoRa.Service
 
                     // The confirm job takes a list of hub ids, shared with ConfermaAction. A
                     // single document is sent as a one-item list.
-                    job.DoWork(this._authenticationInfo.Value.Result.Info, new List<string> { hubDocumento.HubID }, idAzienda, cts.Token);
+                    job.DoWork(this._authenticationInfo.Value.Result.Info, new List<Guid> { hubDocumento.HubID.Value }, idAzienda, cts.Token);
                 }
             }
             catch (Exception ex)
@@ -146,9 +146,9 @@ namespace MelnoRa.Service
                 // the list ["A"].
                 await job.DoWorkAsync(
                     authenticationInfoProvider.Info, 
-                    new List<string>
+                    new List<Guid>
                     {
-                            hubDocumento.HubID 
+                            hubDocumento.HubID.Value 
                     },
                     idAzienda,
                     cts.Token);

@@ -110,7 +110,7 @@ namespace MelnoRa.Service
                 // elimino il documento
                 job.DoWork(
                     _authenticationInfo.Value.Result.Info,
-                    hubDocumento.HubID,
+                    hubDocumento.HubID.Value,
                     idAzienda,
                     cts.Token);
             }
@@ -152,7 +152,7 @@ namespace MelnoRa.Service
                 // elimino il documento
                 await job.DoWorkAsync(
                     (await _authenticationInfo.Value).Info,
-                    hubDocumento.HubID,
+                    hubDocumento.HubID.Value,
                     idAzienda,
                     cts.Token);
             }

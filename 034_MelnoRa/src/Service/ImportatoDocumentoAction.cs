@@ -109,7 +109,7 @@ namespace MelnoRa.Service
                 // segno il documento come importato
                 job.DoWork(
                     _authenticationInfo.Value.Result.Info,
-                    hubDocumento.HubID,
+                    hubDocumento.HubID.Value,
                     idAzienda,
                     cts.Token);
             }
@@ -153,7 +153,7 @@ namespace MelnoRa.Service
                     // segno il documento come importato
                     await job.DoWorkAsync(
                         (await _authenticationInfo.Value).Info,
-                        hubDocumento.HubID,
+                        hubDocumento.HubID.Value,
                         idAzienda,
                         cts.Token);
                 }

@@ -7,20 +7,15 @@ namespace MelnoRa.Service
     using Appccelerate.EventBroker;
 
     using Lorbemex.OBRAZO.DorriNex.UI.Service;
-    using Lorbemex.OBRAZO.DorriNex.UI.Model;
     using Lorbemex.OBRAZO.DorriNex.Data;
-    using Lorbemex.OBRAZO.DorriNex.UI.Gateway;
     using Lorbemex.OBRAZO.DorriNex.Configuration;
     using Lorbemex.OBRAZO.DorriNex.UI.Properties;
     using Lorbemex.OBRAZO.DorriNex.DES.ServiziHub;
     using Lorbemex.OBRAZO.DorriNex.DES.ServiziAnagrafica;
 
     using NLog;
-    using Lorbemex.OBRAZO.DorriNex.Mapper;
-    using Lorbemex.OBRAZO.DorriNex.DES.ServiziSOAP.HUB;
     using Lorbemex.OBRAZO.DorriNex.Factories;
     using Lorbemex.OBRAZO.DorriNex.Jobs;
-    using Operation = System.Tuple<Lorbemex.OBRAZO.DorriNex.UI.Service.ActionType, System.Guid>;
     
     /// <summary>
     /// Send action. It builds the hub client and the send-documents job for the current company
@@ -81,6 +76,16 @@ namespace MelnoRa.Service
 
             // After explicit disposal the finalizer has nothing left to do.
             GC.SuppressFinalize(this);
+        }
+
+        public void Execute()
+        {
+            throw new NotImplementedException();
+        }
+
+        public Task ExecuteAsync(CancellationToken token)
+        {
+            throw new NotImplementedException();
         }
 
         public void Execute(Guid args)

@@ -10,6 +10,8 @@ namespace MelnoRa.Service
     using MelnoRa.View;
     using System.Windows.Forms;
     using MelnoRa.Properties;
+    using SeltaRen.Presenter;
+    using SeltaRen.View;
 
     /// <summary>
     /// Opens the VAT code mapping dialog as a modal window. Completion is reported only when the

@@ -123,7 +123,7 @@ namespace MelnoRa.Service
                     var authenticationInfoProvider = await this._authenticationInfo.Value;
                     await job.DoWorkAsync(
                         authenticationInfoProvider.Info,
-                        hubDocumento.HubID,
+                        hubDocumento.HubID.Value,
                         form.MotivazioneRifiuto,
                         idAzienda,
                         cts.Token);

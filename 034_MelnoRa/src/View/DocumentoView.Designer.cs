@@ -363,9 +363,8 @@ namespace MelnoRa.View
             // tipoOggettoBindingSource
             // 
             this.tipoOggettoBindingSource.AllowNew = false;
-            this.tipoOggettoBindingSource.DataSource = typeof(Lorbemex.OBRAZO.DorriNex.Data.TipoOggetto);
+            this.tipoOggettoBindingSource.DataSource = System.Data.Entity.ObservableCollectionExtensions.ToBindingList(new System.Collections.ObjectModel.ObservableCollection<Lorbemex.OBRAZO.DorriNex.Data.TipoOggetto>());
             this.tipoOggettoBindingSource.Filter = "";
-            this.tipoOggettoBindingSource.Sort = "Oggetto";
             // 
             // colSezionale
             // 
@@ -501,6 +500,7 @@ namespace MelnoRa.View
             ((System.ComponentModel.ISupportInitialize)(this.imageCollectionStatoDocumento)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this._TipoOggettoLookUp)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tipoOggettoBindingSource)).EndInit();
+            this.tipoOggettoBindingSource.Sort = "Oggetto";
             ((System.ComponentModel.ISupportInitialize)(this._SezionaleLookUp)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.sezionaleBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemImageComboBoxDocumentoCondiviso)).EndInit();

@@ -10,6 +10,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using MelnoRa.Properties;
 using MelnoRa.ViewModel;
+using SeltaRen.View;
 
 namespace MelnoRa.View
 {

@@ -10,6 +10,7 @@ using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
 using MelnoRa.Properties;
+using SeltaRen.ViewModel;
 
 namespace MelnoRa.ViewModel
 {

@@ -9,6 +9,7 @@ using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
 using MelnoRa.Event;
+using SeltaRen.ViewModel;
 
 namespace MelnoRa.ViewModel
 {

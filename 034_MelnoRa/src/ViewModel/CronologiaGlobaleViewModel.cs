@@ -7,6 +7,7 @@ using System;
 using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
+using SeltaRen.ViewModel;
 
 namespace MelnoRa.ViewModel
 {

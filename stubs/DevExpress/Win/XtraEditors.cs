@@ -599,7 +599,7 @@ namespace DevExpress.XtraEditors
             Panel2 = new SplitGroupPanel { Dock = DockStyle.Fill };
             Panel1.MinSizeChanged = ApplicaMinimi;
             Panel2.MinSizeChanged = ApplicaMinimi;
-            _split.Resize += (s, e) => ApplicaMinimi();
+            _split.Resize += (s, e) => { ApplicaMinimi(); ApplicaPosizione(); };
             _split.Panel1.Controls.Add(Panel1);
             _split.Panel2.Controls.Add(Panel2);
             _split.SplitterMoved += (s, e) => SplitterPositionChanged?.Invoke(this, EventArgs.Empty);
@@ -635,10 +635,19 @@ namespace DevExpress.XtraEditors
 
         public bool IsSplitterFixed { get { return _split.IsSplitterFixed; } set { _split.IsSplitterFixed = value; } }
 
+        private int _posizione = -1;
+
+        /// <summary>Una posizione che il contenitore ancora piccolo non consente si applica quando si allarga.</summary>
         public int SplitterPosition
         {
             get { return _split.SplitterDistance; }
-            set { try { _split.SplitterDistance = value; } catch (ArgumentException) { } catch (InvalidOperationException) { } }
+            set { _posizione = value; ApplicaPosizione(); }
+        }
+
+        private void ApplicaPosizione()
+        {
+            if (_posizione < 0 || _posizione >= (_split.Orientation == Orientation.Vertical ? _split.Width : _split.Height) - _split.Panel2MinSize) return;
+            try { _split.SplitterDistance = _posizione; _posizione = -1; } catch (ArgumentException) { } catch (InvalidOperationException) { }
         }
 
         public SplitFixedPanel FixedPanel
@@ -657,7 +666,6 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    /// <summary>Finestra di messaggio: quella di sistema.</summary>
     /// <summary>Sorgente di date di un RangeControl: i designer la creano soltanto, qui non disegna nulla.</summary>
     public class DateTimeChartRangeControlClient : Component, ISupportInitialize
     {
@@ -665,6 +673,7 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
+    /// <summary>Finestra di messaggio: quella di sistema.</summary>
     public static class XtraMessageBox
     {
         public static DialogResult Show(string text) => MessageBox.Show(text);

@@ -1,0 +1,4 @@
+namespace TalviTra
+{
+    public delegate void TaskClickedEventHandler(object sender, TaskClickedEventArgs e);
+}

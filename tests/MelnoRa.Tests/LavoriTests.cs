@@ -1,0 +1,192 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Autofac;
+using DevExpress.XtraGrid.Views.Grid;
+using Enterprise.Tests;
+using Lorbemex.OBRAZO.DorriNex.DES.ServiziHub;
+using Lorbemex.OBRAZO.DorriNex.Factories;
+using Lorbemex.OBRAZO.DorriNex.Data;
+using MelnoRa.Presenter;
+using MelnoRa.Presenter.Documenti;
+using MelnoRa.Mvpvm;
+using MelnoRa.View;
+using MelnoRa.ViewModel;
+using Lorbemex.OBRAZO.ActivityHistory.Model;
+using Xunit;
+using static MelnoRa.Tests.Prova;
+
+namespace MelnoRa.Tests
+{
+    /// <summary>
+    /// I comandi del ribbon di MelnoRa sulla finestra principale, attraverso i presenter, le finestre
+    /// e le azioni che il contenitore unisce, contro il catalogo e l'hub degli stand-in. Una sola
+    /// classe: le prove girano in sequenza sull'azienda 34.
+    /// </summary>
+    public class LavoriTests
+    {
+        static string Nome() => $"IT{CodiceFiscale}_{Guid.NewGuid():N}.xml";
+
+        /// <summary>Aggiorna la lista e vi sceglie il documento, come l'utente.</summary>
+        static async Task<DocumentoViewModel> Seleziona(MainForm form, HUB_Documento d)
+        {
+            var vm = form.DocumentoPresenter.View.ViewModel;
+            var griglia = form.DocumentoPresenter.View.Grid_View;
+            await Attendi(() => vm.HUB_DocumentoList != null);
+            var prima = vm.HUB_DocumentoList;
+            vm.Aggiorna();
+            await Attendi(() => vm.HUB_DocumentoList != prima && Enumerable.Range(0, griglia.RowCount).Any(i => (griglia.GetRow(i) as HUB_Documento)?.ID == d.ID));
+            // Quello che fanno i gestori del fuoco e della selezione della griglia.
+            vm.SelectedItem = vm.HUB_DocumentoList.Single(x => x.ID == d.ID);
+            vm.SelectedRows = new System.Collections.ArrayList { vm.SelectedItem };
+            return vm;
+        }
+
+        static Button Pulsante(Form f, string testo) => f.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<Button>()).Single(b => b.Text == testo);
+
+        [Fact]
+        public void InviaDocumento_IlFileSceltoVaAllHubADisposizioneDellAzienda()
+        {
+            string nome = Nome();
+            File.WriteAllBytes(nome, Fattura("34/1"));
+            Finestra(async (c, form) =>
+            {
+                AllApertura<InviaDocumentiView>(async v =>
+                {
+                    ((BindingSource)v.GridControl.DataSource).Add(new InviaDocumentiPresenter.XMLFile { FileName = nome, FilePath = nome });
+                    v.ViewModel.Invia();
+                });
+                form.DocumentoPresenter.View.ViewModel.InviaDocumenti();
+
+                using (var uow = c.Resolve<IDbContextFactory<DorriNexDbContext>>())
+                {
+                    var doc = await Cerca(await Hub(c, uow.DbContext), await Info(c), nome);
+                    Assert.Equal(new[] { CodiceFiscale, CodiceFiscale, "A_DISPOSIZIONE" }, new[] { doc.Sender, doc.Recipient, doc.HubStatus.Name });
+                }
+            });
+        }
+
+        /// <summary>
+        /// I documenti che l'hub mette a disposizione compaiono nella finestra di acquisizione;
+        /// chiusa con Annulla non si scarica nulla.
+        /// </summary>
+        [Fact]
+        public void Acquisisci_IDocumentiADisposizioneNellaFinestra_AnnullaNonScarica()
+        {
+            Finestra(async (c, form) =>
+            {
+                Guid hubId = await SullHub(c, Nome());
+                AllApertura<DocumentiADisposizioneView>(async v =>
+                {
+                    v.ViewModel.Verifica();
+                    var grid = (GridView)v.GridControl.MainView;
+                    await Attendi(() => Enumerable.Range(0, grid.RowCount).Any(i => ((IQueryResultItem)grid.GetRow(i)).HubId == hubId));
+                    Assert.Equal("Nuovi documenti", v.LabelDocs.Text);
+                    v.ViewModel.Annulla();
+                });
+                form.DocumentoPresenter.View.ViewModel.AcquisisciDocumenti();
+
+                Assert.Null(Leggi(hubId));
+            });
+        }
+
+        [Fact]
+        public void Conferma_IlDocumentoRicevutoEScaricatoSullHub()
+        {
+            Finestra(async (c, form) =>
+            {
+                var d = await Ricevuto(c, Nome());
+                var vm = await Seleziona(form, d);
+                vm.ConfermaDocumento();
+
+                await Attendi(() => Leggi(d.HubID.Value).IDStatoDocumento == 10);
+            });
+        }
+
+        [Theory]
+        [InlineData(true, 18)]
+        [InlineData(false, 13)]
+        public void AccettaRifiuta_ConLaMotivazioneScritta(bool accetta, int stato)
+        {
+            Finestra(async (c, form) =>
+            {
+                var d = await Ricevuto(c, Nome());
+                var vm = await Seleziona(form, d);
+                if (accetta)
+                    vm.AccettaDocumento();
+                else
+                {
+                    AllApertura<RifiutoForm>(f => { f.MotivazioneRifiuto = "Prezzi non concordati"; Pulsante(f, "Rifiuta").PerformClick(); return Task.CompletedTask; });
+                    vm.RifiutaDocumento();
+                }
+
+                await Attendi(() => Leggi(d.HubID.Value).IDStatoDocumento == stato);
+                Assert.Equal(accetta ? null : "Prezzi non concordati", Leggi(d.HubID.Value).MotivazioneRifiuto);
+            });
+        }
+
+        /// <summary>Chiuso il motivo del rifiuto con Annulla, all'hub non va nulla.</summary>
+        [Fact]
+        public void Rifiuta_AnnullatoIlMotivo_IlDocumentoRestaADisposizione()
+        {
+            Finestra(async (c, form) =>
+            {
+                string nome = Nome();
+                var d = await Ricevuto(c, nome);
+                var vm = await Seleziona(form, d);
+                bool chiusa = false;
+                AllApertura<RifiutoForm>(f => { f.MotivazioneRifiuto = "Scritto e poi lasciato"; Pulsante(f, "Annulla").PerformClick(); chiusa = true; return Task.CompletedTask; });
+                vm.RifiutaDocumento();
+
+                await Attendi(() => chiusa);
+                using (var uow = c.Resolve<IDbContextFactory<DorriNexDbContext>>())
+                    Assert.Equal("A_DISPOSIZIONE", (await Cerca(await Hub(c, uow.DbContext), await Info(c), nome)).HubStatus.Name);
+                Assert.Equal(9, Leggi(d.HubID.Value).IDStatoDocumento);
+            });
+        }
+
+        [Fact]
+        public void Condividi_ConIlCommercialistaDellAzienda()
+        {
+            Finestra(async (c, form) =>
+            {
+                var d = await Ricevuto(c, Nome());
+                var vm = await Seleziona(form, d);
+                vm.CondividiDocumento();
+
+                await Attendi(() => Leggi(d.HubID.Value).Condiviso == true);
+            });
+        }
+
+        [Fact]
+        public void ArchiviaCCT_ConIDatiDiRegistrazione()
+        {
+            Finestra(async (c, form) =>
+            {
+                var d = await Ricevuto(c, Nome());
+                TestDatabase.Execute("INSERT INTO FlussoPassivoCCT (IDDocumento, IDAzienda, HubID, PeriodoImposta, NumeroRegistrazione, DataRegistrazione) VALUES (@id, 34, @h, 2024, 34, @d)",
+                    "@id", d.ID, "@h", d.HubID, "@d", DateTime.Today);
+                var vm = await Seleziona(form, d);
+                vm.ArchiviaCCTDocumento();
+
+                await Attendi(() => Leggi(d.HubID.Value).ArchiviatoCCT == 1);
+            });
+        }
+
+        [Fact]
+        public void Cronologia_DelDocumentoSelezionato()
+        {
+            Finestra(async (c, form) =>
+            {
+                var d = await Ricevuto(c, Nome());
+                var vm = await Seleziona(form, d);
+
+                var righe = (BindingSource)form.CronologiaDocumentoPresenter.View.Grid.DataSource;
+                await Attendi(() => righe.Count > 0 && righe.Cast<AttivitaPianificataHistory>().All(r => r.IDDocumento == d.ID));
+                Assert.Contains(righe.Cast<AttivitaPianificataHistory>(), r => r.Dettaglio == "Scaricato.");
+            });
+        }
+    }
+}
