@@ -55,7 +55,7 @@ namespace TalviTra.Tests
         /// <summary>I passi di MainForm_Load dopo il controllo del database, nel loro ordine.</summary>
         static void Carica(MainForm form)
         {
-            var g = DMTApplicationGlobals.Instance;
+            var g = Globali;
             VbLegacy.Initialize(Application.StartupPath, form, g.ConnectionString);
             Assert.True(g.CheckFiliale(g.GetSession()));
             Chiama(form, "NavBarControlInit", g.GetSession());
@@ -129,7 +129,8 @@ namespace TalviTra.Tests
                 {
                     var testi = new[] { "textOld", "textNew", "textConfirm" }.Select(c => Campo<Control>(f, c)).ToArray();
                     testi[0].Text = Password; testi[1].Text = testi[2].Text = "nuova27";
-                    ((Button)f.AcceptButton).PerformClick();
+                    try { ((Button)f.AcceptButton).PerformClick(); }
+                    finally { if (f.DialogResult != DialogResult.OK) f.Close(); }
                 });
                 args = Accedi();
             });
