@@ -13,7 +13,7 @@ cd "$dir"
 
 if [ ! -s ca.pem ] || [ ! -s ca.key ]; then
   openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -sha256 \
-    -subj "/CN=Enterprise WebServices stand-in CA" \
+    -subj "/CN=Enterprise WebServices stand-in CA $(date +%s%N)" \
     -addext "basicConstraints=critical,CA:TRUE" -addext "keyUsage=critical,keyCertSign,cRLSign" \
     -keyout ca.key -out ca.pem 2>/dev/null
   rm -f server.pem server.key
@@ -29,7 +29,8 @@ if [ ! -s server.pem ] || [ ! -s server.key ] || ! openssl x509 -checkend 86400 
 fi
 chmod 600 ca.key server.key
 
-# Fiducia: archivio del sistema e, da questo, quello di Mono.
+# Fiducia: archivio del sistema e, da questo, quello di Mono. Il nome della CA cambia a ogni creazione,
+# cosi' una CA di una copia precedente (stesso hash) non prende il suo posto negli archivi.
 target=/usr/local/share/ca-certificates/enterprise-webservices-ca-$(openssl x509 -noout -hash -in ca.pem).crt
 if ! cmp -s ca.pem "$target"; then
   mkdir -p "$(dirname "$target")"
