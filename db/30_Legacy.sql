@@ -46,7 +46,7 @@ INSERT INTO [TipoOggetto] ([IDTipoOggetto], [Oggetto], [AbilitaMenuPopup], [Pers
     VALUES (1, 'Tutti gli oggetti', 0, 0, 0, 0)
 GO
 CREATE TABLE [UtenteUltimePassword] (
-    [IDUtenteUltimePassword] int NOT NULL PRIMARY KEY,
+    [IDUtenteUltimePassword] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [IDUtente] int NOT NULL,
     [Password] varchar(255) NULL,
     [DataVariazione] datetime NULL
