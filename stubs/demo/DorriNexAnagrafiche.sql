@@ -1,6 +1,6 @@
 -- Azienda dimostrativa per DorriNexAnagrafiche (030): l'azienda 30 con la configurazione DorriNex
 -- verso lo stand-in dei servizi web (https://127.0.0.1:8443, credenziali della sua anagrafica),
--- tre clienti e due fornitori. I codici fiscali di Ceramiche Val Tidone, Studio Grafico Adriatico e
+-- la sua filiale 30, tre clienti e due fornitori. I codici fiscali di Ceramiche Val Tidone, Studio Grafico Adriatico e
 -- Cantina Colli Euganei sono nell'anagrafica dello stand-in; Ferramenta Lariana e Autotrasporti
 -- Orobici no. Nessuna riga di licenza.
 --   dotnet stubs/SqlServer/bin/Debug/SqlServer.dll --load stubs/demo/DorriNexAnagrafiche.sql --database OBRAZO
@@ -13,6 +13,8 @@ INSERT INTO [Anagrafica] ([IDAnagrafica], [Anagrafica], [CodiceFiscale], [Partit
     (305, 'Autotrasporti Orobici S.r.l.', '02468101214', '02468101214', 'Via Bergamo 20', '24100', '02468101214')
 GO
 INSERT INTO [Azienda] ([IDAzienda], [IDAnagrafica]) VALUES (30, 30)
+GO
+INSERT INTO [Filiale] ([IDFiliale], [DataUltimaVariazione], [Filiale], [IDAttivitaAzienda], [IDUtenteUltimaVariazione], [VirtualDelete]) VALUES (30, GETDATE(), 'Sede', 30, 1, 0)
 GO
 -- 2 cliente, 3 fornitore.
 INSERT INTO [AnagraficaPerTipo] ([IDAnagrafica], [IDTipoAnagrafica], [IDAzienda]) VALUES

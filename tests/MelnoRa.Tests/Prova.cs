@@ -68,7 +68,7 @@ namespace MelnoRa.Tests
             var builder = new ContainerBuilder();
             builder.RegisterSource(new AsyncLazyRegistrationSource());
             builder.RegisterType<Impostazioni>().As<IDMTSettings>().SingleInstance();
-            builder.RegisterType<Ambiente>().As<IDMTEnvironment>().InstancePerLifetimeScope();
+            builder.RegisterType<DMTEnvironment>().As<IDMTEnvironment>().InstancePerLifetimeScope();
             builder.RegisterInstance<IMessageBoxService>(new Messaggeria());
             // Da qui come in Program.
             foreach (var t in new[] { typeof(MainForm), typeof(DocumentoView), typeof(CronologiaGlobaleView), typeof(CronologiaDocumentoView), typeof(DocumentiADisposizioneView), typeof(InviaDocumentiView),
@@ -218,30 +218,12 @@ namespace MelnoRa.Tests
         {
             public T GetSetting<T>(string name)
             {
-                object v = name == "ConnectionString" ? TestDatabase.ConnectionString : name == "IDAzienda" || name == "IdUtente" ? (object)Azienda
+                object v = name == "ConnectionString" ? TestDatabase.ConnectionString : name == "IDAzienda" || name == "IDFiliale" || name == "IdUtente" ? (object)Azienda
                     : name == "UserName" ? "prova" : throw new NotImplementedException(name);
                 return (T)v;
             }
 
             public void Initialize(string nomeGestore, string nomeCompSW) { }
-        }
-
-        class Ambiente : IDMTEnvironment
-        {
-            private readonly Dictionary<string, object> _valori = new Dictionary<string, object>();
-
-            public T Get<T>(string name) => (T)_valori[name];
-
-            public Task InitializeAsync()
-            {
-                using (var db = new DorriNexDbContext(TestDatabase.ConnectionString))
-                {
-                    _valori["AziendaCorrente"] = db.Azienda.Find(Azienda);
-                    _valori["AnagraficaAziendaCorrente"] = db.Anagrafica.Find(Azienda);
-                    _valori["FilialeCorrente"] = db.Filiale.Find(Azienda);
-                }
-                return Task.FromResult(0);
-            }
         }
     }
 }

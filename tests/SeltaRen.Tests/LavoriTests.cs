@@ -135,7 +135,7 @@ namespace SeltaRen.Tests
         }
 
         [Fact]
-        public void DatiAzienda_LetturaDaAgyoERiportoNelGestionale()
+        public void DatiAzienda_LetturaDalServizioERiportoNelGestionale()
         {
             Prova.Sql("DELETE FROM SitoPerAnagrafica WHERE IDAnagrafica = 32; UPDATE Anagrafica SET Anagrafica = 'Brianza' WHERE IDAnagrafica = 32");
             Finestra<AnagraficaView>("LeggiDatiAzienda", async v =>
@@ -211,7 +211,7 @@ namespace SeltaRen.Tests
         }
 
         [Fact]
-        public void Anteprima_FoglioDiStileEAnteprimeAssoSoftware()
+        public void Anteprima_FoglioDiStileEAnteprimeASW()
         {
             Prova.Oggetto(1, Documento);
             Prova.SulThreadUI(async () =>

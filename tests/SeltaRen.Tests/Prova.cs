@@ -135,7 +135,7 @@ namespace SeltaRen.Tests
             b.RegisterSource(new AsyncLazyRegistrationSource());
             b.RegisterInstance<Configuration.IConfigurationSectionHandler>(new ConfigurationSectionHandler { DorriNexAttivo = new DorriNexAttivoConfigurationElement { AbsolutePathDebug = Cartella } });
             b.RegisterType<Impostazioni>().As<IDMTSettings>().SingleInstance();
-            b.RegisterType<Ambiente>().As<IDMTEnvironment>().InstancePerLifetimeScope();
+            b.RegisterType<DMTEnvironment>().As<IDMTEnvironment>().InstancePerLifetimeScope();
             // Da qui come in Program.
             b.RegisterType<EventBroker>().As<IEventBroker>().SingleInstance();
             b.RegisterType<DorriNexConfiguration>().As<ITSHubConfiguration>().InstancePerLifetimeScope();
@@ -258,30 +258,12 @@ namespace SeltaRen.Tests
         {
             public T GetSetting<T>(string name)
             {
-                object v = name == "ConnectionString" ? TestDatabase.ConnectionString : name == "IDAzienda" || name == "IdUtente" ? (object)Azienda
+                object v = name == "ConnectionString" ? TestDatabase.ConnectionString : name == "IDAzienda" || name == "IDFiliale" || name == "IdUtente" ? (object)Azienda
                     : name == "Path" ? Cartella : name == "UserName" ? "prova" : name == "CompanyName" ? "Lorbemex" : name == "Database" ? "OBRAZO" : name == "Server" ? "127.0.0.1" : throw new NotImplementedException(name);
                 return (T)v;
             }
 
             public void Initialize(string nomeGestore, string nomeCompSW) { }
-        }
-
-        class Ambiente : IDMTEnvironment
-        {
-            private readonly System.Collections.Generic.Dictionary<string, object> _valori = new System.Collections.Generic.Dictionary<string, object>();
-
-            public T Get<T>(string name) => (T)_valori[name];
-
-            public Task InitializeAsync()
-            {
-                using (var db = new DorriNexDbContext(TestDatabase.ConnectionString))
-                {
-                    _valori["AziendaCorrente"] = db.Azienda.Find(Azienda);
-                    _valori["AnagraficaAziendaCorrente"] = db.Anagrafica.Find(Azienda);
-                    _valori["FilialeCorrente"] = db.Filiale.Find(Azienda);
-                }
-                return Task.FromResult(0);
-            }
         }
     }
 }

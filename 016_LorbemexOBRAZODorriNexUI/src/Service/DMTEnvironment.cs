@@ -10,8 +10,9 @@ using Lorbemex.OBRAZO.DorriNex.Factories;
 namespace Lorbemex.OBRAZO.DorriNex.UI.Service
 {
     /// <summary>
-    /// L'ambiente del programma: l'azienda corrente ("AziendaCorrente") e la sua anagrafica
-    /// ("AnagraficaAziendaCorrente"), lette in InitializeAsync per l'IDAzienda delle impostazioni.
+    /// L'ambiente del programma: l'azienda corrente ("AziendaCorrente"), la sua anagrafica
+    /// ("AnagraficaAziendaCorrente") e la filiale ("FilialeCorrente"), lette in InitializeAsync per
+    /// l'IDAzienda e l'IDFiliale delle impostazioni.
     /// Senza l'azienda le chiavi mancano e Get lancia KeyNotFoundException.
     /// </summary>
     public class DMTEnvironment : IDMTEnvironment
@@ -34,6 +35,7 @@ namespace Lorbemex.OBRAZO.DorriNex.UI.Service
         public async Task InitializeAsync()
         {
             int idAzienda = _settings.GetSetting<int>("IDAzienda");
+            int idFiliale = _settings.GetSetting<int>("IDFiliale");
             using (var uow = _dbContextUowFactory())
             {
                 var azienda = await uow.DbContext.Azienda.Where(a => a.ID == idAzienda).SingleOrDefaultAsync();
@@ -43,6 +45,9 @@ namespace Lorbemex.OBRAZO.DorriNex.UI.Service
                 var anagrafica = await uow.DbContext.Anagrafica.Where(a => a.ID == azienda.IDAnagrafica).SingleOrDefaultAsync();
                 if (anagrafica != null)
                     _variables["AnagraficaAziendaCorrente"] = anagrafica;
+                var filiale = await uow.DbContext.Filiale.Where(f => f.ID == idFiliale).SingleOrDefaultAsync();
+                if (filiale != null)
+                    _variables["FilialeCorrente"] = filiale;
             }
         }
     }

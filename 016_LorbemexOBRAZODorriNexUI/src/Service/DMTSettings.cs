@@ -14,18 +14,19 @@ namespace Lorbemex.OBRAZO.DorriNex.UI.Service
 
         /// <summary>
         /// nomeCompSW è il componente software della licenza: se il modulo non è abilitato le
-        /// impostazioni vengono rifiutate e il programma non parte.
+        /// impostazioni vengono rifiutate e il programma non parte; resta leggibile solo la stringa
+        /// di connessione, con cui il programma fa il proprio controllo della licenza.
         /// </summary>
         public void Initialize(string nomeGestore, string nomeCompSW)
         {
             _globals = new ApplicationGlobals(nomeGestore, nomeCompSW);
-            if (!_globals.ModuleEnabled)
-                throw new UnauthorizedAccessException("Modulo non abilitato.");
         }
 
         public T GetSetting<T>(string name)
         {
             object valore;
+            if (!_globals.ModuleEnabled && name != "ConnectionString")
+                throw new UnauthorizedAccessException("Modulo non abilitato.");
             switch (name)
             {
                 case "ConnectionString": valore = _globals.GetConnectionString(); break;
@@ -36,6 +37,7 @@ namespace Lorbemex.OBRAZO.DorriNex.UI.Service
                 case "UserName": valore = _globals.RegistryInfo.UserName; break;
                 case "IdUtente": valore = _globals.RegistryInfo.IDUser; break;
                 case "IDAzienda": valore = _globals.RegistryInfo.IDAzienda; break;
+                case "IDFiliale": valore = _globals.RegistryInfo.IDFiliale; break;
                 default: throw new NotImplementedException(name);
             }
             return (T)valore;

@@ -58,7 +58,7 @@ namespace MelnoRa.Service
                 {
                     // The document's exchange payload goes to the remote preview service at this
                     // fixed address.
-                    _preview.Run("https://fpr2html-prod.example", hubDocumento.DocExchange.BinaryData.DocExchange, 1);
+                    _preview.Run(System.Configuration.ConfigurationManager.AppSettings["UrlAnteprimaASW"], hubDocumento.DocExchange.BinaryData.DocExchange, 1);
                     OnExecuteCompleted(new ExecuteActionCompletedEventArgs($"{nameof(AnteprimaASWAction)}"));
                 }                
             }

@@ -61,7 +61,7 @@ namespace MelnoRa.Service
                 {
                     // The third argument is 2 here and 1 in AnteprimaASWAction; that value is the
                     // only difference between the two actions.
-                    _preview.Run("https://fpr2html-prod.example", hubDocumento.DocExchange.BinaryData.DocExchange, 2);
+                    _preview.Run(System.Configuration.ConfigurationManager.AppSettings["UrlAnteprimaASW"], hubDocumento.DocExchange.BinaryData.DocExchange, 2);
                     OnExecuteCompleted(new ExecuteActionCompletedEventArgs($"{nameof(AnteprimaASWPDFAction)}"));
                 }                
             }
