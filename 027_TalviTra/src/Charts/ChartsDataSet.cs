@@ -65,7 +65,9 @@ namespace TalviTra.Charts
 namespace TalviTra.Charts.ChartsDataSetTableAdapters
 {
     /// <summary>
-    /// Legge una statistica con la procedura del database che ha il nome della sua tabella.
+    /// Legge una statistica con la sua query sulle tabelle delle vendite; azienda, periodo e tipi
+    /// di documento vanno come parametri. Un estremo del periodo nullo non limita; la data finale
+    /// comprende tutto il suo giorno.
     /// </summary>
     [DesignerCategory("code")]
     public abstract class ChartsTableAdapter : Component
@@ -79,31 +81,65 @@ namespace TalviTra.Charts.ChartsDataSetTableAdapters
 
         public bool ClearBeforeFill { get; set; }
 
-        protected abstract string Procedura { get; }
+        protected abstract string Sql { get; }
+
+        protected const string Periodo =
+            " AND (@DataDa IS NULL OR o.[DataEmissione] >= @DataDa) AND (@DataA IS NULL OR o.[DataEmissione] < DATEADD(day, 1, @DataA))";
 
         protected DataTable Esegui(int idAzienda, DateTime? dataDa, DateTime? dataA, params bool[] tipiDocumento)
         {
             string[] nomiTipi = { "@FattureAccompagnatorie", "@FattureImmediate", "@FattureFiscali", "@FattureDifferite", "@NoteDiCredito",
                                   "@RicevuteFiscali", "@ScontriniFiscali", "@ScontriniNonFiscali", "@FattureAcconto" };
-            using (SqlCommand command = new SqlCommand(Procedura, connection))
+            using (SqlCommand command = new SqlCommand(Sql, connection))
             {
-                command.CommandType = CommandType.StoredProcedure;
                 command.Parameters.AddWithValue("@IDAzienda", idAzienda);
-                command.Parameters.AddWithValue("@DataDa", (object)dataDa ?? DBNull.Value);
-                command.Parameters.AddWithValue("@DataA", (object)dataA ?? DBNull.Value);
+                command.Parameters.Add("@DataDa", SqlDbType.DateTime).Value = (object)dataDa ?? DBNull.Value;
+                command.Parameters.Add("@DataA", SqlDbType.DateTime).Value = (object)dataA ?? DBNull.Value;
                 for (int i = 0; i < tipiDocumento.Length; i++)
                     command.Parameters.AddWithValue(nomiTipi[i], tipiDocumento[i]);
-                DataTable table = new DataTable(Procedura);
+                DataTable table = new DataTable();
                 new SqlDataAdapter(command).Fill(table);
                 return table;
             }
         }
     }
 
-
-    public class FatturatoArticoloTableAdapter : ChartsTableAdapter
+    /// <summary>
+    /// Fatturato dei documenti di vendita scelti (le note di credito in negativo): netto IVA
+    /// (imponibile) e lordo IVA (totale documento), raggruppato per un dato del cliente o, per le
+    /// statistiche per articolo, delle righe per un dato dell'articolo.
+    /// </summary>
+    public abstract class FatturatoTableAdapterBase : ChartsTableAdapter
     {
-        protected override string Procedura { get { return "FatturatoArticolo"; } }
+        // Tipi di documento: 114 fattura accompagnatoria, 107 immediata, 127 fiscale, 4 differita,
+        // 11 nota di credito, 6 ricevuta fiscale, 7 scontrino fiscale, 8 scontrino non fiscale,
+        // 339 fattura di acconto.
+        private const string Documenti =
+            "FROM [Oggetto] o {2} WHERE o.[IDAzienda] = @IDAzienda AND o.[VirtualDelete] = 0" + Periodo +
+            " AND ((@FattureAccompagnatorie = 1 AND o.[IDTipoOggetto] = 114) OR (@FattureImmediate = 1 AND o.[IDTipoOggetto] = 107)" +
+            " OR (@FattureFiscali = 1 AND o.[IDTipoOggetto] = 127) OR (@FattureDifferite = 1 AND o.[IDTipoOggetto] = 4)" +
+            " OR (@NoteDiCredito = 1 AND o.[IDTipoOggetto] = 11) OR (@RicevuteFiscali = 1 AND o.[IDTipoOggetto] = 6)" +
+            " OR (@ScontriniFiscali = 1 AND o.[IDTipoOggetto] = 7) OR (@ScontriniNonFiscali = 1 AND o.[IDTipoOggetto] = 8)" +
+            " OR (@FattureAcconto = 1 AND o.[IDTipoOggetto] = 339))";
+
+        private const string Segno = "CASE WHEN o.[IDTipoOggetto] = 11 THEN -1 ELSE 1 END";
+
+        /// <summary>Per un dato del cliente del documento (espressione su v, valori del documento).</summary>
+        protected static string PerCliente(string argomento, string colonna, string join)
+        {
+            return string.Format("SELECT {0} AS [{1}], SUM(" + Segno + " * v.[Tot_imponibile_naz]) AS [Fatturato netto IVA], " +
+                "SUM(" + Segno + " * v.[Tot_documento_naz]) AS [Fatturato lordo IVA] " + Documenti + " GROUP BY {0}",
+                argomento, colonna, "INNER JOIN [VistaValoriDocumento] v ON v.[IDOggetto] = o.[IDOggetto] AND v.[IDTipoOggetto] = o.[IDTipoOggetto] " + join);
+        }
+
+        /// <summary>Per un dato dell'articolo delle righe (espressione su a, l'articolo).</summary>
+        protected static string PerArticolo(string argomento, string colonna, string join)
+        {
+            return string.Format("SELECT {0} AS [{1}], SUM(" + Segno + " * r.[ImportoNettoIVA]) AS [Fatturato netto IVA], " +
+                "SUM(" + Segno + " * r.[ImportoLordoIVA]) AS [Fatturato lordo IVA] " + Documenti + " GROUP BY {0}",
+                argomento, colonna, "INNER JOIN [RigaDocumento] r ON r.[IDOggetto] = o.[IDOggetto] AND r.[IDTipoOggetto] = o.[IDTipoOggetto] " +
+                "INNER JOIN [Articolo] a ON a.[IDArticolo] = r.[IDArticolo] " + join);
+        }
 
         public DataTable GetData(int idAzienda, DateTime? dataDa, DateTime? dataA, bool fattureAccompagnatorie, bool fattureImmediate, bool fattureFiscali,
                                  bool fattureDifferite, bool noteDiCredito, bool ricevuteFiscali, bool scontriniFiscali, bool scontriniNonFiscali, bool fattureAcconto)
@@ -113,153 +149,22 @@ namespace TalviTra.Charts.ChartsDataSetTableAdapters
         }
     }
 
-    public class FatturatoArticoloPerCategoriaFiscaleTableAdapter : ChartsTableAdapter
+    /// <summary>
+    /// Ordinato dei clienti (ordini, tipo 15) per un dato dell'articolo delle righe: la parte evasa
+    /// e quella da evadere dell'importo netto di ogni riga, in proporzione alla quantità evasa.
+    /// </summary>
+    public abstract class OrdinatoTableAdapterBase : ChartsTableAdapter
     {
-        protected override string Procedura { get { return "FatturatoArticoloPerCategoriaFiscale"; } }
-
-        public DataTable GetData(int idAzienda, DateTime? dataDa, DateTime? dataA, bool fattureAccompagnatorie, bool fattureImmediate, bool fattureFiscali,
-                                 bool fattureDifferite, bool noteDiCredito, bool ricevuteFiscali, bool scontriniFiscali, bool scontriniNonFiscali, bool fattureAcconto)
+        protected static string PerArticolo(string argomento, string colonna, string join)
         {
-            return Esegui(idAzienda, dataDa, dataA, fattureAccompagnatorie, fattureImmediate, fattureFiscali, fattureDifferite, noteDiCredito,
-                          ricevuteFiscali, scontriniFiscali, scontriniNonFiscali, fattureAcconto);
+            return string.Format("SELECT {0} AS [{1}], " +
+                "CAST(SUM(CASE WHEN r.[Quantita] = 0 THEN 0 ELSE r.[ImportoNettoIVA] * r.[QuantitaEvasa] / r.[Quantita] END) AS decimal(28, 13)) AS [Totale evaso], " +
+                "CAST(SUM(CASE WHEN r.[Quantita] = 0 THEN r.[ImportoNettoIVA] ELSE r.[ImportoNettoIVA] * (r.[Quantita] - r.[QuantitaEvasa]) / r.[Quantita] END) AS decimal(28, 13)) AS [Totale da evadere] " +
+                "FROM [Oggetto] o INNER JOIN [RigaDocumento] r ON r.[IDOggetto] = o.[IDOggetto] AND r.[IDTipoOggetto] = o.[IDTipoOggetto] " +
+                "INNER JOIN [Articolo] a ON a.[IDArticolo] = r.[IDArticolo] {2} " +
+                "WHERE o.[IDAzienda] = @IDAzienda AND o.[VirtualDelete] = 0 AND o.[IDTipoOggetto] = 15" + Periodo + " GROUP BY {0}",
+                argomento, colonna, join);
         }
-    }
-
-    public class FatturatoArticoloPerCategoriaMerceologicaTableAdapter : ChartsTableAdapter
-    {
-        protected override string Procedura { get { return "FatturatoArticoloPerCategoriaMerceologica"; } }
-
-        public DataTable GetData(int idAzienda, DateTime? dataDa, DateTime? dataA, bool fattureAccompagnatorie, bool fattureImmediate, bool fattureFiscali,
-                                 bool fattureDifferite, bool noteDiCredito, bool ricevuteFiscali, bool scontriniFiscali, bool scontriniNonFiscali, bool fattureAcconto)
-        {
-            return Esegui(idAzienda, dataDa, dataA, fattureAccompagnatorie, fattureImmediate, fattureFiscali, fattureDifferite, noteDiCredito,
-                          ricevuteFiscali, scontriniFiscali, scontriniNonFiscali, fattureAcconto);
-        }
-    }
-
-    public class FatturatoArticoloPerClassificazioneTableAdapter : ChartsTableAdapter
-    {
-        protected override string Procedura { get { return "FatturatoArticoloPerClassificazione"; } }
-
-        public DataTable GetData(int idAzienda, DateTime? dataDa, DateTime? dataA, bool fattureAccompagnatorie, bool fattureImmediate, bool fattureFiscali,
-                                 bool fattureDifferite, bool noteDiCredito, bool ricevuteFiscali, bool scontriniFiscali, bool scontriniNonFiscali, bool fattureAcconto)
-        {
-            return Esegui(idAzienda, dataDa, dataA, fattureAccompagnatorie, fattureImmediate, fattureFiscali, fattureDifferite, noteDiCredito,
-                          ricevuteFiscali, scontriniFiscali, scontriniNonFiscali, fattureAcconto);
-        }
-    }
-
-    public class FatturatoArticoloPerRepartoFiscaleTableAdapter : ChartsTableAdapter
-    {
-        protected override string Procedura { get { return "FatturatoArticoloPerRepartoFiscale"; } }
-
-        public DataTable GetData(int idAzienda, DateTime? dataDa, DateTime? dataA, bool fattureAccompagnatorie, bool fattureImmediate, bool fattureFiscali,
-                                 bool fattureDifferite, bool noteDiCredito, bool ricevuteFiscali, bool scontriniFiscali, bool scontriniNonFiscali, bool fattureAcconto)
-        {
-            return Esegui(idAzienda, dataDa, dataA, fattureAccompagnatorie, fattureImmediate, fattureFiscali, fattureDifferite, noteDiCredito,
-                          ricevuteFiscali, scontriniFiscali, scontriniNonFiscali, fattureAcconto);
-        }
-    }
-
-    public class FatturatoArticoloPerTipoProdottoTableAdapter : ChartsTableAdapter
-    {
-        protected override string Procedura { get { return "FatturatoArticoloPerTipoProdotto"; } }
-
-        public DataTable GetData(int idAzienda, DateTime? dataDa, DateTime? dataA, bool fattureAccompagnatorie, bool fattureImmediate, bool fattureFiscali,
-                                 bool fattureDifferite, bool noteDiCredito, bool ricevuteFiscali, bool scontriniFiscali, bool scontriniNonFiscali, bool fattureAcconto)
-        {
-            return Esegui(idAzienda, dataDa, dataA, fattureAccompagnatorie, fattureImmediate, fattureFiscali, fattureDifferite, noteDiCredito,
-                          ricevuteFiscali, scontriniFiscali, scontriniNonFiscali, fattureAcconto);
-        }
-    }
-
-    public class FatturatoPerCategoriaTableAdapter : ChartsTableAdapter
-    {
-        protected override string Procedura { get { return "FatturatoPerCategoria"; } }
-
-        public DataTable GetData(int idAzienda, DateTime? dataDa, DateTime? dataA, bool fattureAccompagnatorie, bool fattureImmediate, bool fattureFiscali,
-                                 bool fattureDifferite, bool noteDiCredito, bool ricevuteFiscali, bool scontriniFiscali, bool scontriniNonFiscali, bool fattureAcconto)
-        {
-            return Esegui(idAzienda, dataDa, dataA, fattureAccompagnatorie, fattureImmediate, fattureFiscali, fattureDifferite, noteDiCredito,
-                          ricevuteFiscali, scontriniFiscali, scontriniNonFiscali, fattureAcconto);
-        }
-    }
-
-    public class FatturatoPerNazioneTableAdapter : ChartsTableAdapter
-    {
-        protected override string Procedura { get { return "FatturatoPerNazione"; } }
-
-        public DataTable GetData(int idAzienda, DateTime? dataDa, DateTime? dataA, bool fattureAccompagnatorie, bool fattureImmediate, bool fattureFiscali,
-                                 bool fattureDifferite, bool noteDiCredito, bool ricevuteFiscali, bool scontriniFiscali, bool scontriniNonFiscali, bool fattureAcconto)
-        {
-            return Esegui(idAzienda, dataDa, dataA, fattureAccompagnatorie, fattureImmediate, fattureFiscali, fattureDifferite, noteDiCredito,
-                          ricevuteFiscali, scontriniFiscali, scontriniNonFiscali, fattureAcconto);
-        }
-    }
-
-    public class FatturatoTableAdapter : ChartsTableAdapter
-    {
-        protected override string Procedura { get { return "Fatturato"; } }
-
-        public DataTable GetData(int idAzienda, DateTime? dataDa, DateTime? dataA, bool fattureAccompagnatorie, bool fattureImmediate, bool fattureFiscali,
-                                 bool fattureDifferite, bool noteDiCredito, bool ricevuteFiscali, bool scontriniFiscali, bool scontriniNonFiscali, bool fattureAcconto)
-        {
-            return Esegui(idAzienda, dataDa, dataA, fattureAccompagnatorie, fattureImmediate, fattureFiscali, fattureDifferite, noteDiCredito,
-                          ricevuteFiscali, scontriniFiscali, scontriniNonFiscali, fattureAcconto);
-        }
-    }
-
-    public class FatturatoPerProvinciaTableAdapter : ChartsTableAdapter
-    {
-        protected override string Procedura { get { return "FatturatoPerProvincia"; } }
-
-        public DataTable GetData(int idAzienda, DateTime? dataDa, DateTime? dataA, bool fattureAccompagnatorie, bool fattureImmediate, bool fattureFiscali,
-                                 bool fattureDifferite, bool noteDiCredito, bool ricevuteFiscali, bool scontriniFiscali, bool scontriniNonFiscali, bool fattureAcconto)
-        {
-            return Esegui(idAzienda, dataDa, dataA, fattureAccompagnatorie, fattureImmediate, fattureFiscali, fattureDifferite, noteDiCredito,
-                          ricevuteFiscali, scontriniFiscali, scontriniNonFiscali, fattureAcconto);
-        }
-    }
-
-    public class FatturatoPerRegioneTableAdapter : ChartsTableAdapter
-    {
-        protected override string Procedura { get { return "FatturatoPerRegione"; } }
-
-        public DataTable GetData(int idAzienda, DateTime? dataDa, DateTime? dataA, bool fattureAccompagnatorie, bool fattureImmediate, bool fattureFiscali,
-                                 bool fattureDifferite, bool noteDiCredito, bool ricevuteFiscali, bool scontriniFiscali, bool scontriniNonFiscali, bool fattureAcconto)
-        {
-            return Esegui(idAzienda, dataDa, dataA, fattureAccompagnatorie, fattureImmediate, fattureFiscali, fattureDifferite, noteDiCredito,
-                          ricevuteFiscali, scontriniFiscali, scontriniNonFiscali, fattureAcconto);
-        }
-    }
-
-    public class FatturatoPerZonaTableAdapter : ChartsTableAdapter
-    {
-        protected override string Procedura { get { return "FatturatoPerZona"; } }
-
-        public DataTable GetData(int idAzienda, DateTime? dataDa, DateTime? dataA, bool fattureAccompagnatorie, bool fattureImmediate, bool fattureFiscali,
-                                 bool fattureDifferite, bool noteDiCredito, bool ricevuteFiscali, bool scontriniFiscali, bool scontriniNonFiscali, bool fattureAcconto)
-        {
-            return Esegui(idAzienda, dataDa, dataA, fattureAccompagnatorie, fattureImmediate, fattureFiscali, fattureDifferite, noteDiCredito,
-                          ricevuteFiscali, scontriniFiscali, scontriniNonFiscali, fattureAcconto);
-        }
-    }
-
-    public class FatturatoPerRaggruppamentoFatturatoTableAdapter : ChartsTableAdapter
-    {
-        protected override string Procedura { get { return "FatturatoPerRaggruppamentoFatturato"; } }
-
-        public DataTable GetData(int idAzienda, DateTime? dataDa, DateTime? dataA, bool fattureAccompagnatorie, bool fattureImmediate, bool fattureFiscali,
-                                 bool fattureDifferite, bool noteDiCredito, bool ricevuteFiscali, bool scontriniFiscali, bool scontriniNonFiscali, bool fattureAcconto)
-        {
-            return Esegui(idAzienda, dataDa, dataA, fattureAccompagnatorie, fattureImmediate, fattureFiscali, fattureDifferite, noteDiCredito,
-                          ricevuteFiscali, scontriniFiscali, scontriniNonFiscali, fattureAcconto);
-        }
-    }
-
-    public class OrdinatoArticoloTableAdapter : ChartsTableAdapter
-    {
-        protected override string Procedura { get { return "OrdinatoArticolo"; } }
 
         public DataTable GetData(int idAzienda, DateTime? dataDa, DateTime? dataA)
         {
@@ -267,53 +172,98 @@ namespace TalviTra.Charts.ChartsDataSetTableAdapters
         }
     }
 
-    public class OrdinatoArticoloPerCategoriaFiscaleTableAdapter : ChartsTableAdapter
+    public class FatturatoArticoloTableAdapter : FatturatoTableAdapterBase
     {
-        protected override string Procedura { get { return "OrdinatoArticoloPerCategoriaFiscale"; } }
-
-        public DataTable GetData(int idAzienda, DateTime? dataDa, DateTime? dataA)
-        {
-            return Esegui(idAzienda, dataDa, dataA);
-        }
+        protected override string Sql { get { return PerArticolo("a.[Articolo]", "TotaleFatturatoArticolo", ""); } }
     }
 
-    public class OrdinatoArticoloPerCategoriaMerceologicaTableAdapter : ChartsTableAdapter
+    public class FatturatoArticoloPerCategoriaFiscaleTableAdapter : FatturatoTableAdapterBase
     {
-        protected override string Procedura { get { return "OrdinatoArticoloPerCategoriaMerceologica"; } }
-
-        public DataTable GetData(int idAzienda, DateTime? dataDa, DateTime? dataA)
-        {
-            return Esegui(idAzienda, dataDa, dataA);
-        }
+        protected override string Sql { get { return PerArticolo("a.[CategoriaFiscale]", "Categoria fiscale", ""); } }
     }
 
-    public class OrdinatoArticoloPerClassificazioneTableAdapter : ChartsTableAdapter
+    public class FatturatoArticoloPerCategoriaMerceologicaTableAdapter : FatturatoTableAdapterBase
     {
-        protected override string Procedura { get { return "OrdinatoArticoloPerClassificazione"; } }
-
-        public DataTable GetData(int idAzienda, DateTime? dataDa, DateTime? dataA)
-        {
-            return Esegui(idAzienda, dataDa, dataA);
-        }
+        protected override string Sql { get { return PerArticolo("cm.[CategoriaMerceologica]", "Categoria merceologica", "LEFT JOIN [CategoriaMerceologica] cm ON cm.[IDCategoriaMerceologica] = a.[IDCategoriaMerceologica]"); } }
     }
 
-    public class OrdinatoArticoloPerRepartoFiscaleTableAdapter : ChartsTableAdapter
+    public class FatturatoArticoloPerClassificazioneTableAdapter : FatturatoTableAdapterBase
     {
-        protected override string Procedura { get { return "OrdinatoArticoloPerRepartoFiscale"; } }
-
-        public DataTable GetData(int idAzienda, DateTime? dataDa, DateTime? dataA)
-        {
-            return Esegui(idAzienda, dataDa, dataA);
-        }
+        protected override string Sql { get { return PerArticolo("a.[ClassificazioneArticolo]", "Classificazione", ""); } }
     }
 
-    public class OrdinatoArticoloPerTipoProdottoTableAdapter : ChartsTableAdapter
+    public class FatturatoArticoloPerRepartoFiscaleTableAdapter : FatturatoTableAdapterBase
     {
-        protected override string Procedura { get { return "OrdinatoArticoloPerTipoProdotto"; } }
+        protected override string Sql { get { return PerArticolo("a.[CodiceReparto]", "Reparto fiscale", ""); } }
+    }
 
-        public DataTable GetData(int idAzienda, DateTime? dataDa, DateTime? dataA)
-        {
-            return Esegui(idAzienda, dataDa, dataA);
-        }
+    public class FatturatoArticoloPerTipoProdottoTableAdapter : FatturatoTableAdapterBase
+    {
+        protected override string Sql { get { return PerArticolo("a.[TipoProdotto]", "Tipo prodotto", ""); } }
+    }
+
+    public class FatturatoPerCategoriaTableAdapter : FatturatoTableAdapterBase
+    {
+        protected override string Sql { get { return PerCliente("v.[Nom_categoria_anagrafica]", "Categoria anagrafica", ""); } }
+    }
+
+    public class FatturatoPerNazioneTableAdapter : FatturatoTableAdapterBase
+    {
+        protected override string Sql { get { return PerCliente("n.[Nazione]", "Nazione", "LEFT JOIN [Nazione] n ON n.[IDNazione] = v.[Link_Nom_nazione]"); } }
+    }
+
+    public class FatturatoTableAdapter : FatturatoTableAdapterBase
+    {
+        protected override string Sql { get { return PerCliente("v.[Nom_ragione_sociale_o_cognome]", "TotaleFatturato", ""); } }
+    }
+
+    public class FatturatoPerProvinciaTableAdapter : FatturatoTableAdapterBase
+    {
+        protected override string Sql { get { return PerCliente("p.[NomeProvincia]", "Provincia", "LEFT JOIN [AnagraficaPerTipo] c ON c.[IDAzienda] = o.[IDAzienda] AND c.[IDTipoAnagrafica] = 2 AND c.[Codice] = v.[Nom_codice] LEFT JOIN [Anagrafica] an ON an.[IDAnagrafica] = c.[IDAnagrafica] LEFT JOIN [Comune] cm ON cm.[IDComune] = an.[IDComune] LEFT JOIN [Provincia] p ON p.[IDProvincia] = cm.[IDProvincia]"); } }
+    }
+
+    public class FatturatoPerRegioneTableAdapter : FatturatoTableAdapterBase
+    {
+        protected override string Sql { get { return PerCliente("rg.[Regione]", "Regione", "LEFT JOIN [AnagraficaPerTipo] c ON c.[IDAzienda] = o.[IDAzienda] AND c.[IDTipoAnagrafica] = 2 AND c.[Codice] = v.[Nom_codice] LEFT JOIN [Anagrafica] an ON an.[IDAnagrafica] = c.[IDAnagrafica] LEFT JOIN [Comune] cm ON cm.[IDComune] = an.[IDComune] LEFT JOIN [Provincia] p ON p.[IDProvincia] = cm.[IDProvincia] LEFT JOIN [Regione] rg ON rg.[IDRegione] = p.[IDRegione]"); } }
+    }
+
+    public class FatturatoPerZonaTableAdapter : FatturatoTableAdapterBase
+    {
+        protected override string Sql { get { return PerCliente("z.[Zona]", "Zona", "LEFT JOIN [Zona] z ON z.[IDZona] = v.[Link_Nom_zona]"); } }
+    }
+
+    public class FatturatoPerRaggruppamentoFatturatoTableAdapter : FatturatoTableAdapterBase
+    {
+        protected override string Sql { get { return PerCliente("rf.[RaggruppamentoFatturato]", "Raggruppamento Fatturato", "LEFT JOIN [RaggruppamentoFatturato] rf ON rf.[IDRaggruppamentoFatturato] = v.[Link_Nom_raggrup_fatturato]"); } }
+    }
+
+    public class OrdinatoArticoloTableAdapter : OrdinatoTableAdapterBase
+    {
+        protected override string Sql { get { return PerArticolo("a.[Articolo]", "TotaleOrdinatoArticolo", ""); } }
+    }
+
+    public class OrdinatoArticoloPerCategoriaFiscaleTableAdapter : OrdinatoTableAdapterBase
+    {
+        protected override string Sql { get { return PerArticolo("a.[CategoriaFiscale]", "Categoria fiscale", ""); } }
+    }
+
+    public class OrdinatoArticoloPerCategoriaMerceologicaTableAdapter : OrdinatoTableAdapterBase
+    {
+        protected override string Sql { get { return PerArticolo("cm.[CategoriaMerceologica]", "Categoria merceologica", "LEFT JOIN [CategoriaMerceologica] cm ON cm.[IDCategoriaMerceologica] = a.[IDCategoriaMerceologica]"); } }
+    }
+
+    public class OrdinatoArticoloPerClassificazioneTableAdapter : OrdinatoTableAdapterBase
+    {
+        protected override string Sql { get { return PerArticolo("a.[ClassificazioneArticolo]", "Classificazione articolo", ""); } }
+    }
+
+    public class OrdinatoArticoloPerRepartoFiscaleTableAdapter : OrdinatoTableAdapterBase
+    {
+        protected override string Sql { get { return PerArticolo("a.[CodiceReparto]", "Reparto fiscale", ""); } }
+    }
+
+    public class OrdinatoArticoloPerTipoProdottoTableAdapter : OrdinatoTableAdapterBase
+    {
+        protected override string Sql { get { return PerArticolo("a.[TipoProdotto]", "Tipo prodotto", ""); } }
     }
 }
