@@ -12,6 +12,8 @@ using Lorbemex.UI.Kickstart;
 using Microsoft.Win32;
 using Spring.Context.Support;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace TalviTra.Tests
 {
     /// <summary>

@@ -355,6 +355,7 @@ namespace TalviTra.Properties
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("<XtraSerializer version=\"1.0\" application=\"View\" />")]
         public global::System.Xml.XmlDocument DxGridControlViewPeriodo1AndamentoFatturato
         {
             get { return ((global::System.Xml.XmlDocument)(this["DxGridControlViewPeriodo1AndamentoFatturato"])); }
@@ -362,6 +363,7 @@ namespace TalviTra.Properties
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("<XtraSerializer version=\"1.0\" application=\"View\" />")]
         public global::System.Xml.XmlDocument DxGridControlViewPeriodo1AndamentoOrdinato
         {
             get { return ((global::System.Xml.XmlDocument)(this["DxGridControlViewPeriodo1AndamentoOrdinato"])); }
@@ -369,6 +371,7 @@ namespace TalviTra.Properties
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("<XtraSerializer version=\"1.0\" application=\"View\" />")]
         public global::System.Xml.XmlDocument DxGridControlViewPeriodo2AndamentoFatturato
         {
             get { return ((global::System.Xml.XmlDocument)(this["DxGridControlViewPeriodo2AndamentoFatturato"])); }
@@ -376,6 +379,7 @@ namespace TalviTra.Properties
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("<XtraSerializer version=\"1.0\" application=\"View\" />")]
         public global::System.Xml.XmlDocument DxGridControlViewPeriodo2AndamentoOrdinato
         {
             get { return ((global::System.Xml.XmlDocument)(this["DxGridControlViewPeriodo2AndamentoOrdinato"])); }
@@ -383,6 +387,7 @@ namespace TalviTra.Properties
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("<XtraSerializer version=\"1.0\" application=\"LayoutControl\" />")]
         public global::System.Xml.XmlDocument DxLayoutControlAndamentoFatturato
         {
             get { return ((global::System.Xml.XmlDocument)(this["DxLayoutControlAndamentoFatturato"])); }
@@ -390,6 +395,7 @@ namespace TalviTra.Properties
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("<XtraSerializer version=\"1.0\" application=\"LayoutControl\" />")]
         public global::System.Xml.XmlDocument DxLayoutControlAndamentoOrdinato
         {
             get { return ((global::System.Xml.XmlDocument)(this["DxLayoutControlAndamentoOrdinato"])); }

@@ -35,8 +35,11 @@ namespace DevExpress.XtraBars
         /// <summary>Chiude il sottomenu al clic (i menu WinForms lo fanno sempre).</summary>
         public bool CloseSubMenuOnClick { get; set; } = true;
 
-        public void BeginUpdate() { }
-        public void EndUpdate() { AggiornaViste(); }
+        /// <summary>Fra BeginUpdate ed EndUpdate i cambi di valore non sollevano eventi.</summary>
+        protected int aggiornamenti;
+
+        public void BeginUpdate() { aggiornamenti++; }
+        public void EndUpdate() { if (aggiornamenti > 0) aggiornamenti--; AggiornaViste(); }
     }
 
     public partial class LinkPersistInfo
@@ -277,7 +280,7 @@ namespace DevExpress.XtraBars
                 if (Equals(_editValue, value)) return;
                 _editValue = value;
                 foreach (var editor in _editori) editor.EditValue = value;
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
+                if (aggiornamenti == 0) EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 

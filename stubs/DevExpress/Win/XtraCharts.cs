@@ -32,7 +32,12 @@ namespace DevExpress.XtraCharts
         protected override void ClearItems() { base.ClearItems(); Changed?.Invoke(); }
     }
 
-    public class SeriesLabelBase { public DefaultBoolean LineVisibility { get; set; } }
+    public class SeriesLabelBase : ISupportInitialize
+    {
+        public DefaultBoolean LineVisibility { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
 
     public class SideBySideBarSeriesLabel : SeriesLabelBase { }
 
