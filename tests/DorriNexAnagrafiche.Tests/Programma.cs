@@ -29,7 +29,7 @@ namespace Enterprise.Tests
             public T GetSetting<T>(string name)
             {
                 if (name == "ConnectionString") return (T)(object)TestDatabase.ConnectionString;
-                if (name == "IDAzienda") return (T)(object)Azienda;
+                if (name == "IDAzienda" || name == "IDFiliale") return (T)(object)Azienda;
                 throw new NotImplementedException(name);
             }
 

@@ -152,7 +152,7 @@ namespace Enterprise.Tests
                 switch (name)
                 {
                     case "ConnectionString": return (T)(object)TestDatabase.ConnectionString;
-                    case "IDAzienda": return (T)(object)Az;
+                    case "IDAzienda": case "IDFiliale": return (T)(object)Az;
                     case "IdUtente": return (T)(object)1;
                     case "UserName": return (T)(object)"sa";
                     case "CompanyName": return (T)(object)"Lorbemex";
