@@ -92,6 +92,38 @@ namespace MelnoRa.Tests
             });
         }
 
+        /// <summary>
+        /// Scelto un documento nella finestra, Acquisisci lo scarica e, con la conferma automatica
+        /// della configurazione, lo conferma all'hub; la lista dei ricevuti lo mostra.
+        /// </summary>
+        [Fact]
+        public void Acquisisci_IlDocumentoSceltoScaricatoEConfermato()
+        {
+            TestDatabase.Execute("UPDATE HUB_Configurazione SET ConfermaAutomatica = 1 WHERE IDAzienda = 34");
+            try
+            {
+                Finestra(async (c, form) =>
+                {
+                    Guid hubId = await SullHub(c, Nome());
+                    AllApertura<DocumentiADisposizioneView>(async v =>
+                    {
+                        v.ViewModel.Verifica();
+                        var grid = (GridView)v.GridControl.MainView;
+                        await Attendi(() => Enumerable.Range(0, grid.RowCount).Any(i => ((IQueryResultItem)grid.GetRow(i)).HubId == hubId));
+                        grid.ClearSelection();
+                        grid.SelectRow(Enumerable.Range(0, grid.RowCount).Single(i => ((IQueryResultItem)grid.GetRow(i)).HubId == hubId));
+                        v.ViewModel.Acquisisci();
+                    });
+                    form.DocumentoPresenter.View.ViewModel.AcquisisciDocumenti();
+
+                    Assert.Equal(10, Leggi(hubId).IDStatoDocumento);
+                    var vm = form.DocumentoPresenter.View.ViewModel;
+                    await Attendi(() => vm.HUB_DocumentoList.Any(d => d.HubID == hubId));
+                });
+            }
+            finally { TestDatabase.Execute("UPDATE HUB_Configurazione SET ConfermaAutomatica = 0 WHERE IDAzienda = 34"); }
+        }
+
         [Fact]
         public void Conferma_IlDocumentoRicevutoEScaricatoSullHub()
         {
@@ -172,6 +204,47 @@ namespace MelnoRa.Tests
                 vm.ArchiviaCCTDocumento();
 
                 await Attendi(() => Leggi(d.HubID.Value).ArchiviatoCCT == 1);
+            });
+        }
+
+        [Fact]
+        public void Importato_IlDocumentoSegnatoImportatoManualmente()
+        {
+            Finestra(async (c, form) =>
+            {
+                var d = await Ricevuto(c, Nome());
+                (await Seleziona(form, d)).ImportatoDocumento();
+
+                await Attendi(() => Leggi(d.HubID.Value).IDStatoDocumento == 25);
+            });
+        }
+
+        /// <summary>Il documento in errore torna ricevuto.</summary>
+        [Fact]
+        public void AzzeraStato_IlDocumentoInErroreTornaRicevuto()
+        {
+            Finestra(async (c, form) =>
+            {
+                var d = await Ricevuto(c, Nome());
+                TestDatabase.Execute("UPDATE HUB_Documento SET IDStatoDocumento = 16 WHERE IDDocumento = @id", "@id", d.ID);
+                (await Seleziona(form, d)).AzzeraStatoDocumento();
+
+                await Attendi(() => Leggi(d.HubID.Value).IDStatoDocumento == 10);
+            });
+        }
+
+        /// <summary>L'eliminazione scrive solo la cronologia: il documento resta com'è.</summary>
+        [Fact]
+        public void Elimina_AnnotaLEliminazioneNellaCronologia()
+        {
+            Finestra(async (c, form) =>
+            {
+                var d = await Ricevuto(c, Nome());
+                int ultima = Convert.ToInt32(TestDatabase.Execute("SELECT MAX(ID) FROM AttivitaPianificataHistory"));
+                (await Seleziona(form, d)).EliminaDocumento();
+
+                await Attendi(() => Convert.ToInt32(TestDatabase.Execute("SELECT COUNT(*) FROM AttivitaPianificataHistory WHERE ID > @u AND Dettaglio = 'Documento eliminato.'", "@u", ultima)) == 1);
+                Assert.Equal(9, Leggi(d.HubID.Value).IDStatoDocumento);
             });
         }
 

@@ -41,7 +41,8 @@ namespace MelnoRa.Tests
     static class Prova
     {
         public const int Azienda = 34;
-        public const string CodiceFiscale = "04815230158", Servizi = "https://127.0.0.1:8443";
+        public const string CodiceFiscale = "04815230158";
+        public static readonly string Servizi = "https://127.0.0.1:" + (Environment.GetEnvironmentVariable("WEBSERVICES_PORT") ?? "8443");
         public static readonly List<string> Messaggi = new List<string>();
 
         static Prova()
@@ -100,6 +101,9 @@ namespace MelnoRa.Tests
             builder.RegisterType<AccettaDocumentoAction>().Named<IActionService<Guid>>("AccettaDocumento");
             builder.RegisterType<RifiutaDocumentoAction>().Named<IActionService<Guid>>("RifiutaDocumento");
             builder.RegisterType<ArchiviaCCTDocumentoAction>().Named<IActionService<Guid>>("ArchiviaCCTDocumento");
+            builder.RegisterType<ImportatoDocumentoAction>().Named<IActionService<Guid>>("ImportatoDocumento");
+            builder.RegisterType<EliminaDocumentoAction>().Named<IActionService<Guid>>("EliminaDocumento");
+            builder.RegisterType<AzzeraStatoDocumentoAction>().Named<IActionService<Guid>>("AzzeraStatoDocumento");
             builder.RegisterType<LoadingService>().As<ILoadingService>();
             builder.RegisterType<DownloadJob>().As<IDownloadJob>();
             builder.RegisterType<ConfermaDocumentoJob>().As<IConfermaDocumentoJob>();
@@ -107,6 +111,9 @@ namespace MelnoRa.Tests
             builder.RegisterType<RifiutaDocumentoJob>().As<IRifiutaDocumentoJob>();
             builder.RegisterType<InviaDocumentiJob>().As<IInviaDocumentiJob>();
             builder.RegisterType<ArchiviaCCTDocumentoJob>().As<IArchiviaCCTDocumentoJob>();
+            builder.RegisterType<ImportatoDocumentoJob>().As<IImportatoDocumentoJob>();
+            builder.RegisterType<EliminaDocumentoJob>().As<IEliminaDocumentoJob>();
+            builder.RegisterType<AzzeraStatoDocumentoJob>().As<IAzzeraStatoDocumentoJob>();
             builder.RegisterType<SeltaRen.Service.LeggiDatiCommercialistiJob>().As<SeltaRen.Service.ILeggiDatiCommercialistiJob>();
             builder.RegisterType<CondividiDocumentoJob>().As<ICondividiDocumentoJob>();
             return builder.Build();

@@ -447,13 +447,14 @@ namespace DevExpress.XtraGrid.Views.Base
 
         /// <summary>
         /// Salva nella chiave di registro (percorso completo, con l'hive) posizione, larghezza e
-        /// ordinamento di ogni colonna, un valore per colonna.
+        /// ordinamento di ogni colonna, un valore per colonna; la posizione è quella mostrata
+        /// (anche per le colonne rese visibili senza indice).
         /// </summary>
         public void SaveLayoutToRegistry(string path)
         {
             if (this is ColumnView v)
                 foreach (var c in v.Columns)
-                    Microsoft.Win32.Registry.SetValue(path, c.Name ?? c.FieldName, string.Join(";", c.VisibleIndex, c.Width, (int)c.SortOrder));
+                    Microsoft.Win32.Registry.SetValue(path, c.Name ?? c.FieldName, string.Join(";", c.Visible && this is GridView g ? g.VisibleColumns.IndexOf(c) : c.VisibleIndex, c.Width, (int)c.SortOrder));
         }
 
         /// <summary>Riprende le colonne salvate da <see cref="SaveLayoutToRegistry"/>; le altre restano come sono.</summary>
