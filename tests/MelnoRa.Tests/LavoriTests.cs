@@ -248,6 +248,35 @@ namespace MelnoRa.Tests
             });
         }
 
+        /// <summary>
+        /// Scrive l'anteprima e la passa al programma predefinito (qui Process.Start fallisce e
+        /// l'errore finisce fra i messaggi): si legge il file scritto.
+        /// </summary>
+        static async Task<string> Anteprima(Action comando, string estensione)
+        {
+            var inizio = DateTime.Now.AddSeconds(-1);
+            FileInfo scritto() => new DirectoryInfo(Path.GetTempPath()).GetFiles("*." + estensione).Where(f => f.LastWriteTime >= inizio).OrderBy(f => f.LastWriteTime).LastOrDefault();
+            comando();
+            await Attendi(() => scritto()?.Length > 0);
+            await Task.Delay(200);
+            return File.ReadAllText(scritto().FullName);
+        }
+
+        /// <summary>Le anteprime del documento ricevuto: XML con foglio di stile, HTML e PDF di ASW.</summary>
+        [Fact]
+        public void Anteprima_DelDocumentoRicevuto()
+        {
+            Finestra(async (c, form) =>
+            {
+                string nome = Nome();
+                var vm = await Seleziona(form, await Ricevuto(c, nome));
+
+                Assert.Contains("<Numero>" + nome + "</Numero>", await Anteprima(vm.Anteprima, "xml"));
+                Assert.Contains("Fonderia Valtrompia", await Anteprima(vm.AnteprimaASW, "html"));
+                Assert.StartsWith("%PDF-", await Anteprima(vm.AnteprimaASWPDF, "pdf"));
+            });
+        }
+
         [Fact]
         public void Cronologia_DelDocumentoSelezionato()
         {

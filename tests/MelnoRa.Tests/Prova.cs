@@ -47,6 +47,12 @@ namespace MelnoRa.Tests
 
         static Prova()
         {
+            // L'indirizzo delle anteprime ASW (appSettings del programma) è quello dello stand-in.
+            var config = System.Configuration.ConfigurationManager.OpenMappedExeConfiguration(new System.Configuration.ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile }, System.Configuration.ConfigurationUserLevel.None);
+            config.AppSettings.Settings.Remove("UrlAnteprimaASW");
+            config.AppSettings.Settings.Add("UrlAnteprimaASW", Servizi + "/");
+            config.Save();
+            System.Configuration.ConfigurationManager.RefreshSection("appSettings");
             // Gli errori dei gestori async void del ciclo dei messaggi finiscono fra i messaggi.
             Application.ThreadException += (s, e) => { lock (Messaggi) Messaggi.Add(e.Exception.ToString()); };
             foreach (var sql in new[] {
@@ -104,6 +110,11 @@ namespace MelnoRa.Tests
             builder.RegisterType<ImportatoDocumentoAction>().Named<IActionService<Guid>>("ImportatoDocumento");
             builder.RegisterType<EliminaDocumentoAction>().Named<IActionService<Guid>>("EliminaDocumento");
             builder.RegisterType<AzzeraStatoDocumentoAction>().Named<IActionService<Guid>>("AzzeraStatoDocumento");
+            builder.RegisterType<AnteprimaAction>().Named<IActionService<Guid>>("Anteprima");
+            builder.RegisterType<AnteprimaASWAction>().Named<IActionService<Guid>>("AnteprimaASW");
+            builder.RegisterType<AnteprimaASWPDFAction>().Named<IActionService<Guid>>("AnteprimaASWPDF");
+            builder.RegisterType<SeltaRen.Service.PreviewService>().As<SeltaRen.Service.IPreviewService>();
+            builder.RegisterType<PreviewASWService>().As<IPreviewASWService>();
             builder.RegisterType<LoadingService>().As<ILoadingService>();
             builder.RegisterType<DownloadJob>().As<IDownloadJob>();
             builder.RegisterType<ConfermaDocumentoJob>().As<IConfermaDocumentoJob>();
