@@ -124,6 +124,35 @@ namespace MelnoRa.Tests
             finally { TestDatabase.Execute("UPDATE HUB_Configurazione SET ConfermaAutomatica = 0 WHERE IDAzienda = 34"); }
         }
 
+        /// <summary>
+        /// Le credenziali salvate si verificano; il salvataggio tiene credenziali e servizi e
+        /// scrive la conferma automatica.
+        /// </summary>
+        [Fact]
+        public void Configurazioni_VerificaESalvataggioDellaConfermaAutomatica()
+        {
+            var prima = (string)TestDatabase.Execute("SELECT Configurazioni FROM HUB_Configurazione WHERE IDAzienda = 34");
+            try
+            {
+                Finestra(async (c, form) =>
+                {
+                    AllApertura<ConfigurazioniView>(async v =>
+                    {
+                        await Attendi(() => v.TextEditCredenzialiHubId.Text == CodiceFiscale);
+                        v.ViewModel.VerificaCredenziali();
+                        await Attendi(() => v.LabelMessaggio.Text == "Le credenziali risultano corrette.");
+                        v.ViewModel.ConfermaAutomatica = true;
+                        v.ViewModel.SalvaCredenziali();
+                    });
+                    form.DocumentoPresenter.View.ViewModel.VerificaCredenziali();
+                });
+                Assert.Equal(true, TestDatabase.Execute("SELECT ConfermaAutomatica FROM HUB_Configurazione WHERE IDAzienda = 34"));
+                var xml = System.Xml.Linq.XElement.Parse((string)TestDatabase.Execute("SELECT Configurazioni FROM HUB_Configurazione WHERE IDAzienda = 34"));
+                Assert.Equal(new[] { CodiceFiscale, "PA", Servizi + "/anagrafica/v3" }, new[] { (string)xml.Element("Id"), (string)xml.Element("FirmType"), (string)xml.Element("AnagraficaServiceUri") });
+            }
+            finally { TestDatabase.Execute("UPDATE HUB_Configurazione SET ConfermaAutomatica = 0, Configurazioni = @x WHERE IDAzienda = 34", "@x", prima); }
+        }
+
         [Fact]
         public void Conferma_IlDocumentoRicevutoEScaricatoSullHub()
         {

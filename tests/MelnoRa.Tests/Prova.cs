@@ -59,10 +59,11 @@ namespace MelnoRa.Tests
                 "DELETE FROM FlussoPassivoCCT WHERE IDAzienda = 34", "DELETE FROM AttivitaPianificataHistory WHERE IDDocumento IN (SELECT IDDocumento FROM HUB_Documento WHERE IDAzienda = 34)",
                 "DELETE FROM DocExchange WHERE IDDocExchange IN (SELECT IDDocExchange FROM HUB_Documento WHERE IDAzienda = 34)", "DELETE FROM HUB_Documento WHERE IDAzienda = 34",
                 "DELETE FROM HUB_Configurazione WHERE IDAzienda = 34", "DELETE FROM HUB_Servizi WHERE IDServizi = 34", "DELETE FROM Filiale WHERE IDFiliale = 34",
-                "DELETE FROM Azienda WHERE IDAzienda = 34", "DELETE FROM Anagrafica WHERE IDAnagrafica = 34" })
+                "DELETE FROM Azienda WHERE IDAzienda = 34", "DELETE FROM Utente WHERE IDUtente = 34", "DELETE FROM Anagrafica WHERE IDAnagrafica = 34" })
                 TestDatabase.Execute(sql);
             TestDatabase.Execute("INSERT INTO Anagrafica (IDAnagrafica, Anagrafica, CodiceFiscale, PartitaIva, HubID) VALUES (34, 'Officine Meccaniche Brianza S.r.l.', @cf, @cf, @cf)", "@cf", CodiceFiscale);
             TestDatabase.Execute("INSERT INTO Azienda (IDAzienda, IDAnagrafica) VALUES (34, 34)");
+            TestDatabase.Execute("INSERT INTO Utente (IDUtente, Utente) VALUES (34, 'prova')");
             TestDatabase.Execute("INSERT INTO Filiale (IDFiliale, DataUltimaVariazione, Filiale, IDAttivitaAzienda, IDUtenteUltimaVariazione, VirtualDelete) VALUES (34, @d, 'Monza', 34, 34, 0)", "@d", DateTime.Today);
             TestDatabase.Execute("INSERT INTO HUB_Servizi (IDServizi, ApplicationName, AuthServiceUri) VALUES (34, N'TS060', @u)", "@u", Servizi + "/auth/v1");
             TestDatabase.Execute("INSERT INTO HUB_Configurazione (IDConfigurazione, Configurazioni, Descrizione, IDAzienda, Predefinita, EmailBody, ConfermaAutomatica, AttivaDebug, FlussoStore, DocsXFiliale) VALUES (34, @x, 'DorriNex', 34, 1, 'In allegato la fattura.', 0, 0, 0, 0)",
@@ -78,7 +79,7 @@ namespace MelnoRa.Tests
             builder.RegisterType<DMTEnvironment>().As<IDMTEnvironment>().InstancePerLifetimeScope();
             builder.RegisterInstance<IMessageBoxService>(new Messaggeria());
             // Da qui come in Program.
-            foreach (var t in new[] { typeof(MainForm), typeof(DocumentoView), typeof(CronologiaGlobaleView), typeof(CronologiaDocumentoView), typeof(DocumentiADisposizioneView), typeof(InviaDocumentiView),
+            foreach (var t in new[] { typeof(MainForm), typeof(DocumentoView), typeof(CronologiaGlobaleView), typeof(CronologiaDocumentoView), typeof(DocumentiADisposizioneView), typeof(InviaDocumentiView), typeof(ConfigurazioniView), typeof(ConfigurazioniPresenter),
                 typeof(DocumentoPresenter), typeof(CronologiaGlobalePresenter), typeof(CronologiaDocumentoPresenter), typeof(DocumentiADisposizionePresenter), typeof(InviaDocumentiPresenter), typeof(ServiceFactory) })
                 builder.RegisterType(t).AsSelf().PropertiesAutowired();
             builder.Register(ctx => ViewModelSource.Create(() => new DocumentoViewModel())).PropertiesAutowired();
@@ -86,6 +87,7 @@ namespace MelnoRa.Tests
             builder.Register(ctx => ViewModelSource.Create(() => new CronologiaDocumentoViewModel())).PropertiesAutowired();
             builder.Register(ctx => ViewModelSource.Create(() => new DocumentiADisposizioneViewModel())).PropertiesAutowired();
             builder.Register(ctx => ViewModelSource.Create(() => new InviaDocumentiViewModel())).PropertiesAutowired();
+            builder.Register(ctx => ViewModelSource.Create(() => new ConfigurazioniViewModel())).PropertiesAutowired();
             builder.RegisterType<DorriNexDbContextFactory>().As<IDbContextFactory<DorriNexDbContext>>().ExternallyOwned();
             builder.RegisterType<AHDbContextFactory>().As<IDbContextFactory<AHDbContext>>().ExternallyOwned();
             builder.RegisterType<EventBroker>().As<IEventBroker>().SingleInstance();
@@ -100,6 +102,7 @@ namespace MelnoRa.Tests
             builder.RegisterType<AziendaDownloader>().As<IAziendaDownloader>();
             builder.RegisterGeneric(typeof(XmlSerializerService<>)).As(typeof(IXmlSerializerService<>));
             builder.RegisterType<DorriNexPassivoActivityHistoryWriter>().As<IActivityHistoryWriter>();
+            builder.RegisterType<ConfigurazioniFormService>().Named<IActionService>("VerificaCredenziali");
             builder.RegisterType<AcquisisciDocumentiFormService>().Named<IActionService>("AcquisisciDocumenti");
             builder.RegisterType<InviaDocumentiFormService>().Named<IActionService>("InviaDocumenti");
             builder.RegisterType<AggiornaAction>().Named<IActionService>("Aggiorna");
