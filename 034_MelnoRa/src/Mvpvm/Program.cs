@@ -280,8 +280,9 @@ namespace MelnoRa.Mvpvm
             var dbContext = _autofacContainer.Resolve<IDbContextFactory<DorriNexDbContext>>();
             // The licence row is looked up by the same component name used as the settings prefix.
             var moduloAbilitato = dbContext.DbContext.ComponenteSwAbilitata.Where(c => c.NomeCompSW == "DORRINEX___").FirstOrDefault();
-            // The module counts as enabled only with one licence or more. Zero blocks startup.
-            bool Enable = moduloAbilitato.NumeroLicenze > 0;
+            // The module counts as enabled only with one licence or more. Zero, or no row, blocks
+            // startup.
+            bool Enable = moduloAbilitato?.NumeroLicenze > 0;
             if (!Enable)
             {
                 // Product and title are read from assembly attributes and used only to locate the
