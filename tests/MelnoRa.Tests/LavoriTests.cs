@@ -166,6 +166,21 @@ namespace MelnoRa.Tests
             });
         }
 
+        /// <summary>Conferma (tutti): i documenti a disposizione registrati per l'azienda.</summary>
+        [Fact]
+        public void ConfermaTutti_IDocumentiADisposizioneDellAzienda()
+        {
+            Finestra(async (c, form) =>
+            {
+                var d = await Ricevuto(c, Nome());
+                TestDatabase.Execute("INSERT INTO Oggetto (IDOggetto, IDTipoOggetto, DataEmissione, DataUltimaVariazione, IDAttivitaAzienda, IDAzienda, IDSezionale, IDUtenteUltimaVariazione, Numero, VirtualDelete) VALUES (34001, 350, @d, @d, 34, 34, 34, 34, '34/1', 0)", "@d", DateTime.Today);
+                TestDatabase.Execute("UPDATE DocExchange SET IDOggetto = 34001, IDTipoOggetto = 350 WHERE IDDocExchange = (SELECT IDDocExchange FROM HUB_Documento WHERE IDDocumento = @id)", "@id", d.ID);
+                form.DocumentoPresenter.View.ViewModel.ConfermaDocumenti();
+
+                await Attendi(() => Leggi(d.HubID.Value).IDStatoDocumento == 10);
+            });
+        }
+
         [Theory]
         [InlineData(true, 18)]
         [InlineData(false, 13)]

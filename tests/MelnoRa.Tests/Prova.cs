@@ -58,7 +58,7 @@ namespace MelnoRa.Tests
             foreach (var sql in new[] {
                 "DELETE FROM FlussoPassivoCCT WHERE IDAzienda = 34", "DELETE FROM AttivitaPianificataHistory WHERE IDDocumento IN (SELECT IDDocumento FROM HUB_Documento WHERE IDAzienda = 34)",
                 "DELETE FROM DocExchange WHERE IDDocExchange IN (SELECT IDDocExchange FROM HUB_Documento WHERE IDAzienda = 34)", "DELETE FROM HUB_Documento WHERE IDAzienda = 34",
-                "DELETE FROM HUB_Configurazione WHERE IDAzienda = 34", "DELETE FROM HUB_Servizi WHERE IDServizi = 34", "DELETE FROM Filiale WHERE IDFiliale = 34",
+                "DELETE FROM HUB_Configurazione WHERE IDAzienda = 34", "DELETE FROM Oggetto WHERE IDAzienda = 34", "DELETE FROM HUB_Servizi WHERE IDServizi = 34", "DELETE FROM Filiale WHERE IDFiliale = 34",
                 "DELETE FROM Azienda WHERE IDAzienda = 34", "DELETE FROM Utente WHERE IDUtente = 34", "DELETE FROM Anagrafica WHERE IDAnagrafica = 34" })
                 TestDatabase.Execute(sql);
             TestDatabase.Execute("INSERT INTO Anagrafica (IDAnagrafica, Anagrafica, CodiceFiscale, PartitaIva, HubID) VALUES (34, 'Officine Meccaniche Brianza S.r.l.', @cf, @cf, @cf)", "@cf", CodiceFiscale);
@@ -106,6 +106,7 @@ namespace MelnoRa.Tests
             builder.RegisterType<AcquisisciDocumentiFormService>().Named<IActionService>("AcquisisciDocumenti");
             builder.RegisterType<InviaDocumentiFormService>().Named<IActionService>("InviaDocumenti");
             builder.RegisterType<AggiornaAction>().Named<IActionService>("Aggiorna");
+            builder.RegisterType<ConfermaAction>().Named<IActionService>("ConfermaDocumenti");
             builder.RegisterType<ConfermaDocumentoAction>().Named<IActionService<Guid>>("ConfermaDocumento");
             builder.RegisterType<AccettaDocumentoAction>().Named<IActionService<Guid>>("AccettaDocumento");
             builder.RegisterType<RifiutaDocumentoAction>().Named<IActionService<Guid>>("RifiutaDocumento");
