@@ -92,6 +92,67 @@ namespace MelnoRa.Tests
             });
         }
 
+        /// <summary>
+        /// Scelto un documento nella finestra, Acquisisci lo scarica e, con la conferma automatica
+        /// della configurazione, lo conferma all'hub; la lista dei ricevuti lo mostra.
+        /// </summary>
+        [Fact]
+        public void Acquisisci_IlDocumentoSceltoScaricatoEConfermato()
+        {
+            TestDatabase.Execute("UPDATE HUB_Configurazione SET ConfermaAutomatica = 1 WHERE IDAzienda = 34");
+            try
+            {
+                Finestra(async (c, form) =>
+                {
+                    Guid hubId = await SullHub(c, Nome());
+                    AllApertura<DocumentiADisposizioneView>(async v =>
+                    {
+                        v.ViewModel.Verifica();
+                        var grid = (GridView)v.GridControl.MainView;
+                        await Attendi(() => Enumerable.Range(0, grid.RowCount).Any(i => ((IQueryResultItem)grid.GetRow(i)).HubId == hubId));
+                        grid.ClearSelection();
+                        grid.SelectRow(Enumerable.Range(0, grid.RowCount).Single(i => ((IQueryResultItem)grid.GetRow(i)).HubId == hubId));
+                        v.ViewModel.Acquisisci();
+                    });
+                    form.DocumentoPresenter.View.ViewModel.AcquisisciDocumenti();
+
+                    Assert.Equal(10, Leggi(hubId).IDStatoDocumento);
+                    var vm = form.DocumentoPresenter.View.ViewModel;
+                    await Attendi(() => vm.HUB_DocumentoList.Any(d => d.HubID == hubId));
+                });
+            }
+            finally { TestDatabase.Execute("UPDATE HUB_Configurazione SET ConfermaAutomatica = 0 WHERE IDAzienda = 34"); }
+        }
+
+        /// <summary>
+        /// Le credenziali salvate si verificano; il salvataggio tiene credenziali e servizi e
+        /// scrive la conferma automatica.
+        /// </summary>
+        [Fact]
+        public void Configurazioni_VerificaESalvataggioDellaConfermaAutomatica()
+        {
+            var prima = (string)TestDatabase.Execute("SELECT Configurazioni FROM HUB_Configurazione WHERE IDAzienda = 34");
+            try
+            {
+                Finestra(async (c, form) =>
+                {
+                    AllApertura<ConfigurazioniView>(async v =>
+                    {
+                        await Attendi(() => v.TextEditCredenzialiHubId.Text == CodiceFiscale);
+                        v.ViewModel.VerificaCredenziali();
+                        await Attendi(() => v.LabelMessaggio.Text == "Le credenziali risultano corrette.");
+                        v.ViewModel.ConfermaAutomatica = true;
+                        v.ViewModel.SalvaCredenziali();
+                    });
+                    form.DocumentoPresenter.View.ViewModel.VerificaCredenziali();
+                });
+                Assert.Equal(true, TestDatabase.Execute("SELECT ConfermaAutomatica FROM HUB_Configurazione WHERE IDAzienda = 34"));
+                var xml = System.Xml.Linq.XElement.Parse((string)TestDatabase.Execute("SELECT Configurazioni FROM HUB_Configurazione WHERE IDAzienda = 34"));
+                Assert.Equal(new[] { CodiceFiscale, "PA", Servizi + "/anagrafica/v3" }, new[] { (string)xml.Element("Id"), (string)xml.Element("FirmType"), (string)xml.Element("AnagraficaServiceUri") });
+            }
+            finally { TestDatabase.Execute("UPDATE HUB_Configurazione SET ConfermaAutomatica = 0, Configurazioni = @x WHERE IDAzienda = 34", "@x", prima); }
+        }
+
         [Fact]
         public void Conferma_IlDocumentoRicevutoEScaricatoSullHub()
         {
@@ -100,6 +161,21 @@ namespace MelnoRa.Tests
                 var d = await Ricevuto(c, Nome());
                 var vm = await Seleziona(form, d);
                 vm.ConfermaDocumento();
+
+                await Attendi(() => Leggi(d.HubID.Value).IDStatoDocumento == 10);
+            });
+        }
+
+        /// <summary>Conferma (tutti): i documenti a disposizione registrati per l'azienda.</summary>
+        [Fact]
+        public void ConfermaTutti_IDocumentiADisposizioneDellAzienda()
+        {
+            Finestra(async (c, form) =>
+            {
+                var d = await Ricevuto(c, Nome());
+                TestDatabase.Execute("INSERT INTO Oggetto (IDOggetto, IDTipoOggetto, DataEmissione, DataUltimaVariazione, IDAttivitaAzienda, IDAzienda, IDSezionale, IDUtenteUltimaVariazione, Numero, VirtualDelete) VALUES (34001, 350, @d, @d, 34, 34, 34, 34, '34/1', 0)", "@d", DateTime.Today);
+                TestDatabase.Execute("UPDATE DocExchange SET IDOggetto = 34001, IDTipoOggetto = 350 WHERE IDDocExchange = (SELECT IDDocExchange FROM HUB_Documento WHERE IDDocumento = @id)", "@id", d.ID);
+                form.DocumentoPresenter.View.ViewModel.ConfermaDocumenti();
 
                 await Attendi(() => Leggi(d.HubID.Value).IDStatoDocumento == 10);
             });
@@ -172,6 +248,76 @@ namespace MelnoRa.Tests
                 vm.ArchiviaCCTDocumento();
 
                 await Attendi(() => Leggi(d.HubID.Value).ArchiviatoCCT == 1);
+            });
+        }
+
+        [Fact]
+        public void Importato_IlDocumentoSegnatoImportatoManualmente()
+        {
+            Finestra(async (c, form) =>
+            {
+                var d = await Ricevuto(c, Nome());
+                (await Seleziona(form, d)).ImportatoDocumento();
+
+                await Attendi(() => Leggi(d.HubID.Value).IDStatoDocumento == 25);
+            });
+        }
+
+        /// <summary>Il documento in errore torna ricevuto.</summary>
+        [Fact]
+        public void AzzeraStato_IlDocumentoInErroreTornaRicevuto()
+        {
+            Finestra(async (c, form) =>
+            {
+                var d = await Ricevuto(c, Nome());
+                TestDatabase.Execute("UPDATE HUB_Documento SET IDStatoDocumento = 16 WHERE IDDocumento = @id", "@id", d.ID);
+                (await Seleziona(form, d)).AzzeraStatoDocumento();
+
+                await Attendi(() => Leggi(d.HubID.Value).IDStatoDocumento == 10);
+            });
+        }
+
+        /// <summary>L'eliminazione scrive solo la cronologia: il documento resta com'è.</summary>
+        [Fact]
+        public void Elimina_AnnotaLEliminazioneNellaCronologia()
+        {
+            Finestra(async (c, form) =>
+            {
+                var d = await Ricevuto(c, Nome());
+                int ultima = Convert.ToInt32(TestDatabase.Execute("SELECT MAX(ID) FROM AttivitaPianificataHistory"));
+                (await Seleziona(form, d)).EliminaDocumento();
+
+                await Attendi(() => Convert.ToInt32(TestDatabase.Execute("SELECT COUNT(*) FROM AttivitaPianificataHistory WHERE ID > @u AND Dettaglio = 'Documento eliminato.'", "@u", ultima)) == 1);
+                Assert.Equal(9, Leggi(d.HubID.Value).IDStatoDocumento);
+            });
+        }
+
+        /// <summary>
+        /// Scrive l'anteprima e la passa al programma predefinito (qui Process.Start fallisce e
+        /// l'errore finisce fra i messaggi): si legge il file scritto.
+        /// </summary>
+        static async Task<string> Anteprima(Action comando, string estensione)
+        {
+            var inizio = DateTime.Now.AddSeconds(-1);
+            FileInfo scritto() => new DirectoryInfo(Path.GetTempPath()).GetFiles("*." + estensione).Where(f => f.LastWriteTime >= inizio).OrderBy(f => f.LastWriteTime).LastOrDefault();
+            comando();
+            await Attendi(() => scritto()?.Length > 0);
+            await Task.Delay(200);
+            return File.ReadAllText(scritto().FullName);
+        }
+
+        /// <summary>Le anteprime del documento ricevuto: XML con foglio di stile, HTML e PDF di ASW.</summary>
+        [Fact]
+        public void Anteprima_DelDocumentoRicevuto()
+        {
+            Finestra(async (c, form) =>
+            {
+                string nome = Nome();
+                var vm = await Seleziona(form, await Ricevuto(c, nome));
+
+                Assert.Contains("<Numero>" + nome + "</Numero>", await Anteprima(vm.Anteprima, "xml"));
+                Assert.Contains("Fonderia Valtrompia", await Anteprima(vm.AnteprimaASW, "html"));
+                Assert.StartsWith("%PDF-", await Anteprima(vm.AnteprimaASWPDF, "pdf"));
             });
         }
 

@@ -41,21 +41,29 @@ namespace MelnoRa.Tests
     static class Prova
     {
         public const int Azienda = 34;
-        public const string CodiceFiscale = "04815230158", Servizi = "https://127.0.0.1:8443";
+        public const string CodiceFiscale = "04815230158";
+        public static readonly string Servizi = "https://127.0.0.1:" + (Environment.GetEnvironmentVariable("WEBSERVICES_PORT") ?? "8443");
         public static readonly List<string> Messaggi = new List<string>();
 
         static Prova()
         {
+            // L'indirizzo delle anteprime ASW (appSettings del programma) è quello dello stand-in.
+            var config = System.Configuration.ConfigurationManager.OpenMappedExeConfiguration(new System.Configuration.ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile }, System.Configuration.ConfigurationUserLevel.None);
+            config.AppSettings.Settings.Remove("UrlAnteprimaASW");
+            config.AppSettings.Settings.Add("UrlAnteprimaASW", Servizi + "/");
+            config.Save();
+            System.Configuration.ConfigurationManager.RefreshSection("appSettings");
             // Gli errori dei gestori async void del ciclo dei messaggi finiscono fra i messaggi.
             Application.ThreadException += (s, e) => { lock (Messaggi) Messaggi.Add(e.Exception.ToString()); };
             foreach (var sql in new[] {
                 "DELETE FROM FlussoPassivoCCT WHERE IDAzienda = 34", "DELETE FROM AttivitaPianificataHistory WHERE IDDocumento IN (SELECT IDDocumento FROM HUB_Documento WHERE IDAzienda = 34)",
                 "DELETE FROM DocExchange WHERE IDDocExchange IN (SELECT IDDocExchange FROM HUB_Documento WHERE IDAzienda = 34)", "DELETE FROM HUB_Documento WHERE IDAzienda = 34",
-                "DELETE FROM HUB_Configurazione WHERE IDAzienda = 34", "DELETE FROM HUB_Servizi WHERE IDServizi = 34", "DELETE FROM Filiale WHERE IDFiliale = 34",
-                "DELETE FROM Azienda WHERE IDAzienda = 34", "DELETE FROM Anagrafica WHERE IDAnagrafica = 34" })
+                "DELETE FROM HUB_Configurazione WHERE IDAzienda = 34", "DELETE FROM Oggetto WHERE IDAzienda = 34", "DELETE FROM HUB_Servizi WHERE IDServizi = 34", "DELETE FROM Filiale WHERE IDFiliale = 34",
+                "DELETE FROM Azienda WHERE IDAzienda = 34", "DELETE FROM Utente WHERE IDUtente = 34", "DELETE FROM Anagrafica WHERE IDAnagrafica = 34" })
                 TestDatabase.Execute(sql);
             TestDatabase.Execute("INSERT INTO Anagrafica (IDAnagrafica, Anagrafica, CodiceFiscale, PartitaIva, HubID) VALUES (34, 'Officine Meccaniche Brianza S.r.l.', @cf, @cf, @cf)", "@cf", CodiceFiscale);
             TestDatabase.Execute("INSERT INTO Azienda (IDAzienda, IDAnagrafica) VALUES (34, 34)");
+            TestDatabase.Execute("INSERT INTO Utente (IDUtente, Utente) VALUES (34, 'prova')");
             TestDatabase.Execute("INSERT INTO Filiale (IDFiliale, DataUltimaVariazione, Filiale, IDAttivitaAzienda, IDUtenteUltimaVariazione, VirtualDelete) VALUES (34, @d, 'Monza', 34, 34, 0)", "@d", DateTime.Today);
             TestDatabase.Execute("INSERT INTO HUB_Servizi (IDServizi, ApplicationName, AuthServiceUri) VALUES (34, N'TS060', @u)", "@u", Servizi + "/auth/v1");
             TestDatabase.Execute("INSERT INTO HUB_Configurazione (IDConfigurazione, Configurazioni, Descrizione, IDAzienda, Predefinita, EmailBody, ConfermaAutomatica, AttivaDebug, FlussoStore, DocsXFiliale) VALUES (34, @x, 'DorriNex', 34, 1, 'In allegato la fattura.', 0, 0, 0, 0)",
@@ -71,7 +79,7 @@ namespace MelnoRa.Tests
             builder.RegisterType<DMTEnvironment>().As<IDMTEnvironment>().InstancePerLifetimeScope();
             builder.RegisterInstance<IMessageBoxService>(new Messaggeria());
             // Da qui come in Program.
-            foreach (var t in new[] { typeof(MainForm), typeof(DocumentoView), typeof(CronologiaGlobaleView), typeof(CronologiaDocumentoView), typeof(DocumentiADisposizioneView), typeof(InviaDocumentiView),
+            foreach (var t in new[] { typeof(MainForm), typeof(DocumentoView), typeof(CronologiaGlobaleView), typeof(CronologiaDocumentoView), typeof(DocumentiADisposizioneView), typeof(InviaDocumentiView), typeof(ConfigurazioniView), typeof(ConfigurazioniPresenter),
                 typeof(DocumentoPresenter), typeof(CronologiaGlobalePresenter), typeof(CronologiaDocumentoPresenter), typeof(DocumentiADisposizionePresenter), typeof(InviaDocumentiPresenter), typeof(ServiceFactory) })
                 builder.RegisterType(t).AsSelf().PropertiesAutowired();
             builder.Register(ctx => ViewModelSource.Create(() => new DocumentoViewModel())).PropertiesAutowired();
@@ -79,6 +87,7 @@ namespace MelnoRa.Tests
             builder.Register(ctx => ViewModelSource.Create(() => new CronologiaDocumentoViewModel())).PropertiesAutowired();
             builder.Register(ctx => ViewModelSource.Create(() => new DocumentiADisposizioneViewModel())).PropertiesAutowired();
             builder.Register(ctx => ViewModelSource.Create(() => new InviaDocumentiViewModel())).PropertiesAutowired();
+            builder.Register(ctx => ViewModelSource.Create(() => new ConfigurazioniViewModel())).PropertiesAutowired();
             builder.RegisterType<DorriNexDbContextFactory>().As<IDbContextFactory<DorriNexDbContext>>().ExternallyOwned();
             builder.RegisterType<AHDbContextFactory>().As<IDbContextFactory<AHDbContext>>().ExternallyOwned();
             builder.RegisterType<EventBroker>().As<IEventBroker>().SingleInstance();
@@ -93,13 +102,23 @@ namespace MelnoRa.Tests
             builder.RegisterType<AziendaDownloader>().As<IAziendaDownloader>();
             builder.RegisterGeneric(typeof(XmlSerializerService<>)).As(typeof(IXmlSerializerService<>));
             builder.RegisterType<DorriNexPassivoActivityHistoryWriter>().As<IActivityHistoryWriter>();
+            builder.RegisterType<ConfigurazioniFormService>().Named<IActionService>("VerificaCredenziali");
             builder.RegisterType<AcquisisciDocumentiFormService>().Named<IActionService>("AcquisisciDocumenti");
             builder.RegisterType<InviaDocumentiFormService>().Named<IActionService>("InviaDocumenti");
             builder.RegisterType<AggiornaAction>().Named<IActionService>("Aggiorna");
+            builder.RegisterType<ConfermaAction>().Named<IActionService>("ConfermaDocumenti");
             builder.RegisterType<ConfermaDocumentoAction>().Named<IActionService<Guid>>("ConfermaDocumento");
             builder.RegisterType<AccettaDocumentoAction>().Named<IActionService<Guid>>("AccettaDocumento");
             builder.RegisterType<RifiutaDocumentoAction>().Named<IActionService<Guid>>("RifiutaDocumento");
             builder.RegisterType<ArchiviaCCTDocumentoAction>().Named<IActionService<Guid>>("ArchiviaCCTDocumento");
+            builder.RegisterType<ImportatoDocumentoAction>().Named<IActionService<Guid>>("ImportatoDocumento");
+            builder.RegisterType<EliminaDocumentoAction>().Named<IActionService<Guid>>("EliminaDocumento");
+            builder.RegisterType<AzzeraStatoDocumentoAction>().Named<IActionService<Guid>>("AzzeraStatoDocumento");
+            builder.RegisterType<AnteprimaAction>().Named<IActionService<Guid>>("Anteprima");
+            builder.RegisterType<AnteprimaASWAction>().Named<IActionService<Guid>>("AnteprimaASW");
+            builder.RegisterType<AnteprimaASWPDFAction>().Named<IActionService<Guid>>("AnteprimaASWPDF");
+            builder.RegisterType<SeltaRen.Service.PreviewService>().As<SeltaRen.Service.IPreviewService>();
+            builder.RegisterType<PreviewASWService>().As<IPreviewASWService>();
             builder.RegisterType<LoadingService>().As<ILoadingService>();
             builder.RegisterType<DownloadJob>().As<IDownloadJob>();
             builder.RegisterType<ConfermaDocumentoJob>().As<IConfermaDocumentoJob>();
@@ -107,6 +126,9 @@ namespace MelnoRa.Tests
             builder.RegisterType<RifiutaDocumentoJob>().As<IRifiutaDocumentoJob>();
             builder.RegisterType<InviaDocumentiJob>().As<IInviaDocumentiJob>();
             builder.RegisterType<ArchiviaCCTDocumentoJob>().As<IArchiviaCCTDocumentoJob>();
+            builder.RegisterType<ImportatoDocumentoJob>().As<IImportatoDocumentoJob>();
+            builder.RegisterType<EliminaDocumentoJob>().As<IEliminaDocumentoJob>();
+            builder.RegisterType<AzzeraStatoDocumentoJob>().As<IAzzeraStatoDocumentoJob>();
             builder.RegisterType<SeltaRen.Service.LeggiDatiCommercialistiJob>().As<SeltaRen.Service.ILeggiDatiCommercialistiJob>();
             builder.RegisterType<CondividiDocumentoJob>().As<ICondividiDocumentoJob>();
             return builder.Build();
