@@ -154,12 +154,13 @@ namespace TalviTra.SchedulerDataSetTableAdapters
         private const string Campi = "IDAppuntamento, Tipo, DataInizio, DataFine, TuttoIlGiorno, Oggetto, Luogo, Descrizione, Stato, Etichetta, Risorse, InfoRicorrenza, InfoPromemoria, Privato, IDUtente, IDAzienda";
 
         /// <summary>
-        /// Gli appuntamenti dell'azienda visibili all'utente (i suoi e quelli pubblici): solo i
-        /// privati con privato = true, solo i pubblici con false, tutti con null.
+        /// Gli appuntamenti visibili all'utente (i suoi e quelli pubblici; quelli automatici, che
+        /// soli hanno l'azienda, della sola azienda corrente): solo i privati con privato = true,
+        /// solo i pubblici con false, tutti con null.
         /// </summary>
         public int Fill(SchedulerDataSet.AppuntamentoDataTable table, bool? privato, int idUtente, int idAzienda)
         {
-            return FillWith(table, "SELECT " + Campi + " FROM Appuntamento WHERE IDAzienda = @IDAzienda AND (Privato = 0 OR IDUtente = @IDUtente) AND (@Privato IS NULL OR Privato = @Privato)",
+            return FillWith(table, "SELECT " + Campi + " FROM Appuntamento WHERE (IDAzienda IS NULL OR IDAzienda = @IDAzienda) AND (Privato = 0 OR IDUtente = @IDUtente) AND (@Privato IS NULL OR Privato = @Privato)",
                 new SqlParameter("@IDAzienda", idAzienda), new SqlParameter("@IDUtente", idUtente),
                 new SqlParameter("@Privato", SqlDbType.Bit) { Value = privato.HasValue ? (object)privato.Value : DBNull.Value });
         }

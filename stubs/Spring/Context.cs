@@ -3,7 +3,8 @@
 // per nome (<object name="..." type="Tipo, Assembly" singleton="true|false">, con <property name=""
 // value=""/> o ref="", e l'eventuale init-method chiamato dopo); i singleton sono creati una volta
 // sola. PublishEvents registra gli eventi di un oggetto; Subscribe lega a quegli eventi, per le
-// sorgenti del tipo indicato, i metodi dell'iscritto la cui firma è quella del delegato dell'evento.
+// sorgenti del tipo indicato, a tutti gli eventi della sorgente i metodi dell'iscritto la cui firma è
+// quella del delegato dell'evento.
 // Dispose rilascia i singleton (e il contesto).
 using System;
 using System.Collections.Generic;
@@ -127,7 +128,7 @@ namespace Spring.Context.Support
         {
             MethodInfo[] methods = subscriber.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
             foreach (object source in publishers.Where(targetSourceType.IsInstanceOfType))
-                foreach (EventInfo evt in targetSourceType.GetEvents().Concat(targetSourceType.GetInterfaces().SelectMany(i => i.GetEvents())))
+                foreach (EventInfo evt in source.GetType().GetEvents())
                 {
                     MethodInfo invoke = evt.EventHandlerType.GetMethod("Invoke");
                     Type[] signature = invoke.GetParameters().Select(p => p.ParameterType).ToArray();

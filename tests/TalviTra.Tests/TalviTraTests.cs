@@ -35,7 +35,7 @@ namespace TalviTra.Tests
             return args;
         }
 
-        static void Login()
+        internal static void Login()
         {
             Globali.InitializeConnectionString();
             Globali.InitializeConnectionString(Utente, Password);
@@ -43,7 +43,7 @@ namespace TalviTra.Tests
         }
 
         /// <summary>La MainForm creata da Spring come in KickstartFormFactory; senza il Load, che rifiuta il database senza licenza, né il promemoria del backup.</summary>
-        static MainForm Principale(bool conLoad = false)
+        internal static MainForm Principale(bool conLoad = false)
         {
             var form = (MainForm)new KickstartFormFactory().CreateMainForm();
             if (!conLoad) form.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), form, "MainForm_Load");
@@ -53,7 +53,7 @@ namespace TalviTra.Tests
         }
 
         /// <summary>I passi di MainForm_Load dopo il controllo del database, nel loro ordine.</summary>
-        static void Carica(MainForm form)
+        internal static void Carica(MainForm form)
         {
             var g = Globali;
             VbLegacy.Initialize(Application.StartupPath, form, g.ConnectionString);

@@ -451,7 +451,7 @@ namespace TalviTra.Properties
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        [global::System.Configuration.DefaultSettingValueAttribute("2")]
         public int DxRadioGroupFilterAppuntamenti
         {
             get { return ((int)(this["DxRadioGroupFilterAppuntamenti"])); }

@@ -1096,10 +1096,11 @@ namespace DevExpress.XtraEditors
         public CheckedListBoxControl()
         {
             Items.Changed = () => { _lista.Items.Clear(); foreach (var i in Items) _lista.Items.Add(i, i.CheckState); };
-            _lista.ItemCheck += (s, e) => Items[e.Index].CheckState = e.NewValue;
+            _lista.ItemCheck += (s, e) => { Items[e.Index].CheckState = e.NewValue; Spuntato?.Invoke(e.Index); };
             Controls.Add(_lista);
         }
 
+        internal Action<int> Spuntato;
         public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
         public bool MultiColumn { get { return _lista.MultiColumn; } set { _lista.MultiColumn = value; } }
         public int CheckedItemsCount => Items.Count(i => i.CheckState == CheckState.Checked);

@@ -166,6 +166,15 @@ namespace DevExpress.XtraNavBar
                 Controls.Add(titolo);
                 y += 24;
                 if (!g.Expanded) continue;
+                if (g.GroupStyle == NavBarGroupStyle.ControlContainer && g.ControlContainer != null)
+                {
+                    // Il contenitore del gruppo sotto la sua intestazione, alto GroupClientHeight.
+                    g.ControlContainer.Bounds = new Rectangle(0, y, Width, g.GroupClientHeight);
+                    g.ControlContainer.Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top;
+                    Controls.Add(g.ControlContainer);
+                    y += g.GroupClientHeight + 2;
+                    continue;
+                }
                 foreach (var link in g.ItemLinks)
                 {
                     var item = link.Item;

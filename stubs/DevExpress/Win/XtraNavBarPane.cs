@@ -43,7 +43,14 @@ namespace DevExpress.XtraNavBar
         public NavBarGroup(string caption) : this() { Caption = caption; }
 
         public NavBarImage GroupCaptionUseImage { get; set; }
-        public NavBarGroupStyle GroupStyle { get; set; }
+        private NavBarGroupStyle _groupStyle;
+
+        /// <summary>Lo stile ControlContainer dà al gruppo il suo contenitore, se non ne ha uno.</summary>
+        public NavBarGroupStyle GroupStyle
+        {
+            get { return _groupStyle; }
+            set { _groupStyle = value; if (value == NavBarGroupStyle.ControlContainer && _controlContainer == null) ControlContainer = new NavBarGroupControlContainer(); }
+        }
         public int LargeImageIndex { get; set; } = -1;
         public int SmallImageIndex { get; set; } = -1;
         public bool NavigationPaneVisible { get; set; } = true;

@@ -241,6 +241,7 @@ namespace DevExpress.XtraScheduler
         public string Caption { get; set; }
         public Color Color { get; set; }
         public Image Image { get; set; }
+        public bool Visible { get; set; } = true;
         public override string ToString() => Caption;
     }
 
@@ -302,6 +303,7 @@ namespace DevExpress.XtraScheduler
             if (righe != null)
                 foreach (var riga in righe.Cast<object>().ToList())
                     Appointments.Items.Add(Leggi(riga));
+            var nascoste = new HashSet<int>(Resources.Items.Where(r => !r.Visible).Select(r => r.Id));
             Resources.Items.Clear();
             var risorse = Resources.DataSource is IListSource rs ? rs.GetList() : Resources.DataSource as IList;
             if (risorse != null)
@@ -313,6 +315,7 @@ namespace DevExpress.XtraScheduler
                         Id = Convert.ToInt32(Valore(riga, Resources.Mappings.Id) ?? 0),
                         Caption = Convert.ToString(Valore(riga, Resources.Mappings.Caption)),
                         Color = colore is int c ? Color.FromArgb(c) : Color.Empty,
+                        Visible = !nascoste.Contains(Convert.ToInt32(Valore(riga, Resources.Mappings.Id) ?? 0)),
                         Image = Valore(riga, Resources.Mappings.Image) is byte[] b && b.Length > 0 ? Image.FromStream(new MemoryStream(b)) : null
                     });
                 }
@@ -349,7 +352,12 @@ namespace DevExpress.XtraScheduler
             a.Type = (AppointmentType)Convert.ToInt32(Valore(riga, m.Type) ?? 0);
             a.RecurrenceInfo = Valore(riga, m.RecurrenceInfo) as string;
             a.ReminderInfo = Valore(riga, m.ReminderInfo) as string;
-            a.ResourceId = Valore(riga, m.ResourceId);
+            var risorsa = Valore(riga, m.ResourceId);
+            if (Appointments.ResourceSharing && risorsa is string xml && xml.StartsWith("<ResourceIds"))
+                // Con le risorse condivise il campo tiene l'elenco in XML: <ResourceIds><ResourceId Type="System.Int32" Value="7" /></ResourceIds>.
+                a.ResourceIds.AddRange(XElement.Parse(xml).Elements("ResourceId").Select(r => Convert.ChangeType((string)r.Attribute("Value"), Type.GetType((string)r.Attribute("Type")))));
+            else
+                a.ResourceId = risorsa;
             foreach (var c in Appointments.CustomFieldMappings) a.CustomFields[c.Name] = Valore(riga, c.Member) ?? DBNull.Value;
             return a;
         }
@@ -360,7 +368,10 @@ namespace DevExpress.XtraScheduler
             Scrivi(riga, m.Start, a.Start); Scrivi(riga, m.End, a.End); Scrivi(riga, m.Subject, a.Subject);
             Scrivi(riga, m.Location, a.Location); Scrivi(riga, m.Description, a.Description); Scrivi(riga, m.AllDay, a.AllDay);
             Scrivi(riga, m.Label, a.LabelId); Scrivi(riga, m.Status, a.StatusId); Scrivi(riga, m.Type, (int)a.Type);
-            Scrivi(riga, m.RecurrenceInfo, a.RecurrenceInfo); Scrivi(riga, m.ReminderInfo, a.ReminderInfo); Scrivi(riga, m.ResourceId, a.ResourceId);
+            Scrivi(riga, m.RecurrenceInfo, a.RecurrenceInfo); Scrivi(riga, m.ReminderInfo, a.ReminderInfo);
+            Scrivi(riga, m.ResourceId, Appointments.ResourceSharing
+                ? new XElement("ResourceIds", a.ResourceIds.Select(r => new XElement("ResourceId", new XAttribute("Type", r.GetType().FullName), new XAttribute("Value", r)))).ToString(SaveOptions.DisableFormatting)
+                : a.ResourceId);
             foreach (var c in Appointments.CustomFieldMappings)
             {
                 var v = a.CustomFields[c.Name];
@@ -653,13 +664,16 @@ namespace DevExpress.XtraScheduler
 
         private void Ricaricato(object sender, EventArgs e) { Mostra(); }
 
-        private void Mostra()
+        internal void Mostra()
         {
             if (_aggiornamenti > 0 || Storage == null) return;
             var intervallo = ActiveView.GetVisibleIntervals()[0];
             _elenco.BeginUpdate();
             _elenco.Items.Clear();
-            foreach (var a in Storage.Appointments.Items.Where(a => a.Start < intervallo.End && a.End >= intervallo.Start).OrderBy(a => a.Start))
+            // Gli appuntamenti delle risorse nascoste (tolte dall'elenco delle risorse) non si vedono.
+            var nascoste = new HashSet<object>(Storage.Resources.Items.Where(r => !r.Visible).Select(r => (object)r.Id));
+            foreach (var a in Storage.Appointments.Items.Where(a => a.Start < intervallo.End && a.End >= intervallo.Start)
+                         .Where(a => a.ResourceIds.Count == 0 || a.ResourceIds.Any(r => !nascoste.Contains(r))).OrderBy(a => a.Start))
             {
                 var riga = new ListViewItem(new[] { a.Start.ToString("g"), a.End.ToString("g"), a.Subject, a.Location }) { Tag = a };
                 if (a.LabelId >= 0 && a.LabelId < Storage.Appointments.Labels.Count) riga.BackColor = Storage.Appointments.Labels[a.LabelId].Color;
@@ -788,25 +802,49 @@ namespace DevExpress.XtraScheduler.UI
         public AppointmentStatus Status { get { return EditValue as AppointmentStatus; } set { EditValue = value; } }
     }
 
-    /// <summary>Elenco a spunta delle risorse del controllo agenda.</summary>
+    /// <summary>
+    /// Elenco a spunta delle risorse del controllo agenda: segue le risorse dell'archivio; togliere la
+    /// spunta nasconde la risorsa e i suoi appuntamenti.
+    /// </summary>
     public class ResourcesCheckedListBoxControl : CheckedListBoxControl
     {
         private SchedulerControl _schedulerControl;
         public bool CheckOnClick { get; set; } = true;
+
+        public ResourcesCheckedListBoxControl() { Spuntato = i => Applica(false); }
+
         public SchedulerControl SchedulerControl
         {
             get { return _schedulerControl; }
             set
             {
+                if (_schedulerControl?.Storage != null) _schedulerControl.Storage.Ricaricato -= Riempi;
                 _schedulerControl = value;
-                Items.BeginUpdate();
-                Items.Clear();
-                if (value?.Storage != null) foreach (var r in value.Storage.Resources.Items) Items.Add(new CheckedListBoxItem(new ResourceCheckedListBoxItem(r), r.Caption) { CheckState = CheckState.Checked });
-                Items.EndUpdate();
+                if (value?.Storage != null) value.Storage.Ricaricato += Riempi;
+                Riempi(null, null);
             }
         }
+
+        private void Riempi(object sender, EventArgs e)
+        {
+            Items.BeginUpdate();
+            Items.Clear();
+            if (_schedulerControl?.Storage != null)
+                foreach (var r in _schedulerControl.Storage.Resources.Items)
+                    Items.Add(new CheckedListBoxItem(new ResourceCheckedListBoxItem(r), r.Caption) { CheckState = r.Visible ? CheckState.Checked : CheckState.Unchecked });
+            Items.EndUpdate();
+        }
+
+        /// <summary>Le spunte date alle voci diventano la visibilità delle risorse.</summary>
+        private void Applica(bool ridisegna)
+        {
+            foreach (var i in Items) ((ResourceCheckedListBoxItem)i.Value).Resource.Visible = i.CheckState == CheckState.Checked;
+            if (ridisegna) Items.Changed?.Invoke();
+            _schedulerControl?.Mostra();
+        }
+
         public void BeginUpdate() { }
-        public void EndUpdate() { }
+        public void EndUpdate() { Applica(true); }
     }
 
     /// <summary>Elemento dell'elenco delle risorse: la risorsa mostrata.</summary>
@@ -843,8 +881,10 @@ namespace DevExpress.XtraScheduler.UI
         public event InvalidValueExceptionEventHandler InvalidValue;
     }
 
-    public class WeekDaysCheckEdit : System.Windows.Forms.Control
+    public class WeekDaysCheckEdit : System.Windows.Forms.Control, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public event EventHandler WeekDaysChanged;
         private WeekDays _weekDays;
