@@ -27,14 +27,16 @@ CREATE TABLE [Appuntamento] (
     [InfoPromemoria] nvarchar(max) NULL,
     [Privato] bit NOT NULL DEFAULT 0,
     [IDUtente] int NOT NULL,
-    [IDAzienda] int NULL
+    [IDAzienda] int NULL,
+    [OptimisticLockField] int NULL
 )
 GO
 CREATE TABLE [AppuntamentoEtichetta] (
     [IDAppuntamentoEtichetta] int NOT NULL PRIMARY KEY,
     [AppuntamentoEtichetta] nvarchar(50) NULL,
     [Sistema] bit NOT NULL DEFAULT 0,
-    [Colore] int NOT NULL DEFAULT 0
+    [Colore] int NOT NULL DEFAULT 0,
+    [OptimisticLockField] int NULL
 )
 GO
 CREATE TABLE [OggettoSorgentePerAppuntamento] (
@@ -44,7 +46,8 @@ CREATE TABLE [OggettoSorgentePerAppuntamento] (
     [DataScadenza] datetime NULL,
     [IDAppuntamentoEtichetta] int NOT NULL,
     [IDAzienda] int NOT NULL,
-    [IDUtente] int NOT NULL
+    [IDUtente] int NOT NULL,
+    [OptimisticLockField] int NULL
 )
 GO
 CREATE TABLE [RepOggettiPerAppuntamento] (

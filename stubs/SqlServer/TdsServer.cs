@@ -460,7 +460,9 @@ sealed class Session : IDisposable
             MySqlDbType.UInt32 or MySqlDbType.Int64 or MySqlDbType.UInt64 or MySqlDbType.Bit => new(name, Tds.IntN, 8),
             MySqlDbType.Decimal or MySqlDbType.NewDecimal => c.NumericPrecision == 19 && c.NumericScale == 4
                 ? new(name, Tds.MoneyN, 8)
-                : new(name, Tds.DecimalN, 17, (byte)Math.Clamp(c.NumericPrecision ?? 38, 1, 38), (byte)Math.Min(c.NumericScale ?? 0, Math.Min(c.NumericPrecision ?? 38, 38))),
+                : c.NumericPrecision > 38 // come SQL Server: oltre la precisione 38 (un prodotto di decimali) la scala cala dell'eccesso, non sotto 6
+                    ? new(name, Tds.DecimalN, 17, 38, (byte)Math.Max(Math.Min(c.NumericScale ?? 0, 6), (c.NumericScale ?? 0) - (c.NumericPrecision.Value - 38)))
+                    : new(name, Tds.DecimalN, 17, (byte)Math.Clamp(c.NumericPrecision ?? 38, 1, 38), (byte)Math.Min(c.NumericScale ?? 0, Math.Min(c.NumericPrecision ?? 38, 38))),
             MySqlDbType.Float => new(name, Tds.FltN, 4),
             MySqlDbType.Double => new(name, Tds.FltN, 8),
             MySqlDbType.DateTime or MySqlDbType.Timestamp => c.NumericScale >= 6 ? new(name, Tds.DateTime2N, 0, 0, 7) : new(name, Tds.DateTimeN, 8),

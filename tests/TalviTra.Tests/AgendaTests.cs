@@ -14,8 +14,13 @@ using static TalviTra.Tests.Ambiente;
 namespace TalviTra.Tests
 {
     /// <summary>L'agenda della finestra principale, con gli appuntamenti di tt27 e di tt27b e le etichette di sistema.</summary>
-    public class AgendaTests : IClassFixture<Ambiente>
+    public class AgendaTests : IClassFixture<Ambiente>, IDisposable
     {
+        static readonly string[] Pulizia = { "DELETE FROM Appuntamento WHERE IDAzienda = @I OR IDUtente IN (@I, @L)", "DELETE FROM OggettoSorgentePerAppuntamento WHERE IDAzienda = @I",
+            "DELETE FROM RepOggettiPerAppuntamento WHERE IDAzienda = @I", "DELETE FROM AppuntamentoEtichetta", "DELETE FROM Funzione WHERE IDFunzione = 88", "DELETE FROM TipoOggetto WHERE IDTipoOggetto = 131", "DELETE FROM Gruppo WHERE IDGruppo = @I",
+            "DELETE FROM DettaglioScadenza WHERE IDDettaglioScadenza = @I", "DELETE FROM TestataScadenza WHERE IDTestataScadenza = @I",
+            "DELETE FROM Sezionale WHERE IDSezionale = @I", "DELETE FROM Pagamento WHERE IDPagamento = @I" };
+
         static readonly Guid Mio = new Guid("27000000-0000-0000-0000-000000000001"), Pubblico = new Guid("27000000-0000-0000-0000-000000000002"),
             AltruiPrivato = new Guid("27000000-0000-0000-0000-000000000003");
         static readonly DateTime Oggi = DateTime.Today;
@@ -23,8 +28,7 @@ namespace TalviTra.Tests
         public AgendaTests()
         {
             Nuovo();
-            Sql("DELETE FROM Appuntamento WHERE IDAzienda = @I OR IDUtente IN (@I, @L)", "DELETE FROM OggettoSorgentePerAppuntamento WHERE IDAzienda = @I",
-                "DELETE FROM RepOggettiPerAppuntamento WHERE IDAzienda = @I", "DELETE FROM AppuntamentoEtichetta");
+            Sql(Pulizia);
             string[] etichette = { "Nessuna", "Scadenze clienti", "Scadenze fornitori", "Ordini in evasione", "Ordini in consegna", "Offerte in scadenza",
                 "Preventivi in scadenza", "Schede intervento in scadenza", "Schede intervento da rinnovare", "Scadenze clienti insolute", "Scadenze fornitori insolute", "Picking list" };
             for (int i = 0; i < etichette.Length; i++)
@@ -33,6 +37,15 @@ namespace TalviTra.Tests
             Appuntamento(Mio, "Riunione di reparto", Id, true);
             Appuntamento(Pubblico, "Visita cliente Bergamo", Lecco, false);
             Appuntamento(AltruiPrivato, "Dentista", Lecco, true);
+        }
+
+        // La sezione di registro in cui il menu passa alla funzione l'oggetto da aprire.
+        const string Cliente = @"Software\VB and VBA Program Settings\DMT Professional v3.9\DMT Professional v3.9VENDITE27";
+
+        public void Dispose()
+        {
+            Sql(Pulizia);
+            Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(Cliente, false);
         }
 
         static void Appuntamento(Guid id, string oggetto, int utente, bool privato) =>
@@ -85,6 +98,91 @@ namespace TalviTra.Tests
                 Assert.True(Campo<DevExpress.XtraGrid.GridControl>(agenda, "gridControl").Visible);
                 Assert.EndsWith("Agenda - Elenco", Campo<Control>(form, "labelControlDescription").Text);
             });
+        }
+
+        /// <summary>Compila la maschera dell'appuntamento (oggetto, etichetta, privato) e salva.</summary>
+        static Action<Form> Compila(string oggetto, int etichetta, bool privato) => f =>
+        {
+            Campo<Control>(f, "textEditSubject").Text = oggetto;
+            var etichette = Campo<AppointmentLabelEdit>(f, "appointmentLabelEdit");
+            etichette.Label = etichette.Storage.Appointments.Labels[etichetta];
+            Campo<DevExpress.XtraBars.BarCheckItem>(f, "barCheckPrivate").Checked = privato;
+            Campo<DevExpress.XtraBars.BarButtonItem>(f, "barButtonSaveAndClose").PerformClick();
+        };
+
+        static object Db(string campo, Guid id) => TestDatabase.Execute("SELECT " + campo + " FROM Appuntamento WHERE IDAppuntamento = @id", "@id", id);
+
+        [Fact]
+        public void Modifica_EInserimento_ScrittiNelDatabase()
+        {
+            Guid nuovo = Guid.Empty;
+            SulThreadUI(() =>
+            {
+                var agenda = Agenda(out MainForm form);
+                var riunione = agenda.SchedulerControl.Storage.Appointments.Items.Single(a => a.Subject == "Riunione di reparto");
+                Rispondi(DialogResult.OK, Compila("Riunione di reparto spostata", 3, true));
+                agenda.EditAppointment(riunione);
+
+                // Il doppio clic su una riga vuota dell'agenda apre la maschera di un nuovo appuntamento.
+                Rispondi(DialogResult.OK, Compila("Telefonare al commercialista", 5, false));
+                Campo<ListView>(agenda.SchedulerControl, "_elenco").SelectedItems.Clear();
+                Chiama(Campo<ListView>(agenda.SchedulerControl, "_elenco"), "OnDoubleClick", EventArgs.Empty);
+                nuovo = ((SchedulerDataSet.AppuntamentoRow)((System.Data.DataRowView)agenda.SchedulerControl.Storage.Appointments.Items.Single(a => a.Subject == "Telefonare al commercialista").GetRow(null)).Row).IDAppuntamento;
+            });
+
+            Assert.Equal("Riunione di reparto spostata", Db("Oggetto", Mio));
+            Assert.Equal(3, Db("Etichetta", Mio));
+            Assert.Equal(Id, Db("IDUtente", nuovo));
+            Assert.Equal(false, Db("Privato", nuovo));
+            Assert.Equal(DBNull.Value, Db("IDAzienda", nuovo));
+            Assert.Equal(5, Db("Etichetta", nuovo));
+            Assert.Equal("<ResourceIds><ResourceId Type=\"System.Int32\" Value=\"2701\" /></ResourceIds>", Db("Risorse", nuovo));
+        }
+
+        [Fact]
+        public void AppuntamentiAutomatici_DalleScadenze_SolaLetturaEApreLaFunzioneCollegata()
+        {
+            // Una rata di un cliente in scadenza oggi, nella vista degli oggetti per appuntamento; la funzione 88 (incassi e pagamenti).
+            Sql("INSERT INTO Pagamento (IDPagamento, Pagamento) VALUES (@I, 'Rimessa diretta')",
+                "INSERT INTO Sezionale (IDSezionale, Sezionale, DataUltimaVariazione, FatturaElettronica, IDFiliale, IDUtenteUltimaVariazione, VirtualDelete) VALUES (@I, 'Vendite', GETDATE(), 0, @I, 1, 0)",
+                "INSERT INTO TestataScadenza (IDTestataScadenza, IDAzienda, IDFiliale, IDSezionale, IDAnagrafica_CF, IDTipoAnagrafica_CF, IDPagamento, ScadenzaAttivaPassiva, DataDocumento, NumeroDocumento) VALUES (@I, @I, @I, @I, @I, 2, @I, 0, GETDATE(), '27/A')",
+                "INSERT INTO DettaglioScadenza (IDDettaglioScadenza, IDTestataScadenza, DataScadenza, ImportoScadenza) VALUES (@I, @I, GETDATE(), 1250)",
+                "INSERT INTO RepOggettiPerAppuntamento (ID, IDAppuntamentoEtichetta, IDAzienda, IDUtente, DataScadenza) VALUES (@I, 2, @I, -1, " + "CAST(GETDATE() AS date))",
+                "INSERT INTO Funzione (IDFunzione, IDTipoOggetto, Funzione, DataUltimaVariazione, IDUtenteUltimaVariazione, VirtualDelete) VALUES (88, @T, 'Incassi e pagamenti', GETDATE(), 1, 0)",
+                "INSERT INTO TipoOggetto (IDTipoOggetto, AbilitaMenuPopup, Entita, IDGestore, Oggetto, PersonalizzazioneInput, PersonalizzazioneOutput, PersonalizzazioneRegistroIva) VALUES (131, 0, 'Scadenza', @T, 'Scadenze', 0, 0, 0)",
+                "INSERT INTO Gruppo (IDGruppo, Gruppo) VALUES (@I, 'Amministrazione')",
+                "INSERT INTO AbilitaPerTipoOggettoPerGruppo (IDGruppo, IDFiliale, IDAzione, IDTipoOggetto) VALUES (@I, @I, 1, 131)");
+            List<string> messaggi = null;
+            int righe = 0;
+            SulThreadUI(() =>
+            {
+                var agenda = Agenda(out MainForm form);
+                var automatico = agenda.SchedulerControl.Storage.Appointments.Items.Single(a => a.Subject.StartsWith("Scadenze clienti del "));
+                Assert.Equal("Scadenze clienti del " + Oggi.ToShortDateString() + " generate automaticamente dal programma.", automatico.Subject);
+                Assert.Equal(-1, automatico.CustomFields["Owner"]);
+
+                // Non si modifica né si cancella: appartiene all'utente automatico.
+                messaggi = Rispondi(DialogResult.OK);
+                agenda.SchedulerControl.Storage.Appointments.Remove(automatico);
+                Assert.Contains(automatico, agenda.SchedulerControl.Storage.Appointments.Items);
+
+                // Si apre nella maschera degli appuntamenti automatici, con la rata; "Apri elemento" avvia la funzione 88 sulla scadenza.
+                Rispondi(DialogResult.OK, f =>
+                {
+                    righe = ((System.Data.DataTable)Campo<DevExpress.XtraGrid.GridControl>(f, "gridControlScadenzaCliente").DataSource).Rows.Count;
+                    Campo<DevExpress.XtraBars.BarButtonItem>(f, "barButtonItemApriElemento").PerformClick();
+                    f.Close();
+                });
+                agenda.EditAppointment(automatico);
+            });
+
+            Assert.Equal("L'appuntamento non può essere modificato.", Assert.Single(messaggi));
+            Assert.Equal(1, righe);
+            var avvio = Avvio("VENDITE27");
+            Assert.Contains("\tIDFunction=88", avvio);
+            using (var chiave = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(Cliente))
+                Assert.Equal(new object[] { "2701", "2" }, new[] { chiave.GetValue("IDField"), chiave.GetValue("Modality") });
+            Assert.Equal(1, Convert.ToInt32(TestDatabase.Execute("SELECT COUNT(*) FROM Appuntamento WHERE IDUtente = -1 AND IDAzienda = @I", "@I", Id)));
         }
     }
 }
