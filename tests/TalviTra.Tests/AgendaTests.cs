@@ -184,5 +184,64 @@ namespace TalviTra.Tests
                 Assert.Equal(new object[] { "2701", "2" }, new[] { chiave.GetValue("IDField"), chiave.GetValue("Modality") });
             Assert.Equal(1, Convert.ToInt32(TestDatabase.Execute("SELECT COUNT(*) FROM Appuntamento WHERE IDUtente = -1 AND IDAzienda = @I", "@I", Id)));
         }
+
+        [Fact]
+        public void Filtro_PrivatiOPubblici_RicaricaSubito()
+        {
+            SulThreadUI(() =>
+            {
+                var agenda = Agenda(out MainForm form);
+                var filtro = Campo<DevExpress.XtraEditors.RadioGroup>(agenda, "radioGroupFilter");
+                filtro.SelectedIndex = 0;
+                Assert.Equal(new[] { "Riunione di reparto" }, Oggetti(agenda));
+                filtro.SelectedIndex = 1;
+                Assert.Equal(new[] { "Visita cliente Bergamo" }, Oggetti(agenda));
+            });
+        }
+
+        [Fact]
+        public void Ricarica_NuoviAppuntamentiEAutomaticiDalLavoroInBackground()
+        {
+            SulThreadUI(() =>
+            {
+                var agenda = Agenda(out MainForm form);
+                Appuntamento(new Guid("27000000-0000-0000-0000-000000000004"), "Fiera di Rimini", Lecco, false);
+                Sql("INSERT INTO RepOggettiPerAppuntamento (ID, IDAppuntamentoEtichetta, IDAzienda, IDUtente, DataScadenza) VALUES (@I, 6, @I, -1, CAST(GETDATE() AS date))");
+                Campo<DevExpress.XtraEditors.SimpleButton>(agenda, "simpleButtonReload").PerformClick();
+                Assert.Equal(new[] { "Fiera di Rimini", "Offerte in scadenza del " + Oggi.ToShortDateString() + " generate automaticamente dal programma.", "Riunione di reparto", "Visita cliente Bergamo" }, Oggetti(agenda));
+            });
+        }
+
+        [Fact]
+        public void OpzioniDiStampa_SalvateERilette()
+        {
+            string file = System.IO.Path.Combine(Cartella, "stampa-agenda.xml");
+            System.IO.File.Delete(file);
+            SulThreadUI(() =>
+            {
+                var agenda = Agenda(out MainForm form);
+                var stile = agenda.SchedulerControl.ActivePrintStyle;
+                var menu = (DevExpress.Utils.Menu.DXPopupMenu)Campo<DevExpress.XtraEditors.DropDownButton>(agenda, "dropDownButtonPrint").DropDownControl;
+                Action<string> voce = testo => menu.Items.Cast<DevExpress.Utils.Menu.DXMenuItem>().Single(i => i.Caption == testo).GenerateClickEvent();
+                stile.AppointmentFont = new System.Drawing.Font(stile.AppointmentFont.FontFamily, 11);
+                Rispondi(DialogResult.OK, NomeFile(file));
+                voce("Salva configurazione...");
+                stile.AppointmentFont = new System.Drawing.Font(stile.AppointmentFont.FontFamily, 7);
+                Rispondi(DialogResult.OK, NomeFile(file));
+                voce("Apri configurazione...");
+                Assert.Equal(11, stile.AppointmentFont.Size);
+                Assert.Equal(10, stile.HeadingsFont.Size);
+            });
+            Assert.True(System.IO.File.Exists(file));
+        }
+
+        /// <summary>Scrive il nome del file nella finestra di scelta del file e la conferma.</summary>
+        static Action<Form> NomeFile(string file) => f =>
+        {
+            Tutti(f).OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("*")).Text = file;
+            Tutti(f).OfType<Button>().Single(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+        };
+
+        static IEnumerable<Control> Tutti(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Tutti(x)));
     }
 }

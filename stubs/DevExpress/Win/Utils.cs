@@ -184,6 +184,9 @@ namespace DevExpress.Utils.Menu
         public event EventHandler Click;
 
         internal void OnClick() { Click?.Invoke(this, EventArgs.Empty); }
+
+        /// <summary>Lancia Click come la scelta della voce.</summary>
+        public void GenerateClickEvent() { OnClick(); }
     }
 
     public class DXMenuItemCollection : Collection<DXMenuItem> { }
