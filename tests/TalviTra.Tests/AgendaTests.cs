@@ -243,5 +243,35 @@ namespace TalviTra.Tests
         };
 
         static IEnumerable<Control> Tutti(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Tutti(x)));
+
+        [Fact]
+        public void Ricorrenza_OgniGiornoTreVolte_SerieSalvataERicorrenzeMostrate()
+        {
+            Guid serie = Guid.Empty;
+            SulThreadUI(() =>
+            {
+                var agenda = Agenda(out MainForm form);
+                Rispondi(DialogResult.OK, f =>
+                {
+                    if (f is AppointmentRecurrenceForm)
+                    {
+                        Campo<NumericUpDown>(f, "spinVolte").Value = 3;
+                        ((Button)f.AcceptButton).PerformClick();
+                    }
+                    else
+                    {
+                        Campo<DevExpress.XtraBars.BarCheckItem>(f, "barCheckRecurrence").PerformClick();
+                        f.BeginInvoke(Compila("Giro visite clienti", 0, true), f);
+                    }
+                });
+                Chiama(Campo<ListView>(agenda.SchedulerControl, "_elenco"), "OnDoubleClick", EventArgs.Empty);
+                agenda.ChangeView(SchedulerViewType.Timeline);
+                Assert.Equal(3, Mostrati(agenda).Count(o => o == "Giro visite clienti"));
+                serie = ((SchedulerDataSet.AppuntamentoRow)((System.Data.DataRowView)agenda.SchedulerControl.Storage.Appointments.Items.Single(a => a.Subject == "Giro visite clienti").GetRow(null)).Row).IDAppuntamento;
+            });
+
+            Assert.Equal((int)AppointmentType.Pattern, Db("Tipo", serie));
+            Assert.Contains("OccurrenceCount=\"3\"", (string)Db("InfoRicorrenza", serie));
+        }
     }
 }

@@ -4,7 +4,10 @@
 // eventi di inserimento, modifica e cancellazione (annullabili prima, informativi dopo).
 // SchedulerControl elenca gli appuntamenti dell'intervallo della vista attiva (giorno, settimana,
 // settimana lavorativa, mese, sequenza temporale); il doppio clic su un appuntamento o su una riga
-// vuota apre la maschera di modifica (EditAppointmentFormShowing). Stampa e promemoria non ci sono.
+// vuota apre la maschera di modifica (EditAppointmentFormShowing). Una serie ricorrente (giornaliera,
+// settimanale o mensile, n volte) mostra le sue ricorrenze; con ResourceSharing le risorse di un
+// appuntamento stanno nel campo come XML; l'elenco delle risorse a spunta nasconde quelle tolte.
+// Promemoria e anteprima dell'agenda disegnata non ci sono.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -111,6 +114,24 @@ namespace DevExpress.XtraScheduler
         public TimeSpan ReminderTimeBeforeStart { get; set; } = TimeSpan.FromMinutes(15);
         public CustomFieldCollection CustomFields => _customFields;
         public bool IsRecurring => Type != AppointmentType.Normal;
+
+        /// <summary>
+        /// Gli intervalli in cui l'appuntamento cade dentro quello dato: il suo, o per una serie
+        /// (Type Pattern) le ricorrenze descritte da RecurrenceInfo, XML del tipo
+        /// &lt;RecurrenceInfo Type="Daily|Weekly|Monthly" Periodicity="1" OccurrenceCount="3" /&gt;.
+        /// </summary>
+        internal IEnumerable<TimeInterval> Occorrenze(TimeInterval intervallo)
+        {
+            var ricorrenza = Type == AppointmentType.Pattern && !string.IsNullOrEmpty(RecurrenceInfo) ? XElement.Parse(RecurrenceInfo) : null;
+            int volte = ricorrenza == null ? 1 : (int)ricorrenza.Attribute("OccurrenceCount");
+            int ogni = ricorrenza == null ? 1 : (int)ricorrenza.Attribute("Periodicity");
+            for (int i = 0; i < volte; i++)
+            {
+                string tipo = (string)ricorrenza?.Attribute("Type");
+                var inizio = tipo == "Monthly" ? Start.AddMonths(i * ogni) : Start.AddDays(i * ogni * (tipo == "Weekly" ? 7 : 1));
+                if (inizio < intervallo.End && inizio + Duration >= intervallo.Start) yield return new TimeInterval(inizio, Duration);
+            }
+        }
 
         /// <summary>La riga della sorgente da cui viene l'appuntamento.</summary>
         public object GetRow(SchedulerStorage storage) => Row;
@@ -600,7 +621,7 @@ namespace DevExpress.XtraScheduler
         public WorkDaysCollection WorkDays { get; } = new WorkDaysCollection();
         public SchedulerPrintStyle ActivePrintStyle { get; } = new SchedulerPrintStyle();
         public SchedulerPrintStyleCollection PrintStyles { get; } = new SchedulerPrintStyleCollection();
-        public bool SupportsRecurrence => false;
+        public bool SupportsRecurrence => !string.IsNullOrEmpty(Storage?.Appointments.Mappings.RecurrenceInfo);
         public AppointmentCollection SelectedAppointments => new AppointmentCollection { };
 
         public SchedulerViewType ActiveViewType
@@ -672,10 +693,11 @@ namespace DevExpress.XtraScheduler
             _elenco.Items.Clear();
             // Gli appuntamenti delle risorse nascoste (tolte dall'elenco delle risorse) non si vedono.
             var nascoste = new HashSet<object>(Storage.Resources.Items.Where(r => !r.Visible).Select(r => (object)r.Id));
-            foreach (var a in Storage.Appointments.Items.Where(a => a.Start < intervallo.End && a.End >= intervallo.Start)
-                         .Where(a => a.ResourceIds.Count == 0 || a.ResourceIds.Any(r => !nascoste.Contains(r))).OrderBy(a => a.Start))
+            foreach (var o in Storage.Appointments.Items.Where(a => a.ResourceIds.Count == 0 || a.ResourceIds.Any(r => !nascoste.Contains(r)))
+                         .SelectMany(a => a.Occorrenze(intervallo).Select(i => new { a, i })).OrderBy(o => o.i.Start))
             {
-                var riga = new ListViewItem(new[] { a.Start.ToString("g"), a.End.ToString("g"), a.Subject, a.Location }) { Tag = a };
+                var a = o.a;
+                var riga = new ListViewItem(new[] { o.i.Start.ToString("g"), o.i.End.ToString("g"), a.Subject, a.Location }) { Tag = a };
                 if (a.LabelId >= 0 && a.LabelId < Storage.Appointments.Labels.Count) riga.BackColor = Storage.Appointments.Labels[a.LabelId].Color;
                 _elenco.Items.Add(riga);
             }
@@ -701,7 +723,7 @@ namespace DevExpress.XtraScheduler.UI
 
         public Appointment SourceAppointment { get; private set; }
         public Appointment EditedAppointmentCopy { get; private set; }
-        public Appointment EditedPattern => null;
+        public Appointment EditedPattern => EditedAppointmentCopy.Type == AppointmentType.Pattern ? EditedAppointmentCopy : null;
         public bool IsNewAppointment { get; private set; }
         public bool ShouldShowRecurrenceButton => _control.SupportsRecurrence;
 
@@ -730,7 +752,7 @@ namespace DevExpress.XtraScheduler.UI
             var a = SourceAppointment; var c = EditedAppointmentCopy;
             return a.Subject != c.Subject || a.Location != c.Location || a.Description != c.Description || a.Start != c.Start || a.End != c.End
                 || a.AllDay != c.AllDay || a.LabelId != c.LabelId || a.StatusId != c.StatusId || a.HasReminder != c.HasReminder
-                || !a.ResourceIds.SequenceEqual(c.ResourceIds) || IsNewAppointment;
+                || !a.ResourceIds.SequenceEqual(c.ResourceIds) || a.RecurrenceInfo != c.RecurrenceInfo || IsNewAppointment;
         }
 
         protected virtual void ApplyCustomFieldsValues() { }
@@ -760,20 +782,43 @@ namespace DevExpress.XtraScheduler.UI
         public void DeleteAppointment() { if (!IsNewAppointment) _control.Storage.Cancella(SourceAppointment); }
 
         public Appointment PrepareToRecurrenceEdit() => EditedAppointmentCopy.Copy();
-        public void ApplyRecurrence(Appointment pattern) { EditedAppointmentCopy.RecurrenceInfo = pattern.RecurrenceInfo; }
+        public void ApplyRecurrence(Appointment pattern) { EditedAppointmentCopy.RecurrenceInfo = pattern.RecurrenceInfo; EditedAppointmentCopy.Type = pattern.Type; }
         public void RemoveRecurrence() { EditedAppointmentCopy.RecurrenceInfo = null; EditedAppointmentCopy.Type = AppointmentType.Normal; }
     }
 
-    /// <summary>Ricorrenza di un appuntamento: qui solo la conferma (la ricorrenza non è gestita).</summary>
+    /// <summary>
+    /// Ricorrenza di un appuntamento: giornaliera, settimanale o mensile, ogni quanti periodi e
+    /// quante volte. OK la scrive nella serie (pattern), Rimuovi dà Abort.
+    /// </summary>
     public class AppointmentRecurrenceForm : XtraForm
     {
+        private readonly ComboBox comboTipo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Location = new Point(12, 12), Width = 120 };
+        private readonly NumericUpDown spinOgni = new NumericUpDown { Minimum = 1, Maximum = 99, Location = new Point(190, 12), Width = 50 };
+        private readonly NumericUpDown spinVolte = new NumericUpDown { Minimum = 1, Maximum = 999, Value = 10, Location = new Point(190, 42), Width = 50 };
+
         public AppointmentRecurrenceForm(Appointment pattern, DayOfWeek firstDayOfWeek, AppointmentFormController controller)
         {
             Text = "Ricorrenza";
-            Size = new Size(320, 120);
-            var ok = new SimpleButton { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(140, 50) };
-            var annulla = new SimpleButton { Text = "Annulla", DialogResult = DialogResult.Cancel, Location = new Point(220, 50) };
-            Controls.AddRange(new System.Windows.Forms.Control[] { new LabelControl { Text = "Ricorrenza non disponibile.", Location = new Point(12, 15) }, ok, annulla });
+            Size = new Size(360, 150);
+            comboTipo.Items.AddRange(new object[] { "Giornaliera", "Settimanale", "Mensile" });
+            var tipi = new[] { "Daily", "Weekly", "Monthly" };
+            var attuale = pattern.Type == AppointmentType.Pattern && !string.IsNullOrEmpty(pattern.RecurrenceInfo) ? XElement.Parse(pattern.RecurrenceInfo) : null;
+            comboTipo.SelectedIndex = Math.Max(0, Array.IndexOf(tipi, (string)attuale?.Attribute("Type")));
+            if (attuale != null) { spinOgni.Value = (int)attuale.Attribute("Periodicity"); spinVolte.Value = (int)attuale.Attribute("OccurrenceCount"); }
+            var ok = new SimpleButton { Text = "OK", Location = new Point(100, 80) };
+            var annulla = new SimpleButton { Text = "Annulla", DialogResult = DialogResult.Cancel, Location = new Point(180, 80) };
+            var rimuovi = new SimpleButton { Text = "Rimuovi", DialogResult = DialogResult.Abort, Location = new Point(260, 80), Enabled = attuale != null };
+            ok.Click += (s, e) =>
+            {
+                pattern.Type = AppointmentType.Pattern;
+                pattern.RecurrenceInfo = new XElement("RecurrenceInfo", new XAttribute("Type", tipi[comboTipo.SelectedIndex]),
+                    new XAttribute("Periodicity", (int)spinOgni.Value), new XAttribute("OccurrenceCount", (int)spinVolte.Value)).ToString();
+                DialogResult = DialogResult.OK;
+            };
+            Controls.AddRange(new System.Windows.Forms.Control[] { comboTipo, new LabelControl { Text = "ogni", Location = new Point(150, 15) }, spinOgni,
+                new LabelControl { Text = "volte", Location = new Point(150, 45) }, spinVolte, ok, annulla, rimuovi });
+            AcceptButton = ok;
+            CancelButton = annulla;
         }
     }
 
