@@ -12,6 +12,9 @@ using Lorbemex.UI.Kickstart;
 using Microsoft.Win32;
 using Spring.Context.Support;
 
+// Le classi di prova condividono registro, righe di prova, cartella e thread dell'interfaccia: una alla volta.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace TalviTra.Tests
 {
     /// <summary>

@@ -335,16 +335,25 @@ namespace DevExpress.XtraLayout
             interno = new Rectangle(interno.X + p.Left, interno.Y + p.Top, Math.Max(0, interno.Width - p.Left - p.Right), Math.Max(0, interno.Height - p.Top - p.Bottom));
             var elementi = gruppo.Items.Where(i => i.Visible).ToList();
             if (elementi.Count == 0) { NascondiTutti(gruppo); return; }
+            // Le fasce orizzontali lasciate vuote dagli elementi nascosti si chiudono: chi sta sotto sale.
+            var fasce = elementi.Select(i => new { Da = i.Location.Y, A = i.Location.Y + i.Size.Height }).OrderBy(f => f.Da).ToList();
+            Func<int, int> sali = y =>
+            {
+                int vuoto = 0, fine = 0;
+                foreach (var f in fasce.TakeWhile(f => f.Da < y)) { if (f.Da > fine) vuoto += f.Da - fine; fine = Math.Max(fine, f.A); }
+                return y - vuoto - Math.Max(0, y - fine);
+            };
             var larghezza = Math.Max(1, elementi.Max(i => i.Location.X + i.Size.Width));
-            var altezza = Math.Max(1, elementi.Max(i => i.Location.Y + i.Size.Height));
+            var altezza = Math.Max(1, elementi.Max(i => sali(i.Location.Y) + i.Size.Height));
             var scala = (double)interno.Width / larghezza;
             var extra = interno.Height - altezza;
             foreach (var e in elementi)
             {
                 var x = interno.X + (int)Math.Round(e.Location.X * scala);
                 var destra = interno.X + (int)Math.Round((e.Location.X + e.Size.Width) * scala);
-                var h = e.Location.Y + e.Size.Height >= altezza ? Math.Max(0, e.Size.Height + extra) : e.Size.Height;
-                Disponi(e, gruppo, new Rectangle(x, interno.Y + e.Location.Y, destra - x, h), visibili);
+                var y = sali(e.Location.Y);
+                var h = y + e.Size.Height >= altezza ? Math.Max(0, e.Size.Height + extra) : e.Size.Height;
+                Disponi(e, gruppo, new Rectangle(x, interno.Y + y, destra - x, h), visibili);
             }
         }
 

@@ -1,5 +1,6 @@
 // Altre parti del layout di DevExpress.XtraLayout: i gruppi come base comune, lo spostamento e il
 // ripristino di un elemento accanto a un altro, la ricerca per nome fra tutti gli elementi.
+using System;
 using System.Drawing;
 using System.Linq;
 using DevExpress.XtraLayout.Utils;
@@ -78,9 +79,11 @@ namespace DevExpress.XtraLayout
     {
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
 
+        /// <summary>Aggiunge un elemento largo quanto il gruppo, sotto gli altri.</summary>
         public LayoutControlItem AddItem()
         {
-            var item = new LayoutControlItem();
+            var item = new LayoutControlItem { Size = new Size(Math.Max(100, Items.Select(i => i.Location.X + i.Size.Width).DefaultIfEmpty(0).Max()), 30),
+                Location = new Point(0, Items.Select(i => i.Location.Y + i.Size.Height).DefaultIfEmpty(0).Max()) };
             Items.Add(item);
             return item;
         }
