@@ -529,7 +529,8 @@ CREATE TABLE [Utente] (
     [AccountBloccato] bit NOT NULL DEFAULT 0,
     [AccountObbligoCambioPassword] bit NOT NULL DEFAULT 0,
     [TeamSystemID] varchar(255) NULL,
-    [TeamSystemPassword] varchar(255) NULL
+    [TeamSystemPassword] varchar(255) NULL,
+    [IDAnagraficaAgente] int NULL
 )
 GO
 CREATE TABLE [ValoriOggettoPerTipo0004] (

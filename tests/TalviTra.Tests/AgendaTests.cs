@@ -17,7 +17,7 @@ namespace TalviTra.Tests
     public class AgendaTests : IClassFixture<Ambiente>, IDisposable
     {
         static readonly string[] Pulizia = { "DELETE FROM Appuntamento WHERE IDAzienda = @I OR IDUtente IN (@I, @L)", "DELETE FROM OggettoSorgentePerAppuntamento WHERE IDAzienda = @I",
-            "DELETE FROM RepOggettiPerAppuntamento WHERE IDAzienda = @I", "DELETE FROM AppuntamentoEtichetta", "DELETE FROM Funzione WHERE IDFunzione = 88", "DELETE FROM TipoOggetto WHERE IDTipoOggetto = 131", "DELETE FROM Gruppo WHERE IDGruppo = @I",
+            "DELETE FROM RepOggettiPerAppuntamento WHERE IDAzienda = @I", "DELETE FROM RepOggettiPerAppuntamentoDaEliminare WHERE IDAzienda = @I", "DELETE FROM AppuntamentoEtichetta", "DELETE FROM Funzione WHERE IDFunzione = 88", "DELETE FROM TipoOggetto WHERE IDTipoOggetto = 131", "DELETE FROM Gruppo WHERE IDGruppo = @I",
             "DELETE FROM DettaglioScadenza WHERE IDDettaglioScadenza = @I", "DELETE FROM TestataScadenza WHERE IDTestataScadenza = @I",
             "DELETE FROM Sezionale WHERE IDSezionale = @I", "DELETE FROM Pagamento WHERE IDPagamento = @I" };
 
@@ -272,6 +272,24 @@ namespace TalviTra.Tests
 
             Assert.Equal((int)AppointmentType.Pattern, Db("Tipo", serie));
             Assert.Contains("OccurrenceCount=\"3\"", (string)Db("InfoRicorrenza", serie));
+        }
+
+        [Fact]
+        public void AppuntamentiAutomatici_OggettiNonPiuInScadenza_AppuntamentoTolto()
+        {
+            Sql("INSERT INTO RepOggettiPerAppuntamento (ID, IDAppuntamentoEtichetta, IDAzienda, IDUtente, DataScadenza) VALUES (@I, 5, @I, -1, CAST(GETDATE() AS date))");
+            SulThreadUI(() =>
+            {
+                var agenda = Agenda(out MainForm form);
+                Assert.Contains(agenda.SchedulerControl.Storage.Appointments.Items, a => a.Subject.StartsWith("Ordini in consegna del "));
+                // Il documento non è più da consegnare: la vista degli oggetti da eliminare lo elenca.
+                Sql("DELETE FROM RepOggettiPerAppuntamento WHERE IDAzienda = @I",
+                    "INSERT INTO RepOggettiPerAppuntamentoDaEliminare (IDOggettoSorgentePerAppuntamento, IDAppuntamento, IDOggettoSorgente, DataScadenza, IDAppuntamentoEtichetta, IDAzienda) " +
+                    "SELECT IDOggettoSorgentePerAppuntamento, IDAppuntamento, IDOggettoSorgente, DataScadenza, IDAppuntamentoEtichetta, IDAzienda FROM OggettoSorgentePerAppuntamento WHERE IDAzienda = @I");
+                Campo<DevExpress.XtraEditors.SimpleButton>(agenda, "simpleButtonReload").PerformClick();
+                Assert.DoesNotContain(agenda.SchedulerControl.Storage.Appointments.Items, a => a.Subject.StartsWith("Ordini in consegna del "));
+            });
+            Assert.Equal(0, Convert.ToInt32(TestDatabase.Execute("SELECT COUNT(*) FROM OggettoSorgentePerAppuntamento WHERE IDAzienda = @I", "@I", Id)));
         }
     }
 }
