@@ -4,7 +4,10 @@
 // eventi di inserimento, modifica e cancellazione (annullabili prima, informativi dopo).
 // SchedulerControl elenca gli appuntamenti dell'intervallo della vista attiva (giorno, settimana,
 // settimana lavorativa, mese, sequenza temporale); il doppio clic su un appuntamento o su una riga
-// vuota apre la maschera di modifica (EditAppointmentFormShowing). Stampa e promemoria non ci sono.
+// vuota apre la maschera di modifica (EditAppointmentFormShowing). Una serie ricorrente (giornaliera,
+// settimanale o mensile, n volte) mostra le sue ricorrenze; con ResourceSharing le risorse di un
+// appuntamento stanno nel campo come XML; l'elenco delle risorse a spunta nasconde quelle tolte.
+// Promemoria e anteprima dell'agenda disegnata non ci sono.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -111,6 +114,24 @@ namespace DevExpress.XtraScheduler
         public TimeSpan ReminderTimeBeforeStart { get; set; } = TimeSpan.FromMinutes(15);
         public CustomFieldCollection CustomFields => _customFields;
         public bool IsRecurring => Type != AppointmentType.Normal;
+
+        /// <summary>
+        /// Gli intervalli in cui l'appuntamento cade dentro quello dato: il suo, o per una serie
+        /// (Type Pattern) le ricorrenze descritte da RecurrenceInfo, XML del tipo
+        /// &lt;RecurrenceInfo Type="Daily|Weekly|Monthly" Periodicity="1" OccurrenceCount="3" /&gt;.
+        /// </summary>
+        internal IEnumerable<TimeInterval> Occorrenze(TimeInterval intervallo)
+        {
+            var ricorrenza = Type == AppointmentType.Pattern && !string.IsNullOrEmpty(RecurrenceInfo) ? XElement.Parse(RecurrenceInfo) : null;
+            int volte = ricorrenza == null ? 1 : (int)ricorrenza.Attribute("OccurrenceCount");
+            int ogni = ricorrenza == null ? 1 : (int)ricorrenza.Attribute("Periodicity");
+            for (int i = 0; i < volte; i++)
+            {
+                string tipo = (string)ricorrenza?.Attribute("Type");
+                var inizio = tipo == "Monthly" ? Start.AddMonths(i * ogni) : Start.AddDays(i * ogni * (tipo == "Weekly" ? 7 : 1));
+                if (inizio < intervallo.End && inizio + Duration >= intervallo.Start) yield return new TimeInterval(inizio, Duration);
+            }
+        }
 
         /// <summary>La riga della sorgente da cui viene l'appuntamento.</summary>
         public object GetRow(SchedulerStorage storage) => Row;
@@ -241,6 +262,7 @@ namespace DevExpress.XtraScheduler
         public string Caption { get; set; }
         public Color Color { get; set; }
         public Image Image { get; set; }
+        public bool Visible { get; set; } = true;
         public override string ToString() => Caption;
     }
 
@@ -302,6 +324,7 @@ namespace DevExpress.XtraScheduler
             if (righe != null)
                 foreach (var riga in righe.Cast<object>().ToList())
                     Appointments.Items.Add(Leggi(riga));
+            var nascoste = new HashSet<int>(Resources.Items.Where(r => !r.Visible).Select(r => r.Id));
             Resources.Items.Clear();
             var risorse = Resources.DataSource is IListSource rs ? rs.GetList() : Resources.DataSource as IList;
             if (risorse != null)
@@ -313,6 +336,7 @@ namespace DevExpress.XtraScheduler
                         Id = Convert.ToInt32(Valore(riga, Resources.Mappings.Id) ?? 0),
                         Caption = Convert.ToString(Valore(riga, Resources.Mappings.Caption)),
                         Color = colore is int c ? Color.FromArgb(c) : Color.Empty,
+                        Visible = !nascoste.Contains(Convert.ToInt32(Valore(riga, Resources.Mappings.Id) ?? 0)),
                         Image = Valore(riga, Resources.Mappings.Image) is byte[] b && b.Length > 0 ? Image.FromStream(new MemoryStream(b)) : null
                     });
                 }
@@ -349,7 +373,12 @@ namespace DevExpress.XtraScheduler
             a.Type = (AppointmentType)Convert.ToInt32(Valore(riga, m.Type) ?? 0);
             a.RecurrenceInfo = Valore(riga, m.RecurrenceInfo) as string;
             a.ReminderInfo = Valore(riga, m.ReminderInfo) as string;
-            a.ResourceId = Valore(riga, m.ResourceId);
+            var risorsa = Valore(riga, m.ResourceId);
+            if (Appointments.ResourceSharing && risorsa is string xml && xml.StartsWith("<ResourceIds"))
+                // Con le risorse condivise il campo tiene l'elenco in XML: <ResourceIds><ResourceId Type="System.Int32" Value="7" /></ResourceIds>.
+                a.ResourceIds.AddRange(XElement.Parse(xml).Elements("ResourceId").Select(r => Convert.ChangeType((string)r.Attribute("Value"), Type.GetType((string)r.Attribute("Type")))));
+            else
+                a.ResourceId = risorsa;
             foreach (var c in Appointments.CustomFieldMappings) a.CustomFields[c.Name] = Valore(riga, c.Member) ?? DBNull.Value;
             return a;
         }
@@ -360,7 +389,10 @@ namespace DevExpress.XtraScheduler
             Scrivi(riga, m.Start, a.Start); Scrivi(riga, m.End, a.End); Scrivi(riga, m.Subject, a.Subject);
             Scrivi(riga, m.Location, a.Location); Scrivi(riga, m.Description, a.Description); Scrivi(riga, m.AllDay, a.AllDay);
             Scrivi(riga, m.Label, a.LabelId); Scrivi(riga, m.Status, a.StatusId); Scrivi(riga, m.Type, (int)a.Type);
-            Scrivi(riga, m.RecurrenceInfo, a.RecurrenceInfo); Scrivi(riga, m.ReminderInfo, a.ReminderInfo); Scrivi(riga, m.ResourceId, a.ResourceId);
+            Scrivi(riga, m.RecurrenceInfo, a.RecurrenceInfo); Scrivi(riga, m.ReminderInfo, a.ReminderInfo);
+            Scrivi(riga, m.ResourceId, Appointments.ResourceSharing
+                ? new XElement("ResourceIds", a.ResourceIds.Select(r => new XElement("ResourceId", new XAttribute("Type", r.GetType().FullName), new XAttribute("Value", r)))).ToString(SaveOptions.DisableFormatting)
+                : a.ResourceId);
             foreach (var c in Appointments.CustomFieldMappings)
             {
                 var v = a.CustomFields[c.Name];
@@ -589,7 +621,7 @@ namespace DevExpress.XtraScheduler
         public WorkDaysCollection WorkDays { get; } = new WorkDaysCollection();
         public SchedulerPrintStyle ActivePrintStyle { get; } = new SchedulerPrintStyle();
         public SchedulerPrintStyleCollection PrintStyles { get; } = new SchedulerPrintStyleCollection();
-        public bool SupportsRecurrence => false;
+        public bool SupportsRecurrence => !string.IsNullOrEmpty(Storage?.Appointments.Mappings.RecurrenceInfo);
         public AppointmentCollection SelectedAppointments => new AppointmentCollection { };
 
         public SchedulerViewType ActiveViewType
@@ -653,15 +685,19 @@ namespace DevExpress.XtraScheduler
 
         private void Ricaricato(object sender, EventArgs e) { Mostra(); }
 
-        private void Mostra()
+        internal void Mostra()
         {
             if (_aggiornamenti > 0 || Storage == null) return;
             var intervallo = ActiveView.GetVisibleIntervals()[0];
             _elenco.BeginUpdate();
             _elenco.Items.Clear();
-            foreach (var a in Storage.Appointments.Items.Where(a => a.Start < intervallo.End && a.End >= intervallo.Start).OrderBy(a => a.Start))
+            // Gli appuntamenti delle risorse nascoste (tolte dall'elenco delle risorse) non si vedono.
+            var nascoste = new HashSet<object>(Storage.Resources.Items.Where(r => !r.Visible).Select(r => (object)r.Id));
+            foreach (var o in Storage.Appointments.Items.Where(a => a.ResourceIds.Count == 0 || a.ResourceIds.Any(r => !nascoste.Contains(r)))
+                         .SelectMany(a => a.Occorrenze(intervallo).Select(i => new { a, i })).OrderBy(o => o.i.Start))
             {
-                var riga = new ListViewItem(new[] { a.Start.ToString("g"), a.End.ToString("g"), a.Subject, a.Location }) { Tag = a };
+                var a = o.a;
+                var riga = new ListViewItem(new[] { o.i.Start.ToString("g"), o.i.End.ToString("g"), a.Subject, a.Location }) { Tag = a };
                 if (a.LabelId >= 0 && a.LabelId < Storage.Appointments.Labels.Count) riga.BackColor = Storage.Appointments.Labels[a.LabelId].Color;
                 _elenco.Items.Add(riga);
             }
@@ -687,7 +723,7 @@ namespace DevExpress.XtraScheduler.UI
 
         public Appointment SourceAppointment { get; private set; }
         public Appointment EditedAppointmentCopy { get; private set; }
-        public Appointment EditedPattern => null;
+        public Appointment EditedPattern => EditedAppointmentCopy.Type == AppointmentType.Pattern ? EditedAppointmentCopy : null;
         public bool IsNewAppointment { get; private set; }
         public bool ShouldShowRecurrenceButton => _control.SupportsRecurrence;
 
@@ -716,7 +752,7 @@ namespace DevExpress.XtraScheduler.UI
             var a = SourceAppointment; var c = EditedAppointmentCopy;
             return a.Subject != c.Subject || a.Location != c.Location || a.Description != c.Description || a.Start != c.Start || a.End != c.End
                 || a.AllDay != c.AllDay || a.LabelId != c.LabelId || a.StatusId != c.StatusId || a.HasReminder != c.HasReminder
-                || !a.ResourceIds.SequenceEqual(c.ResourceIds) || IsNewAppointment;
+                || !a.ResourceIds.SequenceEqual(c.ResourceIds) || a.RecurrenceInfo != c.RecurrenceInfo || IsNewAppointment;
         }
 
         protected virtual void ApplyCustomFieldsValues() { }
@@ -746,20 +782,43 @@ namespace DevExpress.XtraScheduler.UI
         public void DeleteAppointment() { if (!IsNewAppointment) _control.Storage.Cancella(SourceAppointment); }
 
         public Appointment PrepareToRecurrenceEdit() => EditedAppointmentCopy.Copy();
-        public void ApplyRecurrence(Appointment pattern) { EditedAppointmentCopy.RecurrenceInfo = pattern.RecurrenceInfo; }
+        public void ApplyRecurrence(Appointment pattern) { EditedAppointmentCopy.RecurrenceInfo = pattern.RecurrenceInfo; EditedAppointmentCopy.Type = pattern.Type; }
         public void RemoveRecurrence() { EditedAppointmentCopy.RecurrenceInfo = null; EditedAppointmentCopy.Type = AppointmentType.Normal; }
     }
 
-    /// <summary>Ricorrenza di un appuntamento: qui solo la conferma (la ricorrenza non è gestita).</summary>
+    /// <summary>
+    /// Ricorrenza di un appuntamento: giornaliera, settimanale o mensile, ogni quanti periodi e
+    /// quante volte. OK la scrive nella serie (pattern), Rimuovi dà Abort.
+    /// </summary>
     public class AppointmentRecurrenceForm : XtraForm
     {
+        private readonly ComboBox comboTipo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Location = new Point(12, 12), Width = 120 };
+        private readonly NumericUpDown spinOgni = new NumericUpDown { Minimum = 1, Maximum = 99, Location = new Point(190, 12), Width = 50 };
+        private readonly NumericUpDown spinVolte = new NumericUpDown { Minimum = 1, Maximum = 999, Value = 10, Location = new Point(190, 42), Width = 50 };
+
         public AppointmentRecurrenceForm(Appointment pattern, DayOfWeek firstDayOfWeek, AppointmentFormController controller)
         {
             Text = "Ricorrenza";
-            Size = new Size(320, 120);
-            var ok = new SimpleButton { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(140, 50) };
-            var annulla = new SimpleButton { Text = "Annulla", DialogResult = DialogResult.Cancel, Location = new Point(220, 50) };
-            Controls.AddRange(new System.Windows.Forms.Control[] { new LabelControl { Text = "Ricorrenza non disponibile.", Location = new Point(12, 15) }, ok, annulla });
+            Size = new Size(360, 150);
+            comboTipo.Items.AddRange(new object[] { "Giornaliera", "Settimanale", "Mensile" });
+            var tipi = new[] { "Daily", "Weekly", "Monthly" };
+            var attuale = pattern.Type == AppointmentType.Pattern && !string.IsNullOrEmpty(pattern.RecurrenceInfo) ? XElement.Parse(pattern.RecurrenceInfo) : null;
+            comboTipo.SelectedIndex = Math.Max(0, Array.IndexOf(tipi, (string)attuale?.Attribute("Type")));
+            if (attuale != null) { spinOgni.Value = (int)attuale.Attribute("Periodicity"); spinVolte.Value = (int)attuale.Attribute("OccurrenceCount"); }
+            var ok = new SimpleButton { Text = "OK", Location = new Point(100, 80) };
+            var annulla = new SimpleButton { Text = "Annulla", DialogResult = DialogResult.Cancel, Location = new Point(180, 80) };
+            var rimuovi = new SimpleButton { Text = "Rimuovi", DialogResult = DialogResult.Abort, Location = new Point(260, 80), Enabled = attuale != null };
+            ok.Click += (s, e) =>
+            {
+                pattern.Type = AppointmentType.Pattern;
+                pattern.RecurrenceInfo = new XElement("RecurrenceInfo", new XAttribute("Type", tipi[comboTipo.SelectedIndex]),
+                    new XAttribute("Periodicity", (int)spinOgni.Value), new XAttribute("OccurrenceCount", (int)spinVolte.Value)).ToString();
+                DialogResult = DialogResult.OK;
+            };
+            Controls.AddRange(new System.Windows.Forms.Control[] { comboTipo, new LabelControl { Text = "ogni", Location = new Point(150, 15) }, spinOgni,
+                new LabelControl { Text = "volte", Location = new Point(150, 45) }, spinVolte, ok, annulla, rimuovi });
+            AcceptButton = ok;
+            CancelButton = annulla;
         }
     }
 
@@ -788,25 +847,49 @@ namespace DevExpress.XtraScheduler.UI
         public AppointmentStatus Status { get { return EditValue as AppointmentStatus; } set { EditValue = value; } }
     }
 
-    /// <summary>Elenco a spunta delle risorse del controllo agenda.</summary>
+    /// <summary>
+    /// Elenco a spunta delle risorse del controllo agenda: segue le risorse dell'archivio; togliere la
+    /// spunta nasconde la risorsa e i suoi appuntamenti.
+    /// </summary>
     public class ResourcesCheckedListBoxControl : CheckedListBoxControl
     {
         private SchedulerControl _schedulerControl;
         public bool CheckOnClick { get; set; } = true;
+
+        public ResourcesCheckedListBoxControl() { Spuntato = i => Applica(false); }
+
         public SchedulerControl SchedulerControl
         {
             get { return _schedulerControl; }
             set
             {
+                if (_schedulerControl?.Storage != null) _schedulerControl.Storage.Ricaricato -= Riempi;
                 _schedulerControl = value;
-                Items.BeginUpdate();
-                Items.Clear();
-                if (value?.Storage != null) foreach (var r in value.Storage.Resources.Items) Items.Add(new CheckedListBoxItem(new ResourceCheckedListBoxItem(r), r.Caption) { CheckState = CheckState.Checked });
-                Items.EndUpdate();
+                if (value?.Storage != null) value.Storage.Ricaricato += Riempi;
+                Riempi(null, null);
             }
         }
+
+        private void Riempi(object sender, EventArgs e)
+        {
+            Items.BeginUpdate();
+            Items.Clear();
+            if (_schedulerControl?.Storage != null)
+                foreach (var r in _schedulerControl.Storage.Resources.Items)
+                    Items.Add(new CheckedListBoxItem(new ResourceCheckedListBoxItem(r), r.Caption) { CheckState = r.Visible ? CheckState.Checked : CheckState.Unchecked });
+            Items.EndUpdate();
+        }
+
+        /// <summary>Le spunte date alle voci diventano la visibilità delle risorse.</summary>
+        private void Applica(bool ridisegna)
+        {
+            foreach (var i in Items) ((ResourceCheckedListBoxItem)i.Value).Resource.Visible = i.CheckState == CheckState.Checked;
+            if (ridisegna) Items.Changed?.Invoke();
+            _schedulerControl?.Mostra();
+        }
+
         public void BeginUpdate() { }
-        public void EndUpdate() { }
+        public void EndUpdate() { Applica(true); }
     }
 
     /// <summary>Elemento dell'elenco delle risorse: la risorsa mostrata.</summary>
@@ -843,8 +926,10 @@ namespace DevExpress.XtraScheduler.UI
         public event InvalidValueExceptionEventHandler InvalidValue;
     }
 
-    public class WeekDaysCheckEdit : System.Windows.Forms.Control
+    public class WeekDaysCheckEdit : System.Windows.Forms.Control, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public event EventHandler WeekDaysChanged;
         private WeekDays _weekDays;
