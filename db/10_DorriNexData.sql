@@ -106,7 +106,8 @@ CREATE TABLE [Comune] (
 GO
 CREATE TABLE [ConfigurazioneVendite] (
     [IDAzienda] int NOT NULL PRIMARY KEY,
-    [FatturaPA_AllegaPDF] bit NOT NULL
+    [FatturaPA_AllegaPDF] bit NOT NULL,
+    [IDListinoDiBase] int NULL
 )
 GO
 CREATE TABLE [DocExchange] (

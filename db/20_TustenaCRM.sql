@@ -49,7 +49,8 @@ GO
 CREATE TABLE [Valuta] (
     [IDValuta] int NOT NULL PRIMARY KEY,
     [Valuta] varchar(40) NULL,
-    [Simbolo] varchar(10) NULL
+    [Simbolo] varchar(10) NULL,
+    [DecimaliIntermedi] tinyint NULL
 )
 GO
 CREATE TABLE [Esercizio] (

@@ -8,7 +8,7 @@ using Lorbemex.OBRAZO.Legacy;
 namespace TalviTra.Controls
 {
     /// <summary>
-    /// Cerca il modello del report (nome.rpt nella cartella Report dell'installazione, accanto alla
+    /// Cerca il modello del report (il nome del task, es. nome.rpt, nella cartella Report dell'installazione, accanto alla
     /// cartella dei programmi) e prepara i parametri di stampa: l'intervallo di date e il conto.
     /// Report resta null se il modello non c'è.
     /// </summary>
@@ -42,7 +42,7 @@ namespace TalviTra.Controls
             base.OnShown(e);
             DMTRegistry registry = new DMTRegistry(Application.ProductName);
             string cartella = Path.Combine(Path.GetDirectoryName((registry.PATH ?? string.Empty).TrimEnd('\\', '/')) ?? string.Empty, "Report");
-            string modello = Path.Combine(cartella, this.reportName + ".rpt");
+            string modello = Path.Combine(cartella, this.reportName);
             if (File.Exists(modello))
                 this.Report = new ReportPreviewForm.ReportDocument(modello, this.DataDa, this.DataA, this.IDContoPDC);
             this.DialogResult = this.Report != null ? DialogResult.OK : DialogResult.Cancel;

@@ -299,6 +299,7 @@ namespace TalviTra.Properties
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("<View />")]
         public global::System.Xml.XmlDocument DxGridControlFindArticolo
         {
             get { return ((global::System.Xml.XmlDocument)(this["DxGridControlFindArticolo"])); }
@@ -306,6 +307,7 @@ namespace TalviTra.Properties
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("<View />")]
         public global::System.Xml.XmlDocument DxGridControlFindCliente
         {
             get { return ((global::System.Xml.XmlDocument)(this["DxGridControlFindCliente"])); }
@@ -348,6 +350,7 @@ namespace TalviTra.Properties
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("<View />")]
         public global::System.Xml.XmlDocument DxGridControlFindScadenzaAcquisti
         {
             get { return ((global::System.Xml.XmlDocument)(this["DxGridControlFindScadenzaAcquisti"])); }

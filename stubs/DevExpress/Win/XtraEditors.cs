@@ -42,6 +42,26 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public void BeginInit() { }
         public void EndInit() { }
+
+        /// <summary>
+        /// Mono, a differenza di .NET, chiama Refresh() (virtuale) quando cambia Enabled, e i controlli che
+        /// ricaricano i dati in Refresh() ricaricherebbero a ogni abilitazione: qui il cambio è ridisegnato,
+        /// notificato e passato ai figli come fa Mono, ma senza Refresh().
+        /// </summary>
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            var xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+            var chiave = typeof(Control).GetField("EnabledChangedEvent", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            if (xplat == null || chiave == null) { base.OnEnabledChanged(e); return; }
+            if (IsHandleCreated)
+            {
+                xplat.GetMethod("EnableWindow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static).Invoke(null, new object[] { Handle, Enabled });
+                Invalidate(true);
+            }
+            ((EventHandler)Events[chiave.GetValue(null)])?.Invoke(this, e);
+            var figli = typeof(Control).GetMethod("OnParentEnabledChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            foreach (Control figlio in Controls.Cast<Control>().ToArray()) figli.Invoke(figlio, new object[] { e });
+        }
     }
 
     public class PanelControl : Panel, ISupportInitialize
@@ -736,7 +756,7 @@ namespace DevExpress.XtraEditors.Controls
         public override string ToString() => Description;
     }
 
-    public partial class ImageComboBoxItem
+    public partial class ImageComboBoxItem : ComboBoxItem
     {
         public ImageComboBoxItem() { }
         public ImageComboBoxItem(object value) { Value = value; Description = Convert.ToString(value); }
@@ -744,7 +764,6 @@ namespace DevExpress.XtraEditors.Controls
         public ImageComboBoxItem(string description, object value, int imageIndex) { Description = description; Value = value; ImageIndex = imageIndex; }
         public ImageComboBoxItem(string description, int imageIndex) : this(description, description, imageIndex) { }
         public string Description { get; set; }
-        public object Value { get; set; }
         public int ImageIndex { get; set; } = -1;
         public override string ToString() => Description;
     }

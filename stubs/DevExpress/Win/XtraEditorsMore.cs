@@ -327,6 +327,7 @@ namespace DevExpress.XtraEditors.Controls
     /// <summary>Elemento di una combo: il valore, mostrato come testo.</summary>
     public class ComboBoxItem
     {
+        protected ComboBoxItem() { }
         public ComboBoxItem(object value) { Value = value; }
         public object Value { get; set; }
         public override string ToString() => Convert.ToString(Value);

@@ -471,8 +471,8 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         /// <summary>La disposizione delle colonne si legge dal designer: qui non si salva né si ripristina.</summary>
-        public void SaveLayoutToStream(System.IO.Stream stream) { }
-        public void RestoreLayoutFromStream(System.IO.Stream stream) { }
+        public virtual void SaveLayoutToStream(System.IO.Stream stream) { }
+        public virtual void RestoreLayoutFromStream(System.IO.Stream stream) { }
 
         internal virtual void Scollega() { }
 
@@ -486,6 +486,26 @@ namespace DevExpress.XtraGrid.Views.Base
     public abstract class ColumnView : BaseView
     {
         public GridColumnCollection Columns { get; }
+
+        /// <summary>La disposizione delle colonne (visibilità, posizione, larghezza, ordinamento) in XML.</summary>
+        public override void SaveLayoutToStream(System.IO.Stream stream)
+        {
+            new System.Xml.Linq.XElement("View", Columns.Select(c => new System.Xml.Linq.XElement("Column",
+                new System.Xml.Linq.XAttribute("Name", string.IsNullOrEmpty(c.Name) ? c.FieldName : c.Name), new System.Xml.Linq.XAttribute("VisibleIndex", c.VisibleIndex),
+                new System.Xml.Linq.XAttribute("Width", c.Width), new System.Xml.Linq.XAttribute("SortOrder", c.SortOrder)))).Save(stream);
+        }
+
+        /// <summary>Riapplica alle colonne con lo stesso nome la disposizione salvata.</summary>
+        public override void RestoreLayoutFromStream(System.IO.Stream stream)
+        {
+            foreach (var e in System.Xml.Linq.XElement.Load(stream).Elements("Column"))
+                foreach (var c in Columns.Where(c => (string.IsNullOrEmpty(c.Name) ? c.FieldName : c.Name) == (string)e.Attribute("Name")))
+                {
+                    c.VisibleIndex = (int)e.Attribute("VisibleIndex");
+                    c.Width = (int)e.Attribute("Width");
+                    c.SortOrder = (ColumnSortOrder)Enum.Parse(typeof(ColumnSortOrder), (string)e.Attribute("SortOrder"));
+                }
+        }
         public GridColumnSortInfoCollection SortInfo { get; } = new GridColumnSortInfoCollection();
         public GridColumn FocusedColumn { get; set; }
         public string ActiveFilterString { get; set; }
