@@ -27,7 +27,9 @@ namespace TalviTra.Tests
             "DELETE FROM XpoTask WHERE OID = '" + TrovaClienti + "'", "DELETE FROM AnagraficaPerTipo WHERE IDAzienda = @I",
             "DELETE FROM Anagrafica WHERE IDAnagrafica IN (2711, 2712, 2713)", "DELETE FROM Funzione WHERE IDFunzione IN (29, 88)",
             "DELETE FROM TipoOggetto WHERE IDTipoOggetto IN (3, 4, 16, 131)", "DELETE FROM Articolo WHERE IDAzienda = @I",
-            "DELETE FROM TestataMovimentoContabile WHERE IDAzienda = @I", "DELETE FROM Gruppo WHERE IDGruppo = @I", "DELETE FROM ConfigurazioneVendite WHERE IDAzienda = @I",
+            "DELETE FROM TestataMovimentoContabile WHERE IDAzienda = @I", "DELETE FROM Gruppo WHERE IDGruppo = @I",
+            "DELETE FROM ElementoPDC WHERE IDElementoPDC = 2711", "DELETE FROM ContoPDC WHERE IDContoPDC = 2711",
+            "DELETE FROM PianoDeiConti WHERE IDPianoDeiConti = 2711", "DELETE FROM Esercizio WHERE IDEsercizio = 2711", "DELETE FROM ConfigurazioneVendite WHERE IDAzienda = @I",
             "DELETE FROM Sezionale WHERE IDSezionale IN (@I, @L)", "DELETE FROM Oggetto WHERE IDAzienda = @I",
             "DELETE FROM DettaglioScadenza WHERE IDTestataScadenza IN (@I, @L)", "DELETE FROM TestataScadenza WHERE IDAzienda = @I" };
 
@@ -72,6 +74,7 @@ namespace TalviTra.Tests
         {
             Sql(Pulizia);
             Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(Sezione, false);
+            if (Directory.Exists(Report)) Directory.Delete(Report, true);
         }
 
         const string Sezione = @"Software\VB and VBA Program Settings\DMT Professional v3.9\DMT Professional v3.9VENDITE27";
@@ -167,6 +170,136 @@ namespace TalviTra.Tests
                 righe = Colonna(controllo, campo).Select(v => DateTime.TryParse(v, out var d) ? d.ToString("yyyy-MM-dd") : v).ToList();
             });
             Assert.Equal(attese.Split('|'), righe);
+        }
+    
+        /// <summary>La finestra caricata con, come a fine Load, il cambio di gruppo che mostra la home del gruppo.</summary>
+        static MainForm Caricata()
+        {
+            Login();
+            var form = Principale();
+            Carica(form);
+            Campo<NavBarControl>(form, "navBarControl").ActiveGroupChanged += (s, e) => Chiama(form, "navBarControl_ActiveGroupChanged", s, e);
+            return form;
+        }
+
+        const string ReportVendite = "7a02a9dd-40b2-4e75-9fc1-81e9d05ef313", ReportContabilita = "2996b411-a317-4fa5-9085-6179eaefc1fb";
+
+        /// <summary>
+        /// La pagina dei report come AnalisiHome la crea e reportsControl_ItemClick la ricarica per la
+        /// sottocategoria scelta nel gruppo Stampe, con il report scelto nell'elenco.
+        /// </summary>
+        static ReportHome Stampe(string sottocategoria, string report)
+        {
+            Login();
+            Assert.True(DMTApplicationGlobals.Instance.CheckFiliale(DMTApplicationGlobals.Instance.GetSession()));
+            var home = new ReportHome();
+            new Form { Controls = { home } }.Show();
+            home.SubCategoryGuid = new Guid(sottocategoria);
+            home.Reload();
+            var elenco = Campo<DevExpress.XtraEditors.ImageListBoxControl>(home, "imageListBoxControl1");
+            elenco.SelectedIndex = ((System.Collections.IEnumerable)elenco.DataSource).Cast<Lorbemex.OBRAZO.Navigator.Task>().ToList().FindIndex(t => t.Description == report);
+            return home;
+        }
+
+        static void Modello(string nome)
+        {
+            Directory.CreateDirectory(Report);
+            File.WriteAllText(Path.Combine(Report, nome), "");
+        }
+
+        /// <summary>Il titolo e il testo dell'anteprima aperta (poi chiusa), o null.</summary>
+        static string Anteprima()
+        {
+            var anteprima = Application.OpenForms.OfType<ReportPreviewForm>().SingleOrDefault();
+            if (anteprima == null) return null;
+            var testo = anteprima.Text + "|" + string.Join("|", anteprima.Controls.OfType<DevExpress.XtraEditors.LabelControl>().Select(l => l.Text));
+            anteprima.Close();
+            return testo;
+        }
+
+        static void Clic(Control c, string pulsante) => Campo<DevExpress.XtraEditors.SimpleButton>(c, pulsante).PerformClick();
+
+        [Fact]
+        public void Stampe_ReportVendite_AnteprimaConNomeEPeriodo()
+        {
+            Modello("AvvioFatturatoClienteConMarginalita.rpt");
+            string anteprima = null;
+            SulThreadUI(() =>
+            {
+                var home = Stampe(ReportVendite, "Marginalità per Cliente");
+                Campo<DevExpress.XtraEditors.DateEdit>(home, "_dtPickerDa").EditValue = new DateTime(2026, 3, 1);
+                Clic(home, "simpleButtonPreview");
+                anteprima = Anteprima();
+            });
+            Assert.Equal("AvvioFatturatoClienteConMarginalita|Report: " + Path.Combine(Report, "AvvioFatturatoClienteConMarginalita.rpt")
+                + "\nPeriodo: " + new DateTime(2026, 3, 1).ToString("d") + " - " + DateTime.Today.ToString("d") + "\nConto: 0", anteprima);
+        }
+
+        [Fact]
+        public void Stampe_Mastrino_ContoSceltoDalPianoDeiConti()
+        {
+            Modello("AvvioContabilitaMastrino.rpt");
+            Sql("INSERT INTO Esercizio (IDEsercizio, IDAzienda, IDTipoEsercizio, Esercizio) VALUES (2711, @I, 1, '2026')",
+                "INSERT INTO PianoDeiConti (IDPianoDeiConti, IDEsercizio, TipoPDC, PianoDeiConti) VALUES (2711, 2711, 1, 'Piano 2026')",
+                "INSERT INTO ContoPDC (IDContoPDC, ContoPDC) VALUES (2711, 'Banca Popolare')",
+                "INSERT INTO ElementoPDC (IDElementoPDC, IDPianoDeiConti, IDTipoConto, CodificaCompleta, IDContoPDC) VALUES (2711, 2711, 1, '18.01.001', 2711)");
+            string anteprima = null, conto = null;
+            SulThreadUI(() =>
+            {
+                var home = Stampe(ReportContabilita, "Mastrino");
+                Rispondi(DialogResult.OK, f =>
+                {
+                    var griglia = f.Controls.OfType<GridControl>().Single();
+                    Application.DoEvents();
+                    ((GridView)griglia.MainView).FocusedRowHandle = 0;
+                    ((Button)f.AcceptButton).PerformClick();
+                });
+                var pdc = Campo<DevExpress.XtraEditors.ButtonEdit>(home, "buttonEditPDC");
+                Chiama(home, "buttonEditPDC_Properties_ButtonPressed", pdc, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(pdc.Properties.Buttons[0]));
+                conto = Convert.ToString(pdc.EditValue);
+                Clic(home, "simpleButtonPreview");
+                anteprima = Anteprima();
+            });
+            Assert.Equal("18.01.001 - Banca Popolare", conto);
+            Assert.EndsWith("\nConto: 2711", anteprima);
+        }
+
+        // Ogni controllo dei parametri ferma la stampa con il suo messaggio, prima del caricamento del report.
+        [Theory]
+        [InlineData(ReportVendite, "Marginalità per Cliente", true, "L'intervallo di date inserito non è corretto.")]
+        [InlineData(ReportContabilita, "Mastrino", false, "Inserire un valore nel campo Conto")]
+        [InlineData(ReportVendite, "Marginalità per Cliente", false, "Report non trovato.")]
+        public void Stampe_ParametriNonValidiOModelloAssente_MessaggioESenzaAnteprima(string sottocategoria, string report, bool dateInvertite, string messaggio)
+        {
+            List<string> messaggi = null;
+            string anteprima = "";
+            SulThreadUI(() =>
+            {
+                var home = Stampe(sottocategoria, report);
+                if (dateInvertite) Campo<DevExpress.XtraEditors.DateEdit>(home, "_dtPickerDa").EditValue = DateTime.Today.AddDays(1);
+                messaggi = Rispondi(DialogResult.OK);
+                Clic(home, "simpleButtonPreview");
+                anteprima = Anteprima();
+            });
+            Assert.Equal(messaggio, Assert.Single(messaggi));
+            Assert.Null(anteprima);
+        }
+
+        [Fact]
+        public void Stampe_UtenteSenzaReportVendite_PulsantiSpentiEAvviso()
+        {
+            Sql("UPDATE Utente SET NoReportVendite = 1 WHERE IDUtente = @I");
+            try
+            {
+                SulThreadUI(() =>
+                {
+                    var home = Stampe(ReportVendite, "Marginalità per Cliente");
+                    Assert.False(Campo<DevExpress.XtraEditors.SimpleButton>(home, "simpleButtonPreview").Enabled);
+                    Assert.False(Campo<DevExpress.XtraEditors.SimpleButton>(home, "simpleButtonPrint").Enabled);
+                    Assert.True(Campo<DevExpress.XtraEditors.LabelControl>(home, "labelControlWarning").Visible);
+                });
+            }
+            finally { Sql("UPDATE Utente SET NoReportVendite = 0 WHERE IDUtente = @I"); }
         }
     }
 }

@@ -192,8 +192,11 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Elenco di elementi con immagine, da DataSource (testo: DisplayMember, immagine: ImageIndexMember).</summary>
-    public class ImageListBoxControl : Control
+    public class ImageListBoxControl : Control, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         private readonly ListBox _lista = new ListBox { Dock = DockStyle.Fill, DrawMode = DrawMode.OwnerDrawFixed, IntegralHeight = false };
         private object _dataSource;
 
