@@ -12,6 +12,9 @@ using Lorbemex.UI.Kickstart;
 using Microsoft.Win32;
 using Spring.Context.Support;
 
+// Le classi di prova condividono il thread dell'interfaccia, i globali del programma e le righe di prova.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace TalviTra.Tests
 {
     /// <summary>

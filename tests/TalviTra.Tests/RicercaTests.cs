@@ -54,8 +54,8 @@ namespace TalviTra.Tests
                 "INSERT INTO ConfigurazioneVendite (IDAzienda, FatturaPA_AllegaPDF) VALUES (@I, 0)",
                 "INSERT INTO Sezionale (IDSezionale, DataUltimaVariazione, FatturaElettronica, IDFiliale, IDUtenteUltimaVariazione, Sezionale, VirtualDelete) VALUES (@I, GETDATE(), 0, @I, 1, 'Sede', 0)",
                 "INSERT INTO Sezionale (IDSezionale, DataUltimaVariazione, FatturaElettronica, IDFiliale, IDUtenteUltimaVariazione, Sezionale, VirtualDelete) VALUES (@L, GETDATE(), 0, @L, 1, 'Lecco', 0)",
-                "INSERT INTO Oggetto (IDOggetto, IDTipoOggetto, DataEmissione, DataUltimaVariazione, IDAttivitaAzienda, IDAzienda, IDFunzione, IDSezionale, IDUtenteUltimaVariazione, Oggetto, Numero, VirtualDelete) VALUES (2711, 4, GETDATE(), GETDATE(), @I, @I, @T, @I, 1, 'Fattura', '7', 0)",
-                "INSERT INTO Oggetto (IDOggetto, IDTipoOggetto, DataEmissione, DataUltimaVariazione, IDAttivitaAzienda, IDAzienda, IDFunzione, IDSezionale, IDUtenteUltimaVariazione, Oggetto, Numero, VirtualDelete) VALUES (2712, 4, GETDATE(), GETDATE(), @I, @I, @T, @L, 1, 'Fattura', '8', 0)",
+                "INSERT INTO Oggetto (IDOggetto, IDTipoOggetto, DataEmissione, DataUltimaVariazione, IDAttivitaAzienda, IDAzienda, IDFunzione, IDSezionale, IDUtenteUltimaVariazione, Oggetto, Numero, VirtualDelete) VALUES (2711, 4, '2024-05-10', GETDATE(), @I, @I, @T, @I, 1, 'Fattura', '7', 0)",
+                "INSERT INTO Oggetto (IDOggetto, IDTipoOggetto, DataEmissione, DataUltimaVariazione, IDAttivitaAzienda, IDAzienda, IDFunzione, IDSezionale, IDUtenteUltimaVariazione, Oggetto, Numero, VirtualDelete) VALUES (2712, 4, '2024-05-11', GETDATE(), @I, @I, @T, @L, 1, 'Fattura', '8', 0)",
                 "INSERT INTO Oggetto (IDOggetto, IDTipoOggetto, DataEmissione, DataUltimaVariazione, IDAttivitaAzienda, IDAzienda, IDFunzione, IDSezionale, IDUtenteUltimaVariazione, Oggetto, Numero, VirtualDelete) VALUES (2713, 3, GETDATE(), GETDATE(), @I, @I, @T, @I, 1, 'Fattura acquisto', '9', 0)",
                 "INSERT INTO TestataMovimentoContabile (IDTestataMovimentoContabile, IDAzienda, IDSezionale, IDTipoOggetto, DataRegistrazione, NumeroRegistrazione, NumeroDocumento, IDFiliale) VALUES (2711, @I, @I, 16, GETDATE(), 1, '7', @I)",
                 "INSERT INTO TestataScadenza (IDTestataScadenza, IDAzienda, IDFiliale, IDAnagrafica_CF, IDTipoAnagrafica_CF, ScadenzaAttivaPassiva, NumeroDocumento) VALUES (@L, @I, @I, 2713, 3, 1, '9')",
@@ -300,6 +300,93 @@ namespace TalviTra.Tests
                 });
             }
             finally { Sql("UPDATE Utente SET NoReportVendite = 0 WHERE IDUtente = @I"); }
+        }
+    
+        // I filtri della ricerca clienti: tipo di vista (bloccati/non bloccati/tutti), testo libero con '*', lettera dell'indice.
+        [Theory]
+        [InlineData("bloccati", null, null, "Bulloneria Bianchi")]
+        [InlineData("tutti", "*bianchi", null, "Bulloneria Bianchi")]
+        [InlineData("tutti", null, "barButtonF", "Ferramenta Rossi")]
+        [InlineData("tutti", "Rossi", null, "")]
+        public void TrovaClienti_Filtri_VistaTestoEIndice(string vista, string testo, string lettera, string attesi)
+        {
+            List<string> righe = null;
+            SulThreadUI(() =>
+            {
+                var form = Caricata();
+                var clienti = Trova<FindCliente>(form, TrovaClienti);
+                Campo<DevExpress.XtraBars.BarEditItem>(clienti, "barEditViewTypeCombo").EditValue = vista;
+                Finita(clienti);
+                if (testo != null) Campo<DevExpress.XtraBars.BarEditItem>(clienti, "barEditSearchFieldText").EditValue = testo;
+                if (lettera != null) Campo<DevExpress.XtraBars.BarButtonItem>(clienti, lettera).PerformClick();
+                righe = Colonna(Finita(clienti), "Denominazione");
+            });
+            Assert.Equal(attesi.Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries), righe);
+        }
+
+        [Fact]
+        public void TrovaDocumenti_DocumentoDiUnAltraFiliale_AvvisoInveceDellApertura()
+        {
+            List<string> messaggi = null;
+            SulThreadUI(() =>
+            {
+                var documenti = Trova<FindDocumento>(Caricata(), "58b32504-effd-49d3-ab77-24d976f563c1");
+                messaggi = Rispondi(DialogResult.OK);
+                DoppioClic(documenti, "gridControlMain_DoubleClick", 0);
+                Assert.Null(Avvio("VENDITE27", 0));
+                DoppioClic(documenti, "gridControlMain_DoubleClick", 1);
+            });
+            Assert.Equal("Attenzione! Per aprire il documento selezionato occorre essere attivi sulla Filiale da cui è stato generato (Lecco)", Assert.Single(messaggi));
+            Assert.Contains("\tIDFunction=" + Fatture, Avvio("VENDITE27"));
+            Assert.Equal(new[] { "2711", "2" }, Scheda("IDField", "Modality"));
+        }
+
+        [Fact]
+        public void TrovaClienti_Stampa_AnteprimaDellaGriglia()
+        {
+            string anteprima = null;
+            SulThreadUI(() =>
+            {
+                var clienti = Trova<FindCliente>(Caricata(), TrovaClienti);
+                Rispondi(DialogResult.OK, f =>
+                {
+                    try { anteprima = f.GetType().Name + " " + (Campo<PrintPreviewControl>(f, "_anteprima").Document != null); }
+                    finally { f.Close(); }
+                });
+                Campo<DevExpress.XtraBars.BarButtonItem>(clienti, "barButtonItemPrint").PerformClick();
+            });
+            Assert.Equal("PrintPreviewFormEx True", anteprima);
+        }
+
+        [Fact]
+        public void TrovaClienti_DisposizioneDellaGriglia_SalvataAllaChiusuraERiapplicata()
+        {
+            var impostazioni = (System.Configuration.ApplicationSettingsBase)typeof(MainForm).Assembly.GetType("TalviTra.Properties.Settings").GetProperty("Default").GetValue(null);
+            try
+            {
+                SulThreadUI(() =>
+                {
+                    var form = Caricata();
+                    var clienti = Trova<FindCliente>(form, TrovaClienti);
+                    Campo<DevExpress.XtraGrid.Columns.GridColumn>(clienti, "colCodice").Visible = false;
+                    Campo<DevExpress.XtraGrid.Columns.GridColumn>(clienti, "colDenominazione").Width = 333;
+                    Rispondi(DialogResult.Yes);
+                    form.Close();
+                    Assert.True(form.IsDisposed);
+
+                    Spring.Context.Support.ContextRegistry.GetContext().Dispose();
+                    clienti = Trova<FindCliente>(Caricata(), TrovaClienti);
+                    Assert.False(Campo<DevExpress.XtraGrid.Columns.GridColumn>(clienti, "colCodice").Visible);
+                    Assert.Equal(333, Campo<DevExpress.XtraGrid.Columns.GridColumn>(clienti, "colDenominazione").Width);
+                });
+            }
+            finally
+            {
+                var vuota = new System.Xml.XmlDocument();
+                vuota.LoadXml("<View />");
+                impostazioni["DxGridControlFindCliente"] = vuota;
+                impostazioni.Save();
+            }
         }
     }
 }

@@ -207,8 +207,16 @@ namespace DevExpress.XtraPrinting
 
         public ArrayList Links { get; } = new ArrayList();
         public XtraPageSettings PageSettings { get; } = new XtraPageSettings();
+        private PrintDocument _documento;
+
         public PrintPreviewFormEx PreviewFormEx => _anteprima == null || _anteprima.IsDisposed ? (_anteprima = new PrintPreviewFormEx { Document = Document }) : _anteprima;
-        internal PrintDocument Document { get; set; }
+
+        /// <summary>Il documento creato dall'ultimo collegamento, anche nell'anteprima già aperta.</summary>
+        internal PrintDocument Document
+        {
+            get { return _documento; }
+            set { _documento = value; if (_anteprima != null && !_anteprima.IsDisposed) _anteprima.Document = value; }
+        }
 
         public void SetCommandVisibility(PrintingSystemCommand command, CommandVisibility visibility) { _comandi[command] = visibility; }
 
