@@ -388,5 +388,21 @@ namespace TalviTra.Tests
                 impostazioni.Save();
             }
         }
+    
+        [Fact]
+        public void TrovaScadenze_RateNonScadute_AperteNellaFunzioneDelleScadenze()
+        {
+            List<string> date = null;
+            SulThreadUI(() =>
+            {
+                var scadenze = Trova<FindScadenza>(Caricata(), "7805ca39-095c-42e2-8c05-fe53e55c5e12");
+                Campo<DevExpress.XtraBars.BarEditItem>(scadenze, "barEditViewTypeCombo").EditValue = "nonscadute";
+                date = Colonna(Finita(scadenze), "DataScadenza").Select(d => DateTime.Parse(d).ToString("yyyy-MM-dd")).ToList();
+                DoppioClic(scadenze, "gridControlMain_DoubleClick", 0);
+            });
+            Assert.Equal(new[] { "2099-01-31" }, date);
+            Assert.Contains("\tCaption=Scadenze", Avvio("VENDITE27"));
+            Assert.Equal(new[] { Id.ToString() }, Scheda("IDField"));
+        }
     }
 }
