@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraNavBar;
-using Enterprise.Tests;
 using TalviTra.Controls;
 using Xunit;
 using static TalviTra.Tests.Ambiente;
@@ -15,8 +14,10 @@ namespace TalviTra.Tests
 {
     /// <summary>
     /// Le ricerche (Trova) e le stampe della finestra principale. I clienti Ferramenta Rossi e Bulloneria
-    /// Bianchi (bloccata), due fatture (tipo 4) nelle filiali Sede e Lecco, due rate del cliente (una
-    /// scaduta, una no); le funzioni delle schede (29 anagrafiche, 88 scadenze) sono del gestore di prova.
+    /// Bianchi (bloccata), il fornitore Rossetti Forniture, un articolo, due fatture (tipo 4) nelle filiali
+    /// Sede e Lecco, una fattura d'acquisto, una registrazione contabile, due rate del cliente (una scaduta,
+    /// una no) e una del fornitore; il gruppo di tt27 vede questi tipi nella Sede (le fatture anche a Lecco).
+    /// Le funzioni delle schede (29 anagrafiche, 88 scadenze) sono del gestore di prova.
     /// </summary>
     public class RicercaTests : IClassFixture<Ambiente>, IDisposable
     {
