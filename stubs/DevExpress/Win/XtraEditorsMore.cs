@@ -196,6 +196,7 @@ namespace DevExpress.XtraEditors
     {
         public void BeginInit() { }
         public void EndInit() { }
+
         private readonly ListBox _lista = new ListBox { Dock = DockStyle.Fill, DrawMode = DrawMode.OwnerDrawFixed, IntegralHeight = false };
         private object _dataSource;
 
@@ -329,6 +330,7 @@ namespace DevExpress.XtraEditors.Controls
     /// <summary>Elemento di una combo: il valore, mostrato come testo.</summary>
     public class ComboBoxItem
     {
+        protected ComboBoxItem() { }
         public ComboBoxItem(object value) { Value = value; }
         public object Value { get; set; }
         public override string ToString() => Convert.ToString(Value);
