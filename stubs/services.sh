@@ -27,6 +27,8 @@ start)
     service mariadb start >/dev/null 2>&1 || (mysqld_safe --user=mysql >"$logs/mariadb.log" 2>&1 &)
     wait_for mysqladmin ping
   fi
+  # Ogni sessione TDS aperta tiene una connessione a MariaDB: i programmi in prova ne aprono molte.
+  mysql -e "SET GLOBAL max_connections = 2000"
   pkill -f "$sqlserver" 2>/dev/null || true
   nohup dotnet "$sqlserver" "$port" >"$logs/sqlserver-standin.log" 2>&1 &
   wait_for bash -c "exec 3<>/dev/tcp/127.0.0.1/$port"

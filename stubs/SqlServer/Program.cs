@@ -54,8 +54,12 @@ while (true)
     client.NoDelay = true;
     new Thread(() =>
     {
-        using (client)
-        using (var session = new Session(client.GetStream()))
-            session.Run();
+        try
+        {
+            using (client)
+            using (var session = new Session(client.GetStream()))
+                session.Run();
+        }
+        catch (Exception e) { Console.Error.WriteLine($"session closed: {e.Message}"); }
     }) { IsBackground = true }.Start();
 }

@@ -42,7 +42,7 @@ sealed class Session : IDisposable
         var b = new MySqlConnectionStringBuilder(MariaDb)
         {
             Database = database, GuidFormat = MySqlGuidFormat.Char36, AllowUserVariables = true,
-            IgnoreCommandTransaction = true, ConvertZeroDateTime = true, DefaultCommandTimeout = 0,
+            IgnoreCommandTransaction = true, ConvertZeroDateTime = true, DefaultCommandTimeout = 0, MaximumPoolSize = 1000,
         };
         var c = new MySqlConnection(b.ConnectionString);
         c.Open();

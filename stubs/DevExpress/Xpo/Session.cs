@@ -108,29 +108,47 @@ namespace DevExpress.Xpo
         {
             var rows = new List<object[]>();
             lock (sync)
-                using (var cmd = Command(sql, parameters))
-                using (var reader = cmd.ExecuteReader())
-                    while (reader.Read())
-                    {
-                        var row = new object[reader.FieldCount];
-                        reader.GetValues(row);
-                        rows.Add(row);
-                    }
+                try
+                {
+                    using (var cmd = Command(sql, parameters))
+                    using (var reader = cmd.ExecuteReader())
+                        while (reader.Read())
+                        {
+                            var row = new object[reader.FieldCount];
+                            reader.GetValues(row);
+                            rows.Add(row);
+                        }
+                }
+                finally { Rilascia(); }
             return rows;
+        }
+
+        /// <summary>Fuori da una transazione la connessione torna al pool dopo ogni comando.</summary>
+        void Rilascia()
+        {
+            if (transaction == null) connection?.Close();
         }
 
         internal int Execute(string sql, IEnumerable<SqlParameter> parameters)
         {
             lock (sync)
-                using (var cmd = Command(sql, parameters))
-                    return cmd.ExecuteNonQuery();
+                try
+                {
+                    using (var cmd = Command(sql, parameters))
+                        return cmd.ExecuteNonQuery();
+                }
+                finally { Rilascia(); }
         }
 
         internal object Scalar(string sql, IEnumerable<SqlParameter> parameters)
         {
             lock (sync)
-                using (var cmd = Command(sql, parameters))
-                    return cmd.ExecuteScalar();
+                try
+                {
+                    using (var cmd = Command(sql, parameters))
+                        return cmd.ExecuteScalar();
+                }
+                finally { Rilascia(); }
         }
         #endregion
 
@@ -151,6 +169,7 @@ namespace DevExpress.Xpo
             {
                 transaction?.Commit();
                 transaction = null;
+                Rilascia();
                 rollbackActions.Clear();
             }
         }
@@ -161,6 +180,7 @@ namespace DevExpress.Xpo
             {
                 transaction?.Rollback();
                 transaction = null;
+                Rilascia();
                 for (int i = rollbackActions.Count - 1; i >= 0; i--) rollbackActions[i]();
                 rollbackActions.Clear();
             }
