@@ -443,7 +443,7 @@ namespace TalviTra.Controls
             this.verticalTasksViewDocumenti.DataSource = TaskDataSource(DMTApplicationGlobals.Instance.GetSession(), magazzinoMenu, new Guid("23fdfef0-dbcf-4541-aa98-eac03743b2c0") /*Documenti - SubCategory*/);
 
             this.verticalTasksViewOrdiniOfferte.DisplayMember = "Description";
-            this.verticalTasksViewOrdiniOfferte.DataSource = TaskDataSource(DMTApplicationGlobals.Instance.GetSession(), magazzinoMenu, new Guid("a1a54c2f-1838-4cbc-ba0b-0a09e8d8cd44") /*Ordini/Offerte - SubCategory*/);
+            this.verticalTasksViewOrdiniOfferte.DataSource = TaskDataSource(DMTApplicationGlobals.Instance.GetSession(), magazzinoMenu, new Guid("69a6b19f-d329-4e67-89ec-1ed2953787e0") /*Ordini/Offerte - SubCategory*/);
 
             this.verticalTasksViewScadenze.DisplayMember = "Description";
             this.verticalTasksViewScadenze.DataSource = TaskDataSource(DMTApplicationGlobals.Instance.GetSession(), magazzinoMenu, new Guid("422fa0f5-52aa-4be3-a8fc-199d6e025642") /*Scadenze - SubCategory*/);

@@ -48,6 +48,20 @@ namespace Lorbemex.OBRAZO.UI
 		{
 			if (this.DesignMode)
 				return;
+			this.CaricaNovita();
+		}
+
+		/// <summary>
+		/// L'aggiornamento della dashboard (dopo lo scaricamento dei canali) rilegge il canale.
+		/// </summary>
+		protected override void OnRunWorkerCompleted(RunWorkerCompletedEventArgs e)
+		{
+			base.OnRunWorkerCompleted(e);
+			this.CaricaNovita();
+		}
+
+		private void CaricaNovita()
+		{
 			this.listViewNovita.Items.Clear();
 			Channel canale = this.Canale;
 			if (canale == null)
