@@ -1,0 +1,202 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraNavBar;
+using Lorbemex.OBRAZO.UI;
+using TalviTra.Controls;
+using Xunit;
+using static TalviTra.Tests.Ambiente;
+
+// Le classi di prova condividono Ambiente (righe, registro, cartella dei programmi) e il thread dell'interfaccia: una alla volta.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace TalviTra.Tests
+{
+    /// <summary>Cruscotto "LorbemexOggi", home delle aree, notizie ed estensioni dalla finestra principale.</summary>
+    public class CruscottoTests : IClassFixture<Ambiente>
+    {
+        static readonly Type TipoImpostazioni = typeof(MainForm).Assembly.GetType("TalviTra.Properties.Settings");
+        static readonly object Impostazioni = TipoImpostazioni.GetProperty("Default").GetValue(null);
+        static object Impostazione(string nome) => TipoImpostazioni.GetProperty(nome).GetValue(Impostazioni);
+        static void Imposta(string nome, object valore) => TipoImpostazioni.GetProperty(nome).SetValue(Impostazioni, valore);
+
+        public CruscottoTests() => Nuovo();
+
+        /// <summary>La finestra principale caricata come in TalviTraTests (accesso, Spring, passi del Load).</summary>
+        static MainForm Principale()
+        {
+            Chiama(typeof(TalviTraTests), "Login");
+            var form = (MainForm)Chiama(typeof(TalviTraTests), "Principale", false);
+            Chiama(typeof(TalviTraTests), "Carica", form);
+            return form;
+        }
+
+        static void Clic(MainForm form, string pulsante) => Campo<BarItem>(form, pulsante).PerformClick();
+
+        static IEnumerable<T> Discendenti<T>(Control c) =>
+            c.Controls.Cast<Control>().SelectMany(f => (f is T ? new[] { (T)(object)f } : new T[0]).Concat(Discendenti<T>(f)));
+
+        [Fact]
+        public void LorbemexOggi_RiquadriDi019_AggiornaLiRicarica()
+        {
+            SulThreadUI(() =>
+            {
+                var form = Principale();
+                Clic(form, "barButtonHomeAzienda");
+                var cruscotto = Campo<DashboardContainerControl>(form, "dashboardContainerControl");
+                Assert.True(cruscotto.Visible);
+                Assert.True(Campo<BarItem>(form, "barButtonDashboardRefresh").Enabled);
+                // Ogni nome di tipo che la finestra registra si risolve nel suo controllo.
+                Assert.Equal(new[] { typeof(ScadutoClienteDashboardControl), typeof(ScadutoFornitoreDashboardControl), typeof(NovitàLorbemexDashboardControl),
+                    typeof(SaldoContoDashboardControl), typeof(DisponibilitàGiacenzaProdottoDashboardControl), typeof(LineaDirettaRivenditoreDashboardControl) },
+                    Discendenti<DashboardControl>(cruscotto).Select(c => c.GetType()));
+                Clic(form, "barButtonDashboardRefresh");
+                Assert.True(Attendi(() => Discendenti<DashboardControl>(cruscotto).All(c => c.Enabled)));
+            });
+        }
+
+        [Theory]
+        [InlineData("barButtonHomeVendite", typeof(VenditeHome), typeof(VenditeHomeButtons), "IsVenditeButtonView")]
+        [InlineData("barButtonHomeAcquisti", typeof(AcquistiHome), typeof(AcquistiHomeButtons), "IsAcquistiButtonView")]
+        [InlineData("barButtonHomeContablità", typeof(ContabilitàHome), typeof(ContabilitàHomeButtons), "IsContabilitaButtonView")]
+        public void HomeDiArea_CambiaVista_AlternaLeDueHomeERicordaLaScelta(string pulsante, Type home, Type tasti, string impostazione)
+        {
+            SulThreadUI(() =>
+            {
+                Imposta(impostazione, false);
+                var form = Principale();
+                Clic(form, pulsante);
+                Assert.IsType(home, Campo<Control>(form, "currentHomeControl"));
+                Clic(form, "barButtonCambiaVista");
+                Assert.IsType(tasti, Campo<Control>(form, "currentHomeControl"));
+                Assert.True(Campo<Control>(form, "currentHomeControl").Visible);
+                Assert.Equal(true, Impostazione(impostazione));
+                Clic(form, pulsante);
+                Assert.IsType(tasti, Campo<Control>(form, "currentHomeControl"));
+            });
+        }
+
+        [Fact]
+        public void Estensioni_AlberoDelleFunzioniPersonalizzate_IlNodoApreLaSuaSezione()
+        {
+            Sql("DELETE FROM VoceMenu WHERE IDFiliale = @I",
+                "DELETE FROM Funzione WHERE IDFunzione = 12703",
+                "INSERT INTO Funzione (IDFunzione, IDTipoOggetto, Funzione, DataUltimaVariazione, IDUtenteUltimaVariazione, VirtualDelete) VALUES (12703, @T, 'Listino speciale', GETDATE(), 1, 0)",
+                "INSERT INTO VoceMenu (IDVoceMenu, IDVoceMenuPadre, IDFiliale, IDFunzione, VoceMenu, Progressivo) VALUES (27001, NULL, @I, NULL, 'Magazzino', 1)",
+                "INSERT INTO VoceMenu (IDVoceMenu, IDVoceMenuPadre, IDFiliale, IDFunzione, VoceMenu, Progressivo) VALUES (27002, 27001, @I, NULL, 'Listini', 1)",
+                "INSERT INTO VoceMenu (IDVoceMenu, IDVoceMenuPadre, IDFiliale, IDFunzione, VoceMenu, Progressivo) VALUES (27003, 27002, @I, 12703, 'Listino speciale', 1)",
+                "INSERT INTO VoceMenu (IDVoceMenu, IDVoceMenuPadre, IDFiliale, IDFunzione, VoceMenu, Progressivo) VALUES (27004, 27002, @I, @T, 'Fatture', 2)");
+            try
+            {
+                SulThreadUI(() =>
+                {
+                    var form = Principale();
+                    var gruppo = Campo<NavBarControl>(form, "navBarControl").Groups["navBarEstensioni"];
+                    Campo<NavBarControl>(form, "navBarControl").ActiveGroup = gruppo;
+                    Chiama(form, "ShowLoadableHomeControl", gruppo, true);
+                    var estensioni = Assert.IsType<EstensioniHome>(Campo<Control>(form, "currentHomeControl"));
+                    var albero = Discendenti<TreeView>(gruppo.ControlContainer).Single();
+                    albero.ExpandAll();
+                    // Le funzioni del programma (sotto 10000) non sono estensioni.
+                    Assert.Equal("Magazzino/Listini/Listino speciale", string.Join("/", Nodi(albero.Nodes).Select(n => n.Text)));
+                    Assert.Equal("Listino speciale", Discendenti<VerticalCustomTasksView>(estensioni).Single().TopLabel == "Listini" ? "Listino speciale" : null);
+                });
+            }
+            finally
+            {
+                Sql("DELETE FROM VoceMenu WHERE IDFiliale = @I", "DELETE FROM Funzione WHERE IDFunzione = 12703");
+            }
+        }
+
+        static IEnumerable<TreeNode> Nodi(TreeNodeCollection nodi) => nodi.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Nodi(n.Nodes)));
+
+        /// <summary>Un canale RSS servito su 127.0.0.1 (HTTP/1.0, porta libera) dalla prova; conta le richieste.</summary>
+        sealed class Feed : IDisposable
+        {
+            readonly System.Net.Sockets.TcpListener listener = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+            public int Richieste;
+            public readonly string Url;
+
+            public Feed(string titolo, params string[] notizie)
+            {
+                listener.Start();
+                Url = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/feed.xml";
+                var corpo = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><rss version=\"2.0\"><channel><title>" + titolo + "</title><link>http://127.0.0.1/</link><description>d</description>"
+                    + string.Concat(notizie.Select((n, i) => "<item><title>" + n + "</title><link>http://127.0.0.1/" + i + "</link><guid>n" + i + "</guid><description>" + n + "</description><pubDate>Mon, 07 Dec 2026 10:0" + i + ":00 GMT</pubDate></item>"))
+                    + "</channel></rss>");
+                var testa = Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\nContent-Type: application/rss+xml\r\nContent-Length: " + corpo.Length + "\r\nConnection: close\r\n\r\n");
+                new Thread(() =>
+                {
+                    try
+                    {
+                        while (true)
+                            using (var client = listener.AcceptTcpClient())
+                            using (var stream = client.GetStream())
+                            {
+                                stream.Read(new byte[8192], 0, 8192);
+                                Interlocked.Increment(ref Richieste);
+                                stream.Write(testa, 0, testa.Length);
+                                stream.Write(corpo, 0, corpo.Length);
+                            }
+                    }
+                    catch (Exception) { }
+                }) { IsBackground = true }.Start();
+            }
+
+            public void Dispose() => listener.Stop();
+        }
+
+        static string[] Cache()
+        {
+            string radice = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), ".isolated-storage");
+            return Directory.Exists(radice) ? Directory.GetFiles(radice, "DMTBlog*.bin", SearchOption.AllDirectories) : new string[0];
+        }
+
+        [Fact]
+        public void Notizie_CanaliDalleImpostazioni_CacheEAvvisoDelleNonLette()
+        {
+            var canali = new[] { "BlogNovita", "BlogFiscoContabilita", "BlogNewsRadiocor", "BlogNormeTributi", "BlogPMI" };
+            var feed = canali.Select((c, i) => i == 0 ? new Feed("Novità", "Nuova release 3.9", "Corso di aggiornamento") : new Feed(c)).ToArray();
+            var novita = feed[0];
+            {
+                Imposta("BlogActive", true);
+                for (int i = 0; i < canali.Length; i++) Imposta(canali[i], feed[i].Url);
+                try
+                {
+                    SulThreadUI(() =>
+                    {
+                        var form = Principale();
+                        Clic(form, "barButtonDashboardRefresh");
+                        Assert.True(Attendi(() => form.ChannelNovita.Items.Count == 2 && !form.IsBusyBackgroundworkerChannel));
+                        Assert.Equal("Nuova release 3.9", form.ChannelNovita.Items.First().Title);
+                        // Il riquadro Novità del cruscotto mostra il canale.
+                        Clic(form, "barButtonHomeAzienda");
+                        var riquadro = Discendenti<NovitàLorbemexDashboardControl>(Campo<Control>(form, "dashboardContainerControl")).Single();
+                        Assert.Equal(2, Discendenti<ListView>(riquadro).Single().Items.Count);
+                        // L'avviso delle non lette.
+                        var avviso = Campo<NotifyUnreadFeedComponent>(form, "notifyUnreadFeedComponent");
+                        Chiama(avviso, "timer_Tick", null, EventArgs.Empty);
+                        Assert.True(Campo<NotifyIcon>(avviso, "notifyIcon").Visible);
+                        // La cache che la chiusura della finestra scrive e il prossimo avvio legge.
+                        var prima = DateTime.Now.AddSeconds(-1);
+                        Chiama(form, "SaveChannel");
+                        Assert.Contains(Cache(), f => Path.GetFileName(f) == "DMTBlogNovita.bin" && File.GetLastWriteTime(f) >= prima);
+                    });
+                }
+                finally
+                {
+                    Imposta("BlogActive", false);
+                    foreach (var f in feed) f.Dispose();
+                    // Sotto Mono scorrere le notizie lette dalla cache toglie al processo la sua configurazione (e a Spring il contesto): nessuna cache per le prove seguenti.
+                    foreach (string f in Cache()) File.Delete(f);
+                }
+            }
+        }
+    }
+}
