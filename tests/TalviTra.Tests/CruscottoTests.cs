@@ -149,7 +149,7 @@ namespace TalviTra.Tests
         }
 
         [Fact]
-        public void Estensioni_AlberoDelleFunzioniPersonalizzate_IlNodoApreLaSuaSezione()
+        public void Estensioni_AlberoDelleFunzioniPersonalizzate_SezioneNellaHomeEFunzioneAvviata()
         {
             Sql("DELETE FROM VoceMenu WHERE IDFiliale = @I",
                 "DELETE FROM Funzione WHERE IDFunzione = 12703",
@@ -171,13 +171,21 @@ namespace TalviTra.Tests
                     albero.ExpandAll();
                     // Le funzioni del programma (sotto 10000) non sono estensioni.
                     Assert.Equal("Magazzino/Listini/Listino speciale", string.Join("/", Nodi(albero.Nodes).Select(n => n.Text)));
-                    Assert.Equal("Listino speciale", Discendenti<VerticalCustomTasksView>(estensioni).Single().TopLabel == "Listini" ? "Listino speciale" : null);
+                    // Il nodo della sezione rifà la home intorno a sé; quello della funzione la avvia.
+                    var albero2 = Discendenti<GroupLinkCustomTasks>(gruppo.ControlContainer).Single();
+                    var nodi = Nodi(albero.Nodes).ToList();
+                    albero.SelectedNode = nodi[1];
+                    Chiama(form, "TaskClicked", albero2, new TaskClickedEventArgs((Lorbemex.OBRAZO.Legacy.ReadOnly.Funzione)null));
+                    Assert.Equal("Listini", Discendenti<VerticalCustomTasksView>(estensioni).Single().TopLabel);
+                    albero.SelectedNode = nodi[2];
+                    Chiama(form, "TaskClicked", albero2, new TaskClickedEventArgs((Lorbemex.OBRAZO.Legacy.ReadOnly.Funzione)nodi[2].Tag));
                 });
             }
             finally
             {
                 Sql("DELETE FROM VoceMenu WHERE IDFiliale = @I", "DELETE FROM Funzione WHERE IDFunzione = 12703");
             }
+            Assert.Contains("\tIDFunction=12703", Avvio("VENDITE27"));
         }
 
         static IEnumerable<TreeNode> Nodi(TreeNodeCollection nodi) => nodi.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Nodi(n.Nodes)));
