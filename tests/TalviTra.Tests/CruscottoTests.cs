@@ -13,9 +13,6 @@ using TalviTra.Controls;
 using Xunit;
 using static TalviTra.Tests.Ambiente;
 
-// Le classi di prova condividono Ambiente (righe, registro, cartella dei programmi) e il thread dell'interfaccia: una alla volta.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace TalviTra.Tests
 {
     /// <summary>Cruscotto "LorbemexOggi", home delle aree, notizie ed estensioni dalla finestra principale.</summary>
