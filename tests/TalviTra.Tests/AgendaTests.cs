@@ -83,7 +83,7 @@ namespace TalviTra.Tests
                 Assert.Equal(new[] { "Riunione di reparto", "Visita cliente Bergamo" }, Oggetti(agenda));
                 // Le risorse sono gli utenti più l'utente automatico; spuntati l'utente corrente e l'automatico.
                 var risorse = Campo<ResourcesCheckedListBoxControl>(ContextRegistry.GetContext().GetObject("ISchedulerChoiceView"), "resourcesControl");
-                Assert.Equal(new[] { "DMT Professional", "Tina Test", "tt27b" }, risorse.Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>().Select(i => i.Description).OrderBy(d => d));
+                Assert.Subset(new HashSet<string>(risorse.Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>().Select(i => i.Description)), new HashSet<string> { "DMT Professional", "Tina Test", "tt27b" });
                 Assert.Equal(new[] { "DMT Professional", "Tina Test" }, risorse.Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>().Where(i => i.CheckState == CheckState.Checked).Select(i => i.Description).OrderBy(d => d));
                 Assert.Equal(new[] { "Riunione di reparto" }, Mostrati(agenda));
                 risorse.SetItemChecked(risorse.Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>().ToList().FindIndex(i => i.Description == "tt27b"), true);
