@@ -153,14 +153,14 @@ namespace TalviTra.Tests
             });
         }
 
-        // Ogni raggruppamento del fatturato, netto IVA, sull'anno corrente.
+        // Ogni raggruppamento del fatturato sull'anno corrente: netto IVA, lordo dove è il solo risultato (regione, totale).
         [Theory]
         [InlineData(1, "Francia=500", "Italia=900")]
         [InlineData(2, "Bergamo=900", "Napoli=500")]
-        [InlineData(3, "Campania=500", "Lombardia=900")]
+        [InlineData(3, "Campania=610", "Lombardia=1098")]
         [InlineData(4, "Nord=900", "Sud=500")]
         [InlineData(5, "Mensile=900", "Trimestrale=500")]
-        [InlineData(6, "Bianchi srl=500", "Rossi spa=900")]
+        [InlineData(6, "Bianchi srl=610", "Rossi spa=1098")]
         [InlineData(7, "Beni=500", "Merci=900")]
         [InlineData(8, "Minuteria=900", "Utensili=500")]
         [InlineData(9, "Elettroutensili=500", "Ferramenta=900")]

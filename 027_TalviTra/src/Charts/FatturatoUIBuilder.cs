@@ -12,7 +12,7 @@ using DevExpress.XtraEditors.Repository;
 namespace TalviTra.Charts
 {
     /// <summary>
-    /// Prepara le opzioni del fatturato totale per cliente. Offre il risultato netto e lordo IVA e carica i due
+    /// Prepara le opzioni del fatturato totale per cliente. Offre il risultato lordo IVA e carica i due
     /// periodi da confrontare.
     /// </summary>
     class FatturatoUIBuilder: IStatisticUIBuilder
@@ -20,8 +20,7 @@ namespace TalviTra.Charts
         #region FIELDS
         private IFormObjects formObjects;
 
-        string lordoIVAToolTipText = "Fatturato al lordo di iva e al netto di sconti",
-        nettoIVAToolTipText = "Fatturato al netto di iva e al netto di sconti";
+        string lordoIVAToolTipText = "Fatturato al lordo di iva e al netto di sconti";
         #endregion
 
 
@@ -47,7 +46,6 @@ namespace TalviTra.Charts
             resultsComboBox.Items.Clear();
             resultsComboBox.Items.AddRange(new ImageComboBoxItem[] 
 				{
-                    new ImageComboBoxItem(new FatturatoNettoIVA(formObjects, this.nettoIVAToolTipText)),
                     new ImageComboBoxItem(new FatturatoLordoIVA(formObjects, this.lordoIVAToolTipText))
                 });
 
