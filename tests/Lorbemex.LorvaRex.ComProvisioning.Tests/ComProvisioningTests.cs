@@ -37,13 +37,16 @@ namespace Lorbemex.LorvaRex.ComProvisioning.Tests
         [Fact]
         public void StatoSalvatoDalMenuCom_LettoDaTalviTra()
         {
+            // Si parte senza lo stato lasciato da un avvio precedente del programma.
+            string fileGestore = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Lorbemex", "DMT Professional v3.9", "ProvisioningManager.xml");
+            File.Delete(fileGestore);
             IProvisioningWrapper com = new ComProvisioningWrapper();
             // Un'azione che non esiste: errore, ma lo stato nuovo viene salvato.
             Assert.Equal(ProvisioningSystem.EXECUTION_ENDED_WITHERROR, com.ExecuteSingleActionWithWizardDialog(IntPtr.Zero, "DbArea", "NessunaAzione", "", ""));
             // Lo stesso stato riletto con i tipi di TalviTra: il collegamento resta da chiedere.
             Assert.Equal(ProvisioningSystem.RESTART_FROM_WELCOME, ProvisioningSystem.ExecuteOnStartup(typeof(DMTProvisioningManager), typeof(DMTProvisioningInfo), true));
             ProvisioningSystem.ForceRestart(typeof(DMTProvisioningInfo));
-            File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Lorbemex", "DMT Professional v3.9", "ProvisioningManager.xml"));
+            File.Delete(fileGestore);
         }
     }
 }
