@@ -1,6 +1,7 @@
 -- Sincronizzazione con il CRM Tustena (018 TustenaCRM, 035 TustenaCRMUI): testate e registro
 -- delle importazioni, configurazione per azienda, le tabelle del piano dei conti e delle valute
--- che l'importazione legge, e la procedura di esportazione.
+-- che l'importazione legge, i tipi di documento esportabili, la posta in arrivo del CRM e la
+-- procedura di esportazione.
 CREATE TABLE [TestataIE] (
     [IDTestataIE] int NOT NULL PRIMARY KEY,
     [TestataIE] varchar(255) NULL,
@@ -82,10 +83,44 @@ CREATE TABLE [ElementoPDC] (
     [IDElementoPDCPadre] int NULL
 )
 GO
--- Esportazione verso il CRM: segna con la data dell'esportazione le testate del CRM
--- (ConfigurazioneTustena = 1), se almeno un'azienda è configurata; la prossima esportazione parte
--- da quella data.
+-- Tipi di documento che "Configura" e la procedura guidata propongono per l'esportazione: i documenti
+-- di vendita, registrati in Oggetto (Entita). Gli stessi tipi che db/40 aggiunge, se mancano, con lo
+-- stesso nome; qui anche ordini e preventivi, i sezionali dell'importazione.
+INSERT INTO [TipoOggetto] ([IDTipoOggetto], [Oggetto], [Entita], [AbilitaMenuPopup], [PersonalizzazioneInput], [PersonalizzazioneOutput], [PersonalizzazioneRegistroIva])
+SELECT t.[ID], t.[Oggetto], 'Oggetto', 0, 0, 0, 0 FROM (
+    SELECT 2 AS [ID], 'Documento di trasporto' AS [Oggetto] UNION ALL SELECT 4, 'Fattura differita' UNION ALL SELECT 6, 'Ricevuta fiscale'
+    UNION ALL SELECT 11, 'Nota di credito' UNION ALL SELECT 15, 'Ordine cliente' UNION ALL SELECT 107, 'Fattura immediata'
+    UNION ALL SELECT 114, 'Fattura accompagnatoria' UNION ALL SELECT 127, 'Fattura fiscale' UNION ALL SELECT 189, 'D.d.t. in conto visione'
+    UNION ALL SELECT 294, 'Preventivo' UNION ALL SELECT 339, 'Fattura di acconto'
+) t
+GO
+-- La posta in arrivo del CRM: qui il CRM trova i documenti che l'esportazione gli consegna, uno per
+-- documento, con la data in cui è stato esportato.
+CREATE TABLE [TustenaPostaInArrivo] (
+    [IDOggetto] int NOT NULL,
+    [IDTipoOggetto] int NOT NULL,
+    [IDAzienda] int NOT NULL,
+    [Oggetto] varchar(40) NULL,
+    [Numero] varchar(40) NOT NULL,
+    [DataEmissione] datetime NOT NULL,
+    [DataEsportazione] datetime NOT NULL,
+    PRIMARY KEY ([IDOggetto], [IDTipoOggetto])
+)
+GO
+-- Esportazione verso il CRM: consegna alla posta in arrivo del CRM i documenti non cancellati e non
+-- ancora consegnati dei tipi configurati per ogni azienda, emessi dalla data di inizio del tipo (senza
+-- data: tutti), e segna con la data dell'esportazione le testate del CRM (ConfigurazioneTustena = 1),
+-- se almeno un'azienda è configurata.
 CREATE PROCEDURE [SP_EsportaXTustena] AS
+BEGIN
+    INSERT INTO [TustenaPostaInArrivo] ([IDOggetto], [IDTipoOggetto], [IDAzienda], [Oggetto], [Numero], [DataEmissione], [DataEsportazione])
+    SELECT o.[IDOggetto], o.[IDTipoOggetto], o.[IDAzienda], o.[Oggetto], o.[Numero], o.[DataEmissione], GETDATE()
+    FROM [Oggetto] o
+    INNER JOIN [GT_ConfigurazioneAzienda] c ON c.[IDAzienda] = o.[IDAzienda]
+    INNER JOIN [GT_ConfigurazioneAziendaXTipo] t ON t.[IDGT_ConfigurazioneAzienda] = c.[IDGT_ConfigurazioneAzienda] AND t.[IDTipoOggetto] = o.[IDTipoOggetto]
+    WHERE o.[VirtualDelete] = 0 AND (t.[DataDa] IS NULL OR o.[DataEmissione] >= t.[DataDa])
+        AND NOT EXISTS (SELECT 1 FROM [TustenaPostaInArrivo] p WHERE p.[IDOggetto] = o.[IDOggetto] AND p.[IDTipoOggetto] = o.[IDTipoOggetto]);
     UPDATE [TestataIE] SET [DataUltimaEsportazione] = GETDATE()
-    WHERE [ConfigurazioneTustena] = 1 AND EXISTS (SELECT 1 FROM [GT_ConfigurazioneAzienda])
+    WHERE [ConfigurazioneTustena] = 1 AND EXISTS (SELECT 1 FROM [GT_ConfigurazioneAzienda]);
+END
 GO

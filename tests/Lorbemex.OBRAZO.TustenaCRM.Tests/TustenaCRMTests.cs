@@ -137,6 +137,24 @@ namespace Lorbemex.OBRAZO.TustenaCRM.Tests
         }
 
         [Fact]
+        public void Export_DocumentiDelTipoConfiguratoDallaDataDiInizio_UnaVoltaSola()
+        {
+            TestDatabase.Execute(@"DELETE FROM TustenaPostaInArrivo; DELETE FROM GT_ConfigurazioneAziendaXTipo;
+                INSERT INTO GT_ConfigurazioneAziendaXTipo (IDTipoOggetto, DataDa, IDGT_ConfigurazioneAzienda) SELECT 15, @da, IDGT_ConfigurazioneAzienda FROM GT_ConfigurazioneAzienda WHERE IDAzienda = @a;
+                INSERT INTO Oggetto (IDOggetto, IDTipoOggetto, DataEmissione, DataUltimaVariazione, IDAttivitaAzienda, IDAzienda, IDSezionale, IDUtenteUltimaVariazione, Numero, VirtualDelete)
+                    VALUES (@a, 15, '2024-02-29', GETDATE(), 1811, @a, 32, 1, 'O-1', 0), (@a + 1, 15, '2024-03-01', GETDATE(), 1811, @a, 32, 1, 'O-2', 0),
+                    (@a + 2, 294, '2024-03-05', GETDATE(), 1811, @a, 31, 1, 'P-3', 0), (@a + 3, 15, '2024-03-06', GETDATE(), 1811, @a, 32, 1, 'O-4', 1)",
+                "@a", Azienda, "@da", new DateTime(2024, 3, 1));
+
+            Assert.True(new ExportService().Start(Cs));
+            Assert.True(new ExportService().Start(Cs));
+
+            Assert.Equal(1, Convert.ToInt32(TestDatabase.Execute("SELECT COUNT(*) FROM TustenaPostaInArrivo")));
+            Assert.Equal("O-2", TestDatabase.Execute("SELECT Numero FROM TustenaPostaInArrivo WHERE IDAzienda = @a AND IDTipoOggetto = 15", "@a", Azienda));
+            Assert.Equal("Esportazione conclusa con successo", Cronologia().Last().Titolo);
+        }
+
+        [Fact]
         public void GetOleDbConnectionString_CredenzialiSoloPerLoginSql()
         {
             Assert.Equal("Data Source=srv;Initial Catalog=OBRAZO;Provider=SQLOLEDB.1;User ID=sa;Password=pw;Persist Security Info=True",

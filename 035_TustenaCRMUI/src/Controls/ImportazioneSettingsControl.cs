@@ -45,10 +45,13 @@ namespace TustenaCRMUI.Controls
 
             }
             // Clearing first stops a second call from adding a duplicate EditValue binding to the
-            // same property.
+            // same property. Mono leaves a cleared binding on the editor, still writing its value back
+            // to the previous company: it is first told to write nothing.
+            foreach (Binding binding in FilialeComboBoxEdit.DataBindings) binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
             FilialeComboBoxEdit.DataBindings.Clear();
             FilialeComboBoxEdit.DataBindings.Add(new Binding("EditValue", _AziendaSettings, "Filiale"));
 
+            foreach (Binding binding in ElementoPDCComboBoxEdit.DataBindings) binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
             ElementoPDCComboBoxEdit.DataBindings.Clear();
             ElementoPDCComboBoxEdit.DataBindings.Add(new Binding("EditValue", _AziendaSettings, "ElementoPDC"));
 
@@ -91,12 +94,15 @@ namespace TustenaCRMUI.Controls
 
                     // Rebinding after the lists are reloaded makes each editor read the current
                     // property against the new rows.
+                    foreach (Binding binding in MagazzinoComboBoxEdit.DataBindings) binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
                     MagazzinoComboBoxEdit.DataBindings.Clear();
                     MagazzinoComboBoxEdit.DataBindings.Add(new Binding("EditValue", _AziendaSettings, "Magazzino"));
 
+                    foreach (Binding binding in SezionaleOrdineComboBoxEdit.DataBindings) binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
                     SezionaleOrdineComboBoxEdit.DataBindings.Clear();
                     SezionaleOrdineComboBoxEdit.DataBindings.Add(new Binding("EditValue", _AziendaSettings, "SezionaleOrdine"));
 
+                    foreach (Binding binding in SezionalePreventivoComboBoxEdit.DataBindings) binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
                     SezionalePreventivoComboBoxEdit.DataBindings.Clear();
                     SezionalePreventivoComboBoxEdit.DataBindings.Add(new Binding("EditValue", _AziendaSettings, "SezionalePreventivo"));
                 }
