@@ -163,16 +163,13 @@ CREATE TABLE [Articolo] (
     [VirtualDelete] int NOT NULL DEFAULT 0
 )
 GO
--- Articoli passati dall'importazione/esportazione.
-CREATE TABLE [IERepArticolo] (
-    [IDArticolo] int NOT NULL PRIMARY KEY,
-    [IDAzienda] int NOT NULL,
-    [CodiceArticolo] varchar(40) NULL,
-    [Articolo] varchar(255) NULL,
-    [DescrizioneArticoloRidotta] varchar(40) NULL,
-    [UnitaDiMisuraAcquisto] varchar(20) NULL,
-    [Annullato] bit NOT NULL DEFAULT 0
-)
+-- Articoli passati dall'importazione/esportazione: gli articoli non cancellati, con l'unità di
+-- misura d'acquisto.
+CREATE VIEW [IERepArticolo] AS
+SELECT a.[IDArticolo], a.[IDAzienda], a.[CodiceArticolo], a.[Articolo], a.[DescrizioneArticoloRidotta],
+    u.[UnitaDiMisura] AS [UnitaDiMisuraAcquisto], a.[Annullato]
+FROM [Articolo] a LEFT JOIN [UnitaDiMisura] u ON u.[IDUnitaDiMisura] = a.[IDUnitaDiMisuraAcquisto]
+WHERE a.[VirtualDelete] = 0
 GO
 -- Conti: ContoPDC è il conto, ElementoPDC la sua voce nel piano dei conti di un esercizio.
 CREATE TABLE [ContoPDC] (
@@ -287,9 +284,49 @@ CREATE VIEW [XpoAvvioVistaRubricaClienti] AS SELECT * FROM [VistaRubrica] WHERE 
 GO
 CREATE VIEW [XpoAvvioVistaRubricaFornitori] AS SELECT * FROM [VistaRubrica] WHERE [IDTipoAnagrafica] = 3
 GO
+-- Valori delle fatture d'acquisto (tipo 3): il fornitore e i totali, con le colonne che la vista legge.
+CREATE TABLE [ValoriOggettoPerTipo0003] (
+    [IDOggetto] int NOT NULL PRIMARY KEY,
+    [IDTipoOggetto] int NOT NULL DEFAULT 3,
+    [Nom_codice] varchar(40) NULL,
+    [Nom_ragione_sociale_o_cognome] varchar(255) NULL,
+    [Nom_nome] varchar(255) NULL,
+    [Nom_codice_fiscale] varchar(40) NULL,
+    [Nom_partita_IVA] varchar(40) NULL,
+    [Tot_imponibile_naz] decimal(28,13) NULL,
+    [Tot_imposta_naz] decimal(28,13) NULL,
+    [Tot_documento_naz] decimal(28,13) NULL,
+    [Tot_netto_a_pagare_naz] decimal(28,13) NULL,
+    [Link_Doc_pagamento] int NULL,
+    [Link_Nom_nazione] int NULL,
+    [Doc_data_inizio_trasporto] datetime NULL,
+    [Nom_ult_sito_indirizzo] varchar(255) NULL,
+    [Link_Nom_ult_sito] int NULL,
+    [Doc_data_ns_ordine_di_rifer] datetime NULL,
+    [Doc_numero_ns_ordine_di_rifer] varchar(40) NULL,
+    [Doc_data_vs_ordine_di_rifer] datetime NULL,
+    [Doc_numero_vs_ordine_di_rifer] varchar(40) NULL,
+    [Nom_categoria_anagrafica] varchar(40) NULL,
+    [Link_Nom_raggrup_fatturato] int NULL,
+    [Link_Doc_magazzino] int NULL,
+    [Doc_age_ragione_sociale] varchar(255) NULL,
+    [Doc_comm_ragione_sociale] varchar(255) NULL,
+    [Link_Nom_zona] int NULL,
+    [Doc_intra_cessione] smallint NULL,
+    [Doc_annotazioni_variazio] varchar(255) NULL,
+    [Doc_causale_trasporto] varchar(255) NULL
+)
+GO
 -- Valori dei documenti dalle tabelle ValoriOggettoPerTipo<tipo in esadecimale> presenti; i tipi
 -- senza tabella dei valori mostrano i soli dati di Oggetto.
 CREATE VIEW [VistaValoriDocumento] AS
+SELECT [IDOggetto], [IDTipoOggetto], [Nom_codice], [Nom_ragione_sociale_o_cognome], [Nom_nome], [Nom_codice_fiscale], [Nom_partita_IVA],
+    [Tot_imponibile_naz], [Tot_imposta_naz], [Tot_documento_naz], [Tot_netto_a_pagare_naz], [Link_Doc_pagamento], [Link_Nom_nazione],
+    [Doc_data_inizio_trasporto], [Nom_ult_sito_indirizzo], [Link_Nom_ult_sito], [Doc_data_ns_ordine_di_rifer], [Doc_numero_ns_ordine_di_rifer],
+    [Doc_data_vs_ordine_di_rifer], [Doc_numero_vs_ordine_di_rifer], [Nom_categoria_anagrafica], [Link_Nom_raggrup_fatturato], [Link_Doc_magazzino],
+    [Doc_age_ragione_sociale], [Doc_comm_ragione_sociale], [Link_Nom_zona], [Doc_intra_cessione], [Doc_annotazioni_variazio], [Doc_causale_trasporto]
+FROM [ValoriOggettoPerTipo0003]
+UNION ALL
 SELECT [IDOggetto], [IDTipoOggetto], [Nom_codice], [Nom_ragione_sociale_o_cognome], [Nom_nome], [Nom_codice_fiscale], [Nom_partita_IVA],
     [Tot_imponibile_naz], [Tot_imposta_naz], [Tot_documento_naz], [Tot_netto_a_pagare_naz], [Link_Doc_pagamento], [Link_Nom_nazione],
     NULL AS [Doc_data_inizio_trasporto], [Nom_ult_sito_indirizzo], [Link_Nom_ult_sito], [Doc_data_ns_ordine_di_rifer], [Doc_numero_ns_ordine_di_rifer],

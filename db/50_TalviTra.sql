@@ -1,5 +1,6 @@
 -- TalviTra (027): il registro GDPR scritto dal componente DmtGDPR.Log e l'agenda (appuntamenti,
--- etichette, oggetti sorgente degli appuntamenti automatici).
+-- etichette, oggetti sorgente degli appuntamenti automatici; le viste degli oggetti in scadenza sono
+-- in 54_TalviTraAgenda.sql).
 CREATE TABLE [GDPRLog] (
     [IDGDPRLog] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [DataOra] datetime NOT NULL,
@@ -48,23 +49,5 @@ CREATE TABLE [OggettoSorgentePerAppuntamento] (
     [IDAzienda] int NOT NULL,
     [IDUtente] int NOT NULL,
     [OptimisticLockField] int NULL
-)
-GO
-CREATE TABLE [RepOggettiPerAppuntamento] (
-    [ID] int NOT NULL,
-    [IDAppuntamentoEtichetta] int NOT NULL,
-    [IDAzienda] int NOT NULL,
-    [IDUtente] int NOT NULL,
-    [DataScadenza] datetime NULL,
-    [IDAppuntamento] uniqueidentifier NULL
-)
-GO
-CREATE TABLE [RepOggettiPerAppuntamentoDaEliminare] (
-    [IDOggettoSorgentePerAppuntamento] uniqueidentifier NOT NULL PRIMARY KEY,
-    [IDAppuntamento] uniqueidentifier NOT NULL,
-    [IDOggettoSorgente] int NOT NULL,
-    [DataScadenza] datetime NULL,
-    [IDAppuntamentoEtichetta] int NOT NULL,
-    [IDAzienda] int NOT NULL
 )
 GO

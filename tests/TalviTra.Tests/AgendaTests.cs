@@ -17,7 +17,7 @@ namespace TalviTra.Tests
     public class AgendaTests : IClassFixture<Ambiente>, IDisposable
     {
         static readonly string[] Pulizia = { "DELETE FROM Appuntamento WHERE IDAzienda = @I OR IDUtente IN (@I, @L)", "DELETE FROM OggettoSorgentePerAppuntamento WHERE IDAzienda = @I",
-            "DELETE FROM RepOggettiPerAppuntamento WHERE IDAzienda = @I", "DELETE FROM RepOggettiPerAppuntamentoDaEliminare WHERE IDAzienda = @I", "DELETE FROM AppuntamentoEtichetta", "DELETE FROM Funzione WHERE IDFunzione = 88", "DELETE FROM TipoOggetto WHERE IDTipoOggetto = 131", "DELETE FROM Gruppo WHERE IDGruppo = @I",
+            "DELETE FROM ValoriOggettoPerTipo000E WHERE IDOggetto = @I", "DELETE FROM ValoriOggettoPerTipo009D WHERE IDOggetto = @I", "DELETE FROM Oggetto WHERE IDOggetto = @I", "DELETE FROM Funzione WHERE IDFunzione = 88", "DELETE FROM TipoOggetto WHERE IDTipoOggetto = 131", "DELETE FROM Gruppo WHERE IDGruppo = @I",
             "DELETE FROM DettaglioScadenza WHERE IDDettaglioScadenza = @I", "DELETE FROM TestataScadenza WHERE IDTestataScadenza = @I",
             "DELETE FROM Sezionale WHERE IDSezionale = @I", "DELETE FROM Pagamento WHERE IDPagamento = @I" };
 
@@ -29,11 +29,6 @@ namespace TalviTra.Tests
         {
             Nuovo();
             Sql(Pulizia);
-            string[] etichette = { "Nessuna", "Scadenze clienti", "Scadenze fornitori", "Ordini in evasione", "Ordini in consegna", "Offerte in scadenza",
-                "Preventivi in scadenza", "Schede intervento in scadenza", "Schede intervento da rinnovare", "Scadenze clienti insolute", "Scadenze fornitori insolute", "Picking list" };
-            for (int i = 0; i < etichette.Length; i++)
-                TestDatabase.Execute("INSERT INTO AppuntamentoEtichetta (IDAppuntamentoEtichetta, AppuntamentoEtichetta, Sistema, Colore) VALUES (@id, @nome, 1, @colore)",
-                    "@id", i + 1, "@nome", etichette[i], "@colore", System.Drawing.Color.FromArgb(40 + i * 15, 120, 200).ToArgb());
             Appuntamento(Mio, "Riunione di reparto", Id, true);
             Appuntamento(Pubblico, "Visita cliente Bergamo", Lecco, false);
             Appuntamento(AltruiPrivato, "Dentista", Lecco, true);
@@ -47,6 +42,11 @@ namespace TalviTra.Tests
             Sql(Pulizia);
             Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(Cliente, false);
         }
+
+        /// <summary>Un documento dell'azienda di prova, del tipo dato, in scadenza oggi.</summary>
+        static void Documento(string valori, int tipo) =>
+            Sql("INSERT INTO Oggetto (IDOggetto, IDTipoOggetto, DataEmissione, DataUltimaVariazione, IDAttivitaAzienda, IDAzienda, IDFunzione, IDSezionale, IDUtenteUltimaVariazione, Oggetto, Numero, VirtualDelete) VALUES (@I, " + tipo + ", GETDATE(), GETDATE(), @I, @I, @T, @I, 1, 'Documento', '27', 0)",
+                "INSERT INTO ValoriOggettoPerTipo" + valori + " (IDOggetto, Doc_data, Doc_numero, Doc_data_scadenza) VALUES (@I, GETDATE(), '27', CAST(GETDATE() AS date))");
 
         static void Appuntamento(Guid id, string oggetto, int utente, bool privato) =>
             TestDatabase.Execute("INSERT INTO Appuntamento (IDAppuntamento, Tipo, DataInizio, DataFine, TuttoIlGiorno, Oggetto, Stato, Etichetta, Risorse, Privato, IDUtente) " +
@@ -142,12 +142,11 @@ namespace TalviTra.Tests
         [Fact]
         public void AppuntamentiAutomatici_DalleScadenze_SolaLetturaEApreLaFunzioneCollegata()
         {
-            // Una rata di un cliente in scadenza oggi, nella vista degli oggetti per appuntamento; la funzione 88 (incassi e pagamenti).
+            // Una rata di un cliente in scadenza oggi, che la vista degli oggetti per appuntamento elenca; la funzione 88 (incassi e pagamenti).
             Sql("INSERT INTO Pagamento (IDPagamento, Pagamento) VALUES (@I, 'Rimessa diretta')",
                 "INSERT INTO Sezionale (IDSezionale, Sezionale, DataUltimaVariazione, FatturaElettronica, IDFiliale, IDUtenteUltimaVariazione, VirtualDelete) VALUES (@I, 'Vendite', GETDATE(), 0, @I, 1, 0)",
                 "INSERT INTO TestataScadenza (IDTestataScadenza, IDAzienda, IDFiliale, IDSezionale, IDAnagrafica_CF, IDTipoAnagrafica_CF, IDPagamento, ScadenzaAttivaPassiva, DataDocumento, NumeroDocumento) VALUES (@I, @I, @I, @I, @I, 2, @I, 0, GETDATE(), '27/A')",
                 "INSERT INTO DettaglioScadenza (IDDettaglioScadenza, IDTestataScadenza, DataScadenza, ImportoScadenza) VALUES (@I, @I, GETDATE(), 1250)",
-                "INSERT INTO RepOggettiPerAppuntamento (ID, IDAppuntamentoEtichetta, IDAzienda, IDUtente, DataScadenza) VALUES (@I, 2, @I, -1, " + "CAST(GETDATE() AS date))",
                 "INSERT INTO Funzione (IDFunzione, IDTipoOggetto, Funzione, DataUltimaVariazione, IDUtenteUltimaVariazione, VirtualDelete) VALUES (88, @T, 'Incassi e pagamenti', GETDATE(), 1, 0)",
                 "INSERT INTO TipoOggetto (IDTipoOggetto, AbilitaMenuPopup, Entita, IDGestore, Oggetto, PersonalizzazioneInput, PersonalizzazioneOutput, PersonalizzazioneRegistroIva) VALUES (131, 0, 'Scadenza', @T, 'Scadenze', 0, 0, 0)",
                 "INSERT INTO Gruppo (IDGruppo, Gruppo) VALUES (@I, 'Amministrazione')",
@@ -206,7 +205,7 @@ namespace TalviTra.Tests
             {
                 var agenda = Agenda(out MainForm form);
                 Appuntamento(new Guid("27000000-0000-0000-0000-000000000004"), "Fiera di Rimini", Lecco, false);
-                Sql("INSERT INTO RepOggettiPerAppuntamento (ID, IDAppuntamentoEtichetta, IDAzienda, IDUtente, DataScadenza) VALUES (@I, 6, @I, -1, CAST(GETDATE() AS date))");
+                Documento("000E", 14);
                 Campo<DevExpress.XtraEditors.SimpleButton>(agenda, "simpleButtonReload").PerformClick();
                 Assert.Equal(new[] { "Fiera di Rimini", "Offerte in scadenza del " + Oggi.ToShortDateString() + " generate automaticamente dal programma.", "Riunione di reparto", "Visita cliente Bergamo" }, Oggetti(agenda));
             });
@@ -277,15 +276,13 @@ namespace TalviTra.Tests
         [Fact]
         public void AppuntamentiAutomatici_OggettiNonPiuInScadenza_AppuntamentoTolto()
         {
-            Sql("INSERT INTO RepOggettiPerAppuntamento (ID, IDAppuntamentoEtichetta, IDAzienda, IDUtente, DataScadenza) VALUES (@I, 5, @I, -1, CAST(GETDATE() AS date))");
+            Documento("009D", 157);
             SulThreadUI(() =>
             {
                 var agenda = Agenda(out MainForm form);
                 Assert.Contains(agenda.SchedulerControl.Storage.Appointments.Items, a => a.Subject.StartsWith("Ordini in consegna del "));
-                // Il documento non è più da consegnare: la vista degli oggetti da eliminare lo elenca.
-                Sql("DELETE FROM RepOggettiPerAppuntamento WHERE IDAzienda = @I",
-                    "INSERT INTO RepOggettiPerAppuntamentoDaEliminare (IDOggettoSorgentePerAppuntamento, IDAppuntamento, IDOggettoSorgente, DataScadenza, IDAppuntamentoEtichetta, IDAzienda) " +
-                    "SELECT IDOggettoSorgentePerAppuntamento, IDAppuntamento, IDOggettoSorgente, DataScadenza, IDAppuntamentoEtichetta, IDAzienda FROM OggettoSorgentePerAppuntamento WHERE IDAzienda = @I");
+                // Il documento non è più da consegnare: la vista degli oggetti da eliminare ne elenca l'oggetto sorgente.
+                Sql("UPDATE ValoriOggettoPerTipo009D SET Doc_data_scadenza = NULL WHERE IDOggetto = @I");
                 Campo<DevExpress.XtraEditors.SimpleButton>(agenda, "simpleButtonReload").PerformClick();
                 Assert.DoesNotContain(agenda.SchedulerControl.Storage.Appointments.Items, a => a.Subject.StartsWith("Ordini in consegna del "));
             });

@@ -63,12 +63,7 @@ namespace DevExpress.Xpo
             {
                 lock (sync)
                 {
-                    if (connection == null || connection.State != ConnectionState.Open)
-                    {
-                        connection?.Dispose();
-                        connection = new SqlConnection(connectionString);
-                        connection.Open();
-                    }
+                    Apri();
                     return connection;
                 }
             }
@@ -93,12 +88,7 @@ namespace DevExpress.Xpo
         SqlCommand Command(string sql, IEnumerable<SqlParameter> parameters)
         {
             if (string.IsNullOrEmpty(connectionString)) throw new InvalidOperationException("La sessione non ha una stringa di connessione.");
-            if (connection == null || connection.State != ConnectionState.Open)
-            {
-                connection?.Dispose();
-                connection = new SqlConnection(connectionString);
-                connection.Open();
-            }
+            Apri();
             var cmd = new SqlCommand(sql, connection, transaction);
             if (parameters != null) cmd.Parameters.AddRange(parameters.ToArray());
             return cmd;
@@ -121,6 +111,17 @@ namespace DevExpress.Xpo
                 }
                 finally { Rilascia(); }
             return rows;
+        }
+
+        /// <summary>
+        /// Riapre la connessione della sessione, sempre la stessa: chi l'ha avuta da Connection (un
+        /// TableAdapter) la tiene e la usa anche dopo che un comando l'ha chiusa.
+        /// </summary>
+        void Apri()
+        {
+            if (connection == null) connection = new SqlConnection(connectionString);
+            if (connection.State == ConnectionState.Broken) connection.Close();
+            if (connection.State == ConnectionState.Closed) connection.Open();
         }
 
         /// <summary>Fuori da una transazione la connessione torna al pool dopo ogni comando.</summary>

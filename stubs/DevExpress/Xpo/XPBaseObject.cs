@@ -1,7 +1,8 @@
 // Sostituisce XPBaseObject di XPO (DevExpress.Xpo): base degli oggetti persistenti, con la sessione,
 // Save/Delete/Reload, le collezioni delle associazioni (GetCollection), i valori tenuti da
 // GetPropertyValue/SetPropertyValue con la notifica OnChanged, OnSaving prima del salvataggio e
-// BeginEdit/CancelEdit/EndEdit (IEditableObject) per annullare le modifiche.
+// BeginEdit/CancelEdit/EndEdit (IEditableObject) per annullare le modifiche; come la base vera si
+// descrive da sé (ICustomTypeDescriptor) con le proprietà della sua classe.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -10,7 +11,7 @@ using System.Linq;
 namespace DevExpress.Xpo
 {
     [NonPersistent]
-    public abstract class XPBaseObject : IEditableObject, INotifyPropertyChanged
+    public abstract class XPBaseObject : IEditableObject, INotifyPropertyChanged, ICustomTypeDescriptor
     {
         Session session;
         int loading;
@@ -114,6 +115,21 @@ namespace DevExpress.Xpo
         }
 
         public void EndEdit() { editCopy = null; }
+        #endregion
+
+        #region ICustomTypeDescriptor
+        AttributeCollection ICustomTypeDescriptor.GetAttributes() => TypeDescriptor.GetAttributes(this, true);
+        string ICustomTypeDescriptor.GetClassName() => TypeDescriptor.GetClassName(this, true);
+        string ICustomTypeDescriptor.GetComponentName() => TypeDescriptor.GetComponentName(this, true);
+        TypeConverter ICustomTypeDescriptor.GetConverter() => TypeDescriptor.GetConverter(this, true);
+        EventDescriptor ICustomTypeDescriptor.GetDefaultEvent() => TypeDescriptor.GetDefaultEvent(this, true);
+        PropertyDescriptor ICustomTypeDescriptor.GetDefaultProperty() => TypeDescriptor.GetDefaultProperty(this, true);
+        object ICustomTypeDescriptor.GetEditor(Type editorBaseType) => TypeDescriptor.GetEditor(this, editorBaseType, true);
+        EventDescriptorCollection ICustomTypeDescriptor.GetEvents() => TypeDescriptor.GetEvents(this, true);
+        EventDescriptorCollection ICustomTypeDescriptor.GetEvents(Attribute[] attributes) => TypeDescriptor.GetEvents(this, attributes, true);
+        PropertyDescriptorCollection ICustomTypeDescriptor.GetProperties() => TypeDescriptor.GetProperties(this, true);
+        PropertyDescriptorCollection ICustomTypeDescriptor.GetProperties(Attribute[] attributes) => TypeDescriptor.GetProperties(this, attributes, true);
+        object ICustomTypeDescriptor.GetPropertyOwner(PropertyDescriptor pd) => this;
         #endregion
     }
 }
