@@ -57,25 +57,51 @@ namespace DMTStoragePanel
             ppRealtime = 0x100
         }
 
-        [DllImport("kernel32.dll")]
-        private static extern int CloseHandle(IntPtr hObject);
+        // Fuori da Windows (Mono) kernel32 e user32 non esistono: i processi si gestiscono con
+        // System.Diagnostics.Process (l'handle di un processo e' il suo id) e non ci sono finestre Win32.
+        private static readonly bool IsWin32 = Environment.OSVersion.Platform == PlatformID.Win32NT;
 
-        [DllImport("kernel32.dll")]
-        private static extern int GetCurrentProcessId();
+        [DllImport("kernel32.dll", EntryPoint = "CloseHandle")]
+        private static extern int CloseHandleApi(IntPtr hObject);
+        private static int CloseHandle(IntPtr hObject) => IsWin32 ? CloseHandleApi(hObject) : 1;
 
-        [DllImport("kernel32.dll")]
-        private static extern int GetPriorityClass(IntPtr hProcess);
+        [DllImport("kernel32.dll", EntryPoint = "GetCurrentProcessId")]
+        private static extern int GetCurrentProcessIdApi();
+        private static int GetCurrentProcessId() => IsWin32 ? GetCurrentProcessIdApi() : System.Diagnostics.Process.GetCurrentProcess().Id;
 
-        [DllImport("kernel32.dll")]
-        private static extern int OpenProcess(int dwDesiredAccess, int bInheritHandle, int dwProcessId);
+        [DllImport("kernel32.dll", EntryPoint = "GetPriorityClass")]
+        private static extern int GetPriorityClassApi(IntPtr hProcess);
+        private static int GetPriorityClass(IntPtr hProcess)
+        {
+            if (IsWin32) return GetPriorityClassApi(hProcess);
+            try { using (var p = System.Diagnostics.Process.GetProcessById((int)hProcess)) return (int)p.PriorityClass; }
+            catch (Exception) { return 0; }
+        }
 
-        [DllImport("kernel32.dll")]
-        private static extern int SetPriorityClass(IntPtr hProcess, int dwPriorityClass);
+        [DllImport("kernel32.dll", EntryPoint = "OpenProcess")]
+        private static extern int OpenProcessApi(int dwDesiredAccess, int bInheritHandle, int dwProcessId);
+        private static int OpenProcess(int dwDesiredAccess, int bInheritHandle, int dwProcessId)
+        {
+            if (IsWin32) return OpenProcessApi(dwDesiredAccess, bInheritHandle, dwProcessId);
+            try { using (System.Diagnostics.Process.GetProcessById(dwProcessId)) return dwProcessId; }
+            catch (Exception) { return 0; }
+        }
 
-        [DllImport("user32.dll")]
-        private static extern int GetProp(IntPtr hWnd, string lpString);
-        [DllImport("user32.dll")]
-        private static extern int GetWindowThreadProcessId(IntPtr hWnd, int lpdwProcessId);
+        [DllImport("kernel32.dll", EntryPoint = "SetPriorityClass")]
+        private static extern int SetPriorityClassApi(IntPtr hProcess, int dwPriorityClass);
+        private static int SetPriorityClass(IntPtr hProcess, int dwPriorityClass)
+        {
+            if (IsWin32) return SetPriorityClassApi(hProcess, dwPriorityClass);
+            try { using (var p = System.Diagnostics.Process.GetProcessById((int)hProcess)) p.PriorityClass = (System.Diagnostics.ProcessPriorityClass)dwPriorityClass; return 1; }
+            catch (Exception) { return 0; }
+        }
+
+        [DllImport("user32.dll", EntryPoint = "GetProp")]
+        private static extern int GetPropApi(IntPtr hWnd, string lpString);
+        private static int GetProp(IntPtr hWnd, string lpString) => IsWin32 ? GetPropApi(hWnd, lpString) : 0;
+        [DllImport("user32.dll", EntryPoint = "GetWindowThreadProcessId")]
+        private static extern int GetWindowThreadProcessIdApi(IntPtr hWnd, int lpdwProcessId);
+        private static int GetWindowThreadProcessId(IntPtr hWnd, int lpdwProcessId) => IsWin32 ? GetWindowThreadProcessIdApi(hWnd, lpdwProcessId) : 0;
         [DllImport("user32.dll")]
         private static extern int SetForegroundWindow(IntPtr hWnd);
         [DllImport("user32.dll")]
@@ -278,10 +304,13 @@ namespace DMTStoragePanel
                                 }
                                 else
                                 {
-                                    p1.StartInfo.FileName = path + "\\" + GestoreName + ".EXE";
+                                    p1.StartInfo.FileName = System.IO.Path.Combine(path, GestoreName + ".EXE");
 
                                     if (System.IO.File.Exists(p1.StartInfo.FileName))
                                     {
+                                        // Il registro di Mono va su disco solo qualche secondo dopo la scrittura: il gestore lo legge da lì.
+                                        foreach (string chiave in new[] { GestoreName, nomeMsg + GestoreName })
+                                            using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\VB and VBA Program Settings\" + this.RegistryInfo.Product + @"\" + chiave, true)) key.Flush();
                                         p1.Start();
                                         p1.WaitForExit();
                                     }

@@ -36,7 +36,6 @@ namespace DMTStoragePanel
             int lngIdUser = DMTApplicationGlobals.Instance.RegistryInfo.IDUser;
             ApplicationGlobals thisAppSettingsGlobals = 
                 new ApplicationGlobals("DMTSTORAGEPANEL", "TSCCT___");
-            string strConnettionString = thisAppSettingsGlobals.GetConnectionString();
             //Se avviato "invalidamente" ------------------------------------------------
             if (lngIdUser <= 0)
             {
@@ -44,6 +43,7 @@ namespace DMTStoragePanel
                    Resources.MessageBoxTitle, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                 return;
             }
+            string strConnettionString = thisAppSettingsGlobals.GetConnectionString();
             // The license check runs in a short-lived context, disposed before the main window
             // opens.
             using (StorageDbContext dbTest = new StorageDbContext(strConnettionString))

@@ -373,10 +373,12 @@ sealed class SqlRewriter
     {
         Silent = false;
         ddl = t[0].Is("CREATE", "ALTER");
+        inProcedure = ddl && At(t, 1).Is("PROCEDURE", "PROC");
         if (t[0].Is("CREATE") && At(t, 1).Is("TABLE")) return CreateTable(t);
         if (t[0].Is("CREATE") && At(t, 1).Is("PROCEDURE", "PROC"))
         {
-            // "CREATE PROCEDURE name AS statement" (without parameters) is "CREATE PROCEDURE name() statement"
+            // "CREATE PROCEDURE name AS statement" (without parameters) is "CREATE PROCEDURE name() statement";
+            // the statements of a BEGIN ... END body keep their semicolons
             int body = Enumerable.Range(2, t.Count - 2).First(j => t[j].Is("AS"));
             return $"CREATE PROCEDURE {Name(t[2..body].Where(x => x.Kind != K.Dot).ToList())}() {Render(t, body + 1, t.Count, out _, true)}";
         }
@@ -390,10 +392,10 @@ sealed class SqlRewriter
         return Render(t, 0, t.Count, out _, true);
     }
 
-    bool ddl;
+    bool ddl, inProcedure;
 
     /// <summary>Rewrites an expression (conditions, values).</summary>
-    public string Expr(List<Tok> t) { ddl = false; return Render(t, 0, t.Count, out _, false); }
+    public string Expr(List<Tok> t) { ddl = inProcedure = false; return Render(t, 0, t.Count, out _, false); }
 
     readonly record struct Item(string Sql, bool Stringy = false, Tok Tok = default);
 
@@ -428,7 +430,7 @@ sealed class SqlRewriter
                     continue;
                 case K.SysVar: items.Add(new(SystemVariable(k.Text))); continue;
                 case K.Comma: items.Add(new(",", Tok: k)); continue;
-                case K.Semi: continue;
+                case K.Semi: if (inProcedure) items.Add(new(";")); continue;
                 case K.Op: items.Add(new(k.Text switch { "!<" => ">=", "!>" => "<=", _ => k.Text }, Tok: k)); continue;
                 case K.Dot: items.Add(new(".")); continue;
             }

@@ -215,7 +215,8 @@ sealed class Session : IDisposable
         for (int i = executeSql ? 2 : 0; i < pars.Count; i++)
         {
             var (c, value, output) = pars[i];
-            string name = c.Name.StartsWith('@') ? c.Name : "@" + c.Name;
+            // SQL Server ignores trailing spaces in a parameter name, as it does in comparing names
+            string name = (c.Name.StartsWith('@') ? c.Name : "@" + c.Name).TrimEnd();
             if (output)
             {
                 NonQuery($"SET {name} = {SqlRewriter.Literal(value)}");

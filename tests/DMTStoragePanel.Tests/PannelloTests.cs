@@ -54,6 +54,49 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void AvvioFuoriDalMenuRimandaAlMenu()
+        {
+            Registry.CurrentUser.DeleteSubKeyTree(@"Software\VB and VBA Program Settings\DMT Professional v3.9\DMTStoragePanel");
+            List<string> messaggi = null;
+            SulThreadUI(() =>
+            {
+                messaggi = Rispondi(DialogResult.OK);
+                typeof(MainForm).Assembly.GetType("DMTStoragePanel.Program").GetMethod("ThisApplicationRun", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            });
+            Assert.Equal(new[] { string.Format(Resources.EseguitoFuoriDaLorbemex, DMTApplicationGlobals.Instance.ProductNameVersion) }, messaggi);
+        }
+
+        [Fact]
+        public void ProgressiviRegistriAvviaIlGestoreConIValoriDelMenu()
+        {
+            Sql("DELETE FROM Funzione WHERE IDFunzione = 258", "DELETE FROM TipoOggetto WHERE IDTipoOggetto = @A", "DELETE FROM Gestore WHERE IDGestore = @A",
+                "DELETE FROM UtentePerFiliale WHERE IDFiliale = @A", "DELETE FROM AbilitaPerTipoOggettoPerUtente WHERE IDFiliale = @A",
+                "INSERT INTO Gestore (IDGestore, Gestore) VALUES (@A, 'NumerazioneRegistri')",
+                "INSERT INTO TipoOggetto (IDTipoOggetto, AbilitaMenuPopup, Entita, IDGestore, Oggetto, PersonalizzazioneInput, PersonalizzazioneOutput, PersonalizzazioneRegistroIva) VALUES (@A, 0, 'NumerazionePerRegistro', @A, 'Numerazione registri', 0, 0, 0)",
+                "INSERT INTO Funzione (IDFunzione, IDTipoOggetto, Funzione, DataUltimaVariazione, IDUtenteUltimaVariazione, VirtualDelete) VALUES (258, @A, 'Progressivi registri', GETDATE(), 1, 0)",
+                "INSERT INTO UtentePerFiliale (IDUtente, IDFiliale) VALUES (1, @A)", "INSERT INTO AbilitaPerTipoOggettoPerUtente (IDUtente, IDFiliale, IDAzione, IDTipoOggetto) VALUES (1, @A, 1, @A)");
+            File.Copy(Path.Combine(Cartella, "StorageRun.exe"), Path.Combine(Cartella, "NumerazioneRegistri.EXE"), true);
+            ConMainForm(f => Chiama(f, "barButtonProgressiviNumerazioneRegistri_ItemClick", null, null));
+            Assert.Equal("NumerazioneRegistri.EXE\t", File.ReadLines(LogStorageRun).First());
+            foreach (string valore in new[] { "Branch=Sede", "Caption=Progressivi registri", "FirmName=Archivi Srl", "IDFunction=258", "IDUser=1", "lIDBranch=" + Azienda, "lIDFirm=" + Azienda, "TableName=NumerazionePerRegistro" })
+                Assert.Contains("\t" + valore + "\n", File.ReadAllText(LogStorageRun));
+        }
+
+        [Fact]
+        public void NuovaAttivitaRifiutaUnTipoGiaPianificato()
+        {
+            Attivita(TipoOggetto.GiornaleDiContabilità, TipoStato.Schedulato, DateTime.Now.AddDays(1));
+            SulThreadUI(() =>
+            {
+                using (var form = new NuovaAttivitaForm())
+                {
+                    Assert.Equal("Esiste già un'attività pianificata per questo tipo di documento", ((EsitoValidazione)Chiama(form, "ValidaTipoOggettoPerCreazioneTask", TipoOggetto.GiornaleDiContabilità, DateTime.Now.AddDays(1).AddHours(2)))?.Descrizione);
+                    Assert.Null(Chiama(form, "ValidaTipoOggettoPerCreazioneTask", TipoOggetto.StampaMastrini, DateTime.Now.AddDays(1)));
+                }
+            });
+        }
+
+        [Fact]
         public void MattonelleContanoLeAttivitaDelMesePerStato()
         {
             Attivita(TipoOggetto.GiornaleDiContabilità, TipoStato.Archiviato, DateTime.Now);

@@ -223,8 +223,6 @@ namespace DMTStoragePanel.Model
 
         public List<SezionaleResult> GetSezionaleDaNumerazioneRegistro(int idRegistroIva,int idAzienda)
         {
-            // The parameter name contains a trailing space, which SqlClient keeps as written. It
-            // must match the resource query exactly.
             return Database.SqlQuery<SezionaleResult>(Properties.Resources.SelectSezionaleNumerazioneRegistro
                 ,new SqlParameter("IDRegistroIva",idRegistroIva)
                 ,new SqlParameter("IDAzienda ",idAzienda)).ToList();
