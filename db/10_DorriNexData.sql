@@ -22,7 +22,7 @@ CREATE TABLE [Anagrafica] (
     [IDAnagrafica] int NOT NULL PRIMARY KEY,
     [IDValuta] int NULL,
     [Anagrafica] varchar(255) NULL,
-    [Nome] varchar(40) NULL,
+    [Nome] varchar(40) NOT NULL DEFAULT '',
     [CodiceFiscale] varchar(20) NULL,
     [PartitaIva] varchar(20) NULL,
     [Sesso] char(1) NULL,
@@ -1831,4 +1831,9 @@ INSERT INTO [HUB_TipoCanale] ([IDTipoCanale], [TipoCanale]) VALUES
 GO
 INSERT INTO [HUB_TipoTrasferimento] ([IDTipoTrasferimento], [TipoTrasferimento]) VALUES
     (1, 'Invio'), (2, 'Ricezione')
+GO
+-- Tipi dei file dei documenti: l'estrazione (009 EstrazioneJob) legge TipoCanaleHUB e accetta
+-- solo i documenti XML.
+INSERT INTO [TipoFile] ([IDTipoFile], [TipoCanaleHUB], [TipoFile]) VALUES
+    (1, N'XML', 'Fattura elettronica XML')
 GO

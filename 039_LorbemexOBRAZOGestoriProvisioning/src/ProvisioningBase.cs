@@ -2,15 +2,19 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading.Tasks;
 using System.Xml.Linq;
+using System.Xml.Serialization;
+using Lorbemex.LorvaRex.Provisioning;
 
 namespace Lorbemex.OBRAZO.Gestori.Provisioning
 {
     /// <summary>
     /// Provisioning di primo avvio: i lavori in Jobs, con i loro step, eseguiti in ordine da
-    /// ExecuteAsync. Save salva lo stato degli step nel documento passato a OnSave e lo stato
-    /// complessivo, con data e utente, nel file FileNameProvisioningInfo, comune alla macchina.
+    /// ExecuteAsync. Save salva lo stato degli step nel documento passato a OnSave e, nel file
+    /// FileNameProvisioningInfo comune alla macchina, il ProvisioningInfo della suite (data e
+    /// macchina) nel formato che leggono anche il menu COM e TalviTra.
     /// </summary>
     public abstract class ProvisioningBase
     {
@@ -100,8 +104,12 @@ namespace Lorbemex.OBRAZO.Gestori.Provisioning
         {
             OnSave(new XDocument(new XElement("Provisioning", new XAttribute("Status", Status),
                 StepsDictionary.Values.Select(s => new XElement("Step", new XAttribute("Name", s.Name), new XAttribute("Status", s.Status))))));
-            new XDocument(new XElement("ProvisioningInfo", new XAttribute("Status", Status), new XAttribute("Data", DateTime.Now),
-                new XAttribute("Utente", Environment.UserName))).Save(FileNameProvisioningInfo);
+            var info = new OBRAZOProvisioningInfo();
+            info.Initialize();
+            // Lo spazio dei nomi è quello che il serializzatore della suite dà al prodotto del tipo.
+            var prodotto = ((AssemblyProductAttribute)Attribute.GetCustomAttribute(info.GetType().Assembly, typeof(AssemblyProductAttribute))).Product;
+            using (var file = new FileStream(FileNameProvisioningInfo, FileMode.Create, FileAccess.Write))
+                new XmlSerializer(info.GetType(), "http://www.provisioning.example/ProvisioningSystem/" + prodotto).Serialize(file, info);
         }
     }
 }

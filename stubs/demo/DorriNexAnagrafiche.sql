@@ -4,17 +4,26 @@
 -- Cantina Colli Euganei sono nell'anagrafica dello stand-in; Ferramenta Lariana e Autotrasporti
 -- Orobici no. Nessuna riga di licenza.
 --   dotnet stubs/SqlServer/bin/Debug/SqlServer.dll --load stubs/demo/DorriNexAnagrafiche.sql --database OBRAZO
-INSERT INTO [Anagrafica] ([IDAnagrafica], [Anagrafica], [CodiceFiscale], [PartitaIva], [Indirizzo], [Cap], [HubID]) VALUES
-    (30, 'Officine Meccaniche Brianza S.r.l.', '04815230158', '04815230158', 'Via Lecco 112', '20900', '04815230158'),
-    (301, 'Ceramiche Val Tidone S.p.A.', '07329460336', '07329460336', 'Via Emilia Pavese 45', '29122', NULL),
-    (302, 'Studio Grafico Adriatico S.n.c.', '02198740413', '02198740413', 'Viale della Repubblica 8', '61121', '02198740413'),
-    (303, 'Ferramenta Lariana S.r.l.', '01234567897', '01234567897', 'Via Como 5', '22100', NULL),
-    (304, 'Cantina Colli Euganei Soc. Coop. Agricola', '05633180285', '05633180285', 'Via dei Vigneti 3', '35030', NULL),
-    (305, 'Autotrasporti Orobici S.r.l.', '02468101214', '02468101214', 'Via Bergamo 20', '24100', '02468101214')
+-- Nome (il nome di una persona fisica) è vuoto per le società.
+INSERT INTO [Anagrafica] ([IDAnagrafica], [Anagrafica], [Nome], [CodiceFiscale], [PartitaIva], [Indirizzo], [Cap], [HubID]) VALUES
+    (30, 'Officine Meccaniche Brianza S.r.l.', '', '04815230158', '04815230158', 'Via Lecco 112', '20900', '04815230158'),
+    (301, 'Ceramiche Val Tidone S.p.A.', '', '07329460336', '07329460336', 'Via Emilia Pavese 45', '29122', NULL),
+    (302, 'Studio Grafico Adriatico S.n.c.', '', '02198740413', '02198740413', 'Viale della Repubblica 8', '61121', '02198740413'),
+    (303, 'Ferramenta Lariana S.r.l.', '', '01234567897', '01234567897', 'Via Como 5', '22100', NULL),
+    (304, 'Cantina Colli Euganei Soc. Coop. Agricola', '', '05633180285', '05633180285', 'Via dei Vigneti 3', '35030', NULL),
+    (305, 'Autotrasporti Orobici S.r.l.', '', '02468101214', '02468101214', 'Via Bergamo 20', '24100', '02468101214')
 GO
 INSERT INTO [Azienda] ([IDAzienda], [IDAnagrafica]) VALUES (30, 30)
 GO
 INSERT INTO [Filiale] ([IDFiliale], [DataUltimaVariazione], [Filiale], [IDAttivitaAzienda], [IDUtenteUltimaVariazione], [VirtualDelete]) VALUES (30, GETDATE(), 'Sede', 30, 1, 0)
+GO
+-- L'utente che la chiave del gestore indica (RegistrySetup --user sa, IDUser 1).
+INSERT INTO [Utente] ([IDUtente], [IDAzienda], [Utente], [NomeCompleto]) VALUES (1, 30, 'sa', N'Amministratore')
+GO
+-- I comuni delle sedi degli uffici dell'azienda sull'hub, con la loro provincia.
+INSERT INTO [Provincia] ([IDProvincia], [Provincia], [NomeProvincia]) VALUES (30, 'MB', 'Monza e della Brianza')
+GO
+INSERT INTO [Comune] ([IDComune], [Comune], [IDProvincia], [CAP]) VALUES (301, 'Monza', 30, '20900'), (302, 'Agrate Brianza', 30, '20864')
 GO
 -- 2 cliente, 3 fornitore.
 INSERT INTO [AnagraficaPerTipo] ([IDAnagrafica], [IDTipoAnagrafica], [IDAzienda]) VALUES

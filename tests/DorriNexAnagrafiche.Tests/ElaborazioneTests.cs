@@ -9,14 +9,15 @@ using DorriNexAnagrafiche.ViewModel;
 using Lorbemex.OBRAZO.ActivityHistory;
 using Lorbemex.OBRAZO.ActivityHistory.Model;
 using Lorbemex.OBRAZO.DorriNex.DES;
+using Lorbemex.OBRAZO.DorriNex.UI.Service;
 using Xunit;
 
 namespace Enterprise.Tests
 {
     /// <summary>
     /// Le elaborazioni scelte nella finestra principale, per clienti e fornitori, contro gli
-    /// stand-in: gli HubID aggiornati dall'anagrafica dell'hub e le righe di cronologia scritte e
-    /// mostrate nella cronologia.
+    /// stand-in: gli HubID aggiornati dall'anagrafica dell'hub, le righe di cronologia scritte e
+    /// mostrate nella cronologia e il messaggio di fine elaborazione.
     /// </summary>
     public class ElaborazioneTests
     {
@@ -64,11 +65,13 @@ namespace Enterprise.Tests
         {
             Prepara();
             var inizio = DateTime.Now.AddSeconds(-2);
+            var messaggi = new Messaggi();
             ThreadUI.Esegui(async () =>
             {
-                using (var scope = Programma.Avvia())
+                using (var scope = Programma.Avvia().BeginLifetimeScope(b => b.RegisterInstance(messaggi).As<IMessageBoxService>()))
                 using (var mainForm = scope.Resolve<MainForm>())
                 {
+                    mainForm.Show();
                     var vista = mainForm.ElaborazionePresenter.View;
                     vista.TipoArchivio = archivio;
                     vista.TipoElaborazione = elaborazione;
@@ -88,6 +91,17 @@ namespace Enterprise.Tests
             });
             var ids = Anagrafiche.Where(a => a.tipo == 2 + archivio).Select(a => HubId(a.id) ?? "");
             Assert.Equal(attesi, string.Join("|", ids));
+            // Il messaggio di fine lavoro, una volta, sopra la finestra.
+            Assert.Equal(new[] { "Informazione: L'elaborazione è stata conclusa." }, messaggi);
+        }
+
+        class Messaggi : System.Collections.Generic.List<string>, IMessageBoxService
+        {
+            public DialogResult ShowMessage(IWin32Window owner, MessageType type, string caption, string message)
+            {
+                Add(caption + ": " + message);
+                return DialogResult.OK;
+            }
         }
     }
 }

@@ -21,13 +21,16 @@ using Lorbemex.OBRAZO.DorriNex.UI.Provisioning;
 using Lorbemex.OBRAZO.DorriNex.UI.Provisioning.StepControls;
 using Lorbemex.OBRAZO.DorriNex.UI.Service;
 using Lorbemex.OBRAZO.Gestori.Provisioning;
+using Lorbemex.LorvaRex.Provisioning;
+using System.Xml.Serialization;
 using Xunit;
 
 namespace Enterprise.Tests
 {
     /// <summary>
     /// Il wizard di primo avvio con i servizi registrati come nei programmi che lo aprono, per
-    /// un'azienda senza credenziali tecniche: salva HUB_Configurazione e pianifica le due attività.
+    /// un'azienda senza credenziali tecniche: salva HUB_Configurazione, pianifica le due attività e
+    /// scrive lo stato comune alla macchina nel formato della suite.
     /// </summary>
     public class ProvisioningTests
     {
@@ -60,13 +63,13 @@ namespace Enterprise.Tests
             return builder.Build();
         }
 
-        /// <summary>L'azienda con i soli indirizzi dei servizi: niente ID né secret.</summary>
+        /// <summary>L'azienda (una società: senza Nome) con i soli indirizzi dei servizi: niente ID né secret.</summary>
         static void Prepara()
         {
             foreach (var sql in new[] { "DELETE FROM Anagrafica WHERE IDAnagrafica = @a", "DELETE FROM Azienda WHERE IDAzienda = @a", "DELETE FROM HUB_Configurazione WHERE IDAzienda = @a",
                 "DELETE FROM ConfigurazioneVendite WHERE IDAzienda = @a", "DELETE FROM AttivitaPianificate WHERE IDAzienda = @a" })
                 TestDatabase.Execute(sql, "@a", Az);
-            TestDatabase.Execute("INSERT INTO Anagrafica (IDAnagrafica, Anagrafica, Nome, CodiceFiscale, PartitaIva) VALUES (@a, N'Officine Meccaniche Brianza', '', '04815230158', '04815230158')", "@a", Az);
+            TestDatabase.Execute("INSERT INTO Anagrafica (IDAnagrafica, Anagrafica, CodiceFiscale, PartitaIva) VALUES (@a, N'Officine Meccaniche Brianza', '04815230158', '04815230158')", "@a", Az);
             TestDatabase.Execute("INSERT INTO Azienda (IDAzienda, IDAnagrafica) VALUES (@a, @a)", "@a", Az);
             TestDatabase.Execute("INSERT INTO ConfigurazioneVendite (IDAzienda, FatturaPA_AllegaPDF) VALUES (@a, 0)", "@a", Az);
             TestDatabase.Execute("INSERT INTO HUB_Configurazione (IDConfigurazione, Configurazioni, Descrizione, IDAzienda, Predefinita, ConfermaAutomatica, AttivaDebug, FlussoStore, DocsXFiliale) VALUES (@a, @x, 'DorriNex', @a, 1, 0, 0, 0, 0)",
@@ -122,6 +125,10 @@ namespace Enterprise.Tests
                 }
             });
             Assert.Equal(Status.Completed, provisioning.Status);
+            // Lo stato comune alla macchina, letto come lo legge TalviTra.
+            var info = typeof(ThisProvisioning).GetProperty("FileNameProvisioningInfo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(provisioning);
+            using (var file = File.OpenRead((string)info))
+                Assert.Equal(Environment.MachineName, ((DMTProvisioningInfo)new XmlSerializer(typeof(DMTProvisioningInfo), "http://www.provisioning.example/ProvisioningSystem/DMT Professional v3.9").Deserialize(file)).MachineName);
 
             var configurazione = XElement.Parse(((string)TestDatabase.Execute("SELECT Configurazioni FROM HUB_Configurazione WHERE IDAzienda = @a", "@a", Az)).TrimStart('\uFEFF'));
             Assert.Equal("04815230158", (string)configurazione.Element("Id"));

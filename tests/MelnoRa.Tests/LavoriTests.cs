@@ -47,24 +47,27 @@ namespace MelnoRa.Tests
         static Button Pulsante(Form f, string testo) => f.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<Button>()).Single(b => b.Text == testo);
 
         [Fact]
-        public void InviaDocumento_IlFileSceltoVaAllHubADisposizioneDellAzienda()
+        public void InviaDocumenti_IFileSceltiVannoAllHubADisposizioneDellAzienda()
         {
-            string nome = Nome();
-            File.WriteAllBytes(nome, Fattura("34/1"));
+            var nomi = new[] { Nome(), Nome() };
+            foreach (var nome in nomi)
+                File.WriteAllBytes(nome, Fattura("34/1"));
             Finestra(async (c, form) =>
             {
                 AllApertura<InviaDocumentiView>(async v =>
                 {
-                    ((BindingSource)v.GridControl.DataSource).Add(new InviaDocumentiPresenter.XMLFile { FileName = nome, FilePath = nome });
+                    foreach (var nome in nomi)
+                        ((BindingSource)v.GridControl.DataSource).Add(new InviaDocumentiPresenter.XMLFile { FileName = nome, FilePath = nome });
                     v.ViewModel.Invia();
                 });
                 form.DocumentoPresenter.View.ViewModel.InviaDocumenti();
 
                 using (var uow = c.Resolve<IDbContextFactory<DorriNexDbContext>>())
-                {
-                    var doc = await Cerca(await Hub(c, uow.DbContext), await Info(c), nome);
-                    Assert.Equal(new[] { CodiceFiscale, CodiceFiscale, "A_DISPOSIZIONE" }, new[] { doc.Sender, doc.Recipient, doc.HubStatus.Name });
-                }
+                    foreach (var nome in nomi)
+                    {
+                        var doc = await Cerca(await Hub(c, uow.DbContext), await Info(c), nome);
+                        Assert.Equal(new[] { CodiceFiscale, CodiceFiscale, "A_DISPOSIZIONE" }, new[] { doc.Sender, doc.Recipient, doc.HubStatus.Name });
+                    }
             });
         }
 

@@ -148,6 +148,14 @@ namespace SeltaRen.Tests
             });
             Assert.Equal("Officine Meccaniche Brianza S.r.l.", TestDatabase.Execute("SELECT Anagrafica FROM Anagrafica WHERE IDAnagrafica = 32"));
             Assert.Equal(2, Prova.Conta("SELECT COUNT(*) FROM SitoPerAnagrafica WHERE IDAnagrafica = 32 AND HubID IN ('04815230158-AMM', '04815230158-MAG')"));
+            // Riaperta, la finestra mostra gli uffici riportati con città (Monza, Agrate Brianza) e provincia.
+            Finestra<AnagraficaView>("LeggiDatiAzienda", async v =>
+            {
+                var uffici = (GridView)v.GridControlUfficiLocali.MainView;
+                await Prova.Attendi(() => uffici.RowCount == 2);
+                Assert.Equal("3201|32|3202|32", string.Join("|", Enumerable.Range(0, 2).SelectMany(i => new[] { "IDComune", "Provincia" }.Select(c => uffici.GetRowCellValue(i, uffici.Columns[c])))));
+                v.ViewModel.Annulla();
+            });
         }
 
         [Fact]
@@ -170,7 +178,7 @@ namespace SeltaRen.Tests
             });
             Assert.Equal(new[] { "Le credenziali non risultano corrette.", "Le credenziali risultano corrette." }, esiti);
             var xml = XElement.Parse((string)TestDatabase.Execute("SELECT Configurazioni FROM HUB_Configurazione WHERE IDAzienda = 32"));
-            Assert.Equal(new[] { Prova.CodiceFiscale, Prova.Servizi + "/anagrafica/v3" }, new[] { (string)xml.Element("Id"), (string)xml.Element("AnagraficaServiceUri") });
+            Assert.Equal(new[] { Prova.CodiceFiscale, "PA", Prova.Servizi + "/anagrafica/v3" }, new[] { (string)xml.Element("Id"), (string)xml.Element("FirmType"), (string)xml.Element("AnagraficaServiceUri") });
             Assert.Equal(true, TestDatabase.Execute("SELECT FatturaPA_AllegaPDF FROM ConfigurazioneVendite WHERE IDAzienda = 32"));
         }
 

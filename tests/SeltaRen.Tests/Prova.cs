@@ -98,6 +98,8 @@ namespace SeltaRen.Tests
             Riga("INSERT INTO HUB_SezionaleVendite (IDSezionale, IDAzienda, Sezionale) VALUES (32, 32, 'Vendite')");
             Riga("INSERT INTO Iva (IDIva, Iva, Codice, AliquotaIva, RiportoSuChiusuraIVA, StampaSuRegistriIVA, NoRiportoInDichiarazione, EsclusaDallaCompensazioneIva, IvaSuAcquistiInDetrazione, NoCalcoloProRata, NoCalcoloVolumeAffari) VALUES (3201, 'Non imponibile art. 8', 3201, 0, 1, 1, 0, 0, 0, 0, 0)");
             Riga("INSERT INTO AswIva (IDAswIva) VALUES (3201)");
+            Riga("INSERT INTO Provincia (IDProvincia, Provincia, NomeProvincia) VALUES (32, 'MB', 'Monza e della Brianza')");
+            Riga("INSERT INTO Comune (IDComune, Comune, IDProvincia) VALUES (3201, 'Monza', 32), (3202, 'Agrate Brianza', 32)");
         }
 
         /// <summary>
@@ -106,7 +108,7 @@ namespace SeltaRen.Tests
         /// </summary>
         public static void Configurazione(bool credenziali)
         {
-            Sql("UPDATE HUB_Configurazione SET Configurazioni = @x WHERE IDAzienda = 32", "@x", !credenziali ? "" : "<ConfigurazioniAzienda><Id>" + CodiceFiscale + "</Id><Secret>Brianza-2024</Secret>" +
+            Sql("UPDATE HUB_Configurazione SET Configurazioni = @x WHERE IDAzienda = 32", "@x", !credenziali ? "" : "<ConfigurazioniAzienda><Id>" + CodiceFiscale + "</Id><Secret>Brianza-2024</Secret><FirmType>PA</FirmType>" +
                 "<HubServiceUri>" + Servizi + "/hub/read/v7|" + Servizi + "/hub/write/v7</HubServiceUri><AnagraficaServiceUri>" + Servizi + "/anagrafica/v3</AnagraficaServiceUri>" +
                 "<EFatturaServiceUri>" + Servizi + "/efattura/v1</EFatturaServiceUri><MessageServiceUri>" + Servizi + "/messages/v1</MessageServiceUri>" +
                 "<PortaleUrl>" + Servizi + "/portale</PortaleUrl></ConfigurazioniAzienda>");

@@ -1,14 +1,18 @@
 using System.Drawing;
 using System.Windows.Forms;
+using Appccelerate.EventBroker;
+using Appccelerate.EventBroker.Handlers;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using DorriNexAnagrafiche.Event;
+using Lorbemex.OBRAZO.DorriNex.UI.Service;
 
 namespace DorriNexAnagrafiche.View
 {
     /// <summary>
     /// Scelta dell'archivio (0 clienti, 1 fornitori, 2 entrambi) e dell'elaborazione (0 associa e
     /// verifica, 1 associa nuovi, 2 verifica); il pulsante avvia l'elaborazione tramite il view
-    /// model.
+    /// model. Registrata nel broker al caricamento, mostra i messaggi di fine elaborazione.
     /// </summary>
     public class ElaborazioneView : MainBaseView
     {
@@ -43,9 +47,20 @@ namespace DorriNexAnagrafiche.View
             Controls.Add(simpleButtonElabora);
             TipoArchivio = 0;
             TipoElaborazione = 0;
+            Load += (s, e) => Eventbroker.Register(this);
         }
 
+        public IEventBroker Eventbroker { get; set; }
+
+        public IMessageBoxService MessageBoxService { get; set; }
+
         public ViewModel.ElaborazioneViewModel ViewModel { get; set; }
+
+        [EventSubscription("topic://MainView/ShowDialog", typeof(OnPublisher))]
+        public void OnShowDialogBox(object sender, ShowMessageBoxEventArgs e)
+        {
+            MessageBoxService.ShowMessage(e.Owner, e.MessageType, e.Caption, e.Message);
+        }
 
         public int TipoArchivio
         {

@@ -7,7 +7,7 @@ using Lorbemex.OBRAZO.DorriNex.UI.Service;
 using SeltaRen.View;
 using SeltaRen.ViewModel;
 using SeltaRen.Service;
-using ConfigurazioniAzienda = SeltaRen.Service.ConfigurazioniAzienda;
+using ConfigurazioniAzienda = Lorbemex.OBRAZO.DorriNex.UI.Service.ConfigurazioniAzienda;
 using Lorbemex.OBRAZO.DorriNex.Service;
 using Lorbemex.OBRAZO.Gestori.AppSettings;
 using System.Linq;

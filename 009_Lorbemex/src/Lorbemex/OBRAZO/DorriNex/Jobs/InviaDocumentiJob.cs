@@ -121,18 +121,20 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
                     AllegaPDF = authInfo.AllegaPDF
                 };
                 List<DES.Model.SvcXMLFile> xmlsList = new List<DES.Model.SvcXMLFile>();
-                // Only the first path in the list is read and sent; an empty list throws here.
                 // FileName keeps the text after the last backslash, e.g. "C:\in\f1.xml" gives
                 // "f1.xml".
-                DES.Model.SvcXMLFile xml = new DES.Model.SvcXMLFile
+                foreach (string path in xmls)
                 {
-                    FileName = xmls[0].ToString().Substring(xmls[0].ToString().LastIndexOf("\\") + 1),
-                    FileDate = DateTime.Now,
-                    FileData = StreamFile(xmls[0]),
-                    Recipient = recipient,
-                    Firm = AzdiRif
-                };
-                xmlsList.Add(xml);
+                    DES.Model.SvcXMLFile xml = new DES.Model.SvcXMLFile
+                    {
+                        FileName = path.Substring(path.LastIndexOf("\\") + 1),
+                        FileDate = DateTime.Now,
+                        FileData = StreamFile(path),
+                        Recipient = recipient,
+                        Firm = AzdiRif
+                    };
+                    xmlsList.Add(xml);
+                }
                 await _Hub.UploadFilesAsync(idenity, xmlsList, token);
             }
             catch

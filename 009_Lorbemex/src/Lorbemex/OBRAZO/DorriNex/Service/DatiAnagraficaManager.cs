@@ -11,8 +11,8 @@ namespace Lorbemex.OBRAZO.DorriNex.Service
 {
     /// <summary>
     /// Copia nell'anagrafica locale i dati dell'azienda letti dall'hub (ragione sociale, codici,
-    /// sede legale) e ne aggiorna gli uffici (SitoPerAnagrafica con lo stesso HubID), aggiungendo
-    /// quelli nuovi; l'esito è scritto nella cronologia.
+    /// sede legale) e ne aggiorna gli uffici (SitoPerAnagrafica con lo stesso HubID, con il comune
+    /// della sede), aggiungendo quelli nuovi; l'esito è scritto nella cronologia.
     /// </summary>
     public class DatiAnagraficaManager : IDatiAnagraficaManager
     {
@@ -70,6 +70,10 @@ namespace Lorbemex.OBRAZO.DorriNex.Service
                 sito.Descrizione = ufficio.Descrizione;
                 sito.Indirizzo = ufficio.Sede?.Indirizzo;
                 sito.Cap = ufficio.Sede?.Cap;
+                // Il comune dell'ufficio, per nome della città della sede: la finestra dei dati
+                // anagrafici ne mostra la provincia.
+                string citta = ufficio.Sede?.Citta;
+                sito.IDComune = (await _dbContext.Comune.Where(c => c.Nome == citta).FirstOrDefaultAsync())?.ID;
                 sito.HubDataUltimaModifica = ufficio.DataUltimaModifica;
                 sito.DataUltimaVariazione = DateTime.Now;
             }
