@@ -223,6 +223,11 @@ namespace Lorbemex.Rss.Client
                 // thrown, so callers must check LastException after Update.
                 LastException = e;
             }
+            finally
+            {
+                // Closing the response frees its connection; with two per host a third read would wait.
+                if (syncUpdateResult != null) syncUpdateResult.Close();
+            }
         }
 
         /// <summary>
@@ -269,6 +274,10 @@ namespace Lorbemex.Rss.Client
                 // Set on failure too, so IsUpdateCompleted does not wait forever on an update that
                 // failed.
                 objectState.parsed = true;
+            }
+            finally
+            {
+                if (objectState.response != null) objectState.response.Close();
             }
         }
 

@@ -51,15 +51,18 @@ namespace Lorbemex.LorvaRex.Provisioning
 			if (action.Name != "ConnectionAction")
 				return null;
 
-			// Proposti i valori già presenti (quelli lasciati dall'installazione o dall'ultimo accesso).
+			// Proposti la stringa di connessione e il database del chiamante (il menu COM) o, senza,
+			// i valori già presenti (quelli lasciati dall'installazione o dall'ultimo accesso).
 			ConnectionData data = new ConnectionData();
 			DbConnectionStringBuilder builder = new DbConnectionStringBuilder();
-			builder.ConnectionString = ReadMenuSetting("ConnectionString") ?? "";
+			builder.ConnectionString = actionParams != null ? (string)actionParams[0] : ReadMenuSetting("ConnectionString") ?? "";
 			object value;
 			if (builder.TryGetValue("Data Source", out value))
 				data.Server = (string)value;
 			if (builder.TryGetValue("Initial Catalog", out value))
 				data.Database = (string)value;
+			if (actionParams != null)
+				data.Database = (string)actionParams[1];
 			data.TrustedConnection = ReadMenuSetting("TrustedConnection") == "1";
 			data.UserName = ReadMenuSetting("LASTUSER");
 			data.Password = Xor150(ReadMenuSetting("LastUserPWD"));

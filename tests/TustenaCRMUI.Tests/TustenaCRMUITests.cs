@@ -294,8 +294,8 @@ namespace TustenaCRMUI.Tests
             o.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, argomenti);
 
         /// <summary>
-        /// Utente e password Windows dell'attività, date per valide: la verifica (AccountManagement)
-        /// c'è solo su Windows.
+        /// Utente e password Windows dell'attività, date per valide (la verifica è provata in
+        /// VerificaCredenzialiTests di 016).
         /// </summary>
         static void Credenziali(OpzioniRicorrenzaControl opzioni)
         {

@@ -22,12 +22,13 @@ namespace Lorbemex.OBRAZO.DorriNex.UI.View
             SimpleButtonPianifica = new SimpleButton { Text = "Pianifica", Size = new Size(90, 23), Anchor = AnchorStyles.Top | AnchorStyles.Right };
             SimpleButtonAnnulla = new SimpleButton { Text = "Annulla", Size = new Size(90, 23), Anchor = AnchorStyles.Top | AnchorStyles.Right, DialogResult = DialogResult.Cancel };
             Size = new Size(560, 400);
-            SimpleButtonPianifica.Location = new Point(Width - 200, 8);
-            SimpleButtonAnnulla.Location = new Point(Width - 100, 8);
             panelControlPulsanti.Controls.Add(SimpleButtonPianifica);
             panelControlPulsanti.Controls.Add(SimpleButtonAnnulla);
             Controls.Add(panelControlOpzioni);
             Controls.Add(panelControlPulsanti);
+            // Posti dopo che il pannello ha preso la larghezza della vista, da cui l'ancora a destra tiene la distanza.
+            SimpleButtonPianifica.Location = new Point(Width - 200, 8);
+            SimpleButtonAnnulla.Location = new Point(Width - 100, 8);
             Controls.Add(labelControlAttivitaEsistente);
             SimpleButtonPianifica.Click += (s, e) => ViewModel?.PianificaAttivita();
         }
