@@ -518,6 +518,8 @@ namespace TalviTra
                     gr.Operands.Add(new BinaryOperator("IDUtente", utente.OID));
                     _currentUtenteUltimePassword = (UtenteUltimePassword)GetSession().FindObject(typeof(UtenteUltimePassword), gr);
                 }
+                else
+                    return DMTCredentialCheckStatus.NotAuthenticated;
             }
             catch (Exception ex)
             {

@@ -112,7 +112,7 @@ namespace TalviTra
             this.cmdTSID.Size = new System.Drawing.Size(123, 23);
             this.cmdTSID.TabIndex = 5;
             this.cmdTSID.TabStop = false;
-            this.cmdTSID.Text = "simpleButton1";
+            this.cmdTSID.Text = "TS-ID";
             this.cmdTSID.Click += new System.EventHandler(this.cmdTSID_Click);
             // 
             // LoginForm

@@ -9,10 +9,10 @@ using Lorbemex.Provisioning;
 namespace TalviTra
 {
     /// <summary>
-    /// Richiesta del TeamSystem ID dell'utente: l'identificativo non deve essere già di un altro
+    /// Richiesta del TS-ID dell'utente: l'identificativo non deve essere già di un altro
     /// utente e deve essere autenticato dal servizio delle licenze; solo allora viene salvato
     /// sull'utente e Valid diventa vero. Con Required l'annullamento avvisa che l'accesso non è
-    /// possibile senza il TS ID.
+    /// possibile senza il TS-ID.
     /// </summary>
     public class TSIDForm : XtraForm
     {
@@ -21,7 +21,7 @@ namespace TalviTra
 
         public TSIDForm()
         {
-            this.Text = "TeamSystem ID";
+            this.Text = "TS-ID";
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.MinimizeBox = false;
@@ -36,7 +36,7 @@ namespace TalviTra
             SimpleButton annulla = new SimpleButton { Text = "Annulla", DialogResult = DialogResult.Cancel, Location = new Point(270, 90) };
             ok.Click += new EventHandler(ok_Click);
             this.Controls.AddRange(new Control[] {
-                new LabelControl { Text = "TeamSystem ID", Location = new Point(12, 18) }, this.textTSID,
+                new LabelControl { Text = "TS-ID", Location = new Point(12, 18) }, this.textTSID,
                 new LabelControl { Text = "Password", Location = new Point(12, 48) }, this.textPassword, ok, annulla });
             this.AcceptButton = ok;
             this.CancelButton = annulla;
@@ -61,12 +61,12 @@ namespace TalviTra
             string password = this.textPassword.Text;
             if (tsid.Length == 0)
             {
-                MessageBox.Show("Indicare il TeamSystem ID.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show("Indicare il TS-ID.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
             if (!VerificaUnicita(tsid))
             {
-                MessageBox.Show("Attenzione! Il TeamSystem ID specificato è stato precedentemente associato ad un altro utente. Indicare un nuovo identificativo per proseguire.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("Attenzione! Il TS-ID specificato è stato precedentemente associato ad un altro utente. Indicare un nuovo identificativo per proseguire.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
             string message;
@@ -83,10 +83,10 @@ namespace TalviTra
         private void TSIDForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (!this.Valid && this.Required)
-                MessageBox.Show("Senza un TeamSystem ID verificato non è possibile accedere.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show("Senza un TS-ID verificato non è possibile accedere.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
 
-        /// <summary>Nessun altro utente ha già questo TS ID.</summary>
+        /// <summary>Nessun altro utente ha già questo TS-ID.</summary>
         private bool VerificaUnicita(string tsid)
         {
             return Esegui("SELECT IDUtente FROM Utente WHERE TeamSystemID = @tsid AND NOT (Utente = @utente AND AutentificaNT = @autentificaNT)", tsid, true) == null;

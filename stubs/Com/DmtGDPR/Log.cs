@@ -23,7 +23,7 @@ namespace DmtGDPR
         {
             var oledb = new DbConnectionStringBuilder { ConnectionString = ConnectionString };
             oledb.Remove("Provider");
-            if (string.Equals(oledb["Integrated Security"] as string, "SSPI", StringComparison.OrdinalIgnoreCase))
+            if (oledb.TryGetValue("Integrated Security", out object sicurezza) && string.Equals(sicurezza as string, "SSPI", StringComparison.OrdinalIgnoreCase))
                 oledb["Integrated Security"] = "True";
             using (var connection = new SqlConnection(oledb.ConnectionString))
             using (var command = new SqlCommand("INSERT INTO GDPRLog (DataOra, Applicazione, Client, Funzione, IDUtente, TeamSystemID, Azione) " +

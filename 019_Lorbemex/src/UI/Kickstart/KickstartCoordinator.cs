@@ -148,7 +148,9 @@ namespace Lorbemex.UI.Kickstart
 		}
 
 		static void CloseSplash() {
-			splahForm.SafeClose();
+			// Il gestore dell'accesso può averla già chiusa prima del suo messaggio.
+			if (!splahForm.IsDisposed)
+				splahForm.SafeClose();
 			// Setting the field to null means a later EnsureSplashCreated waits for a fresh splash
 			// form.
 			splahForm=null;
