@@ -149,7 +149,7 @@ namespace DevExpress.XtraEditors
     {
         private object _editValue;
         private readonly RepositoryItem _properties;
-        private bool _aggiornando;
+        private bool _aggiornando, _dallaSorgente;
 
         protected BaseEdit()
         {
@@ -165,6 +165,8 @@ namespace DevExpress.XtraEditors
             Inner.MouseUp += (s, e) => OnMouseUp(e);
             Controls.Add(Inner);
             Size = new Size(100, 20);
+            // Un collegamento formatta il valore della sorgente subito prima di portarlo nell'editor.
+            DataBindings.CollectionChanged += (s, e) => { if (e.Action == CollectionChangeAction.Add && e.Element is Binding b) b.Format += (o, a) => _dallaSorgente = true; };
         }
 
         /// <summary>Il controllo WinForms che mostra il valore.</summary>
@@ -216,6 +218,8 @@ namespace DevExpress.XtraEditors
         /// <summary>Imposta il valore; <paramref name="mostra"/> lo riporta nel controllo interno.</summary>
         protected bool CambiaValore(object value, bool mostra)
         {
+            var dallaSorgente = _dallaSorgente;
+            _dallaSorgente = false;
             if (_aggiornando || Equals(_editValue, value)) return false;
             var changing = new ChangingEventArgs(_editValue, value);
             EditValueChanging?.Invoke(this, changing);
@@ -226,8 +230,22 @@ namespace DevExpress.XtraEditors
             IsModified = true;
             // Come durante l'inizializzazione: un editor non ancora posto su una form (valori dati dal
             // costruttore del controllo che lo contiene) non notifica il cambio.
-            if (FindForm() != null) OnEditValueChanged(EventArgs.Empty);
+            if (FindForm() == null) return true;
+            // Il valore cambiato (non quello portato dalla sorgente) va alla sorgente dei collegamenti (DataBindings) di
+            // EditValue aggiornati alla convalida: BindingSource.EndEdit() di Mono non lo rilegge dal controllo come fa
+            // quella del framework. Quello scelto dall'utente va subito; quello dato dal codice quando il messaggio in
+            // corso è finito, se nel frattempo la sorgente non ne ha portato un altro.
+            var nuovo = _editValue;
+            if (!dallaSorgente && !mostra) ScriviNellaSorgente();
+            else if (!dallaSorgente && IsHandleCreated) BeginInvoke((Action)(() => { if (Equals(_editValue, nuovo)) ScriviNellaSorgente(); }));
+            OnEditValueChanged(EventArgs.Empty);
             return true;
+        }
+
+        private void ScriviNellaSorgente()
+        {
+            foreach (Binding b in DataBindings)
+                if (b.PropertyName == "EditValue" && b.IsBinding && b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation) b.WriteValue();
         }
 
         private void Mostra()
@@ -326,7 +344,7 @@ namespace DevExpress.XtraEditors
         protected override Control CreateInner()
         {
             var c = new CheckBox();
-            c.CheckedChanged += (s, e) => { ValoreDaUtente(c.Checked); CheckedChanged?.Invoke(this, EventArgs.Empty); };
+            c.CheckedChanged += (s, e) => ValoreDaUtente(c.Checked);
             return c;
         }
 
@@ -382,13 +400,14 @@ namespace DevExpress.XtraEditors
         /// <summary>Si può scrivere un testo che non è tra gli elementi.</summary>
         protected virtual bool TestoLibero => Properties.TextEditStyle == TextEditStyles.Standard;
 
+        /// <summary>L'elemento scelto è il valore tenuto dall'editor (per le combo con immagini, l'elemento e non il suo Value).</summary>
         public int SelectedIndex
         {
-            get { return Properties.Items.IndexOf(EditValue); }
+            get { return Properties.Items.IndexOf(base.EditValue); }
             set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
         }
 
-        public object SelectedItem { get { return SelectedIndex >= 0 ? EditValue : null; } set { EditValue = value; } }
+        public object SelectedItem { get { return SelectedIndex >= 0 ? base.EditValue : null; } set { EditValue = value; } }
 
         internal override void OnPropertiesChanged()
         {
@@ -682,8 +701,24 @@ namespace DevExpress.XtraEditors
             set { _split.Panel1Collapsed = value == SplitPanelVisibility.Panel2; _split.Panel2Collapsed = value == SplitPanelVisibility.Panel1; }
         }
 
-        public void BeginInit() { }
-        public void EndInit() { }
+        public void BeginInit() { Panel1.SuspendLayout(); Panel2.SuspendLayout(); }
+
+        /// <summary>
+        /// Il designer mette i controlli nei pannelli prima di dare dimensioni e posizione dello splitter: qui
+        /// i pannelli prendono le loro e i controlli ancorati si ancorano a queste, dove il designer li ha posti.
+        /// </summary>
+        public void EndInit()
+        {
+            _split.Bounds = ClientRectangle;
+            ApplicaMinimi();
+            ApplicaPosizione();
+            foreach (var pannello in new[] { Panel1, Panel2 })
+            {
+                pannello.Bounds = pannello.Parent.ClientRectangle;
+                foreach (Control c in pannello.Controls) pannello.LayoutEngine.InitLayout(c, BoundsSpecified.All);
+                pannello.ResumeLayout(false);
+            }
+        }
     }
 
     /// <summary>Sorgente di date di un RangeControl: i designer la creano soltanto, qui non disegna nulla.</summary>
@@ -984,17 +1019,25 @@ namespace DevExpress.XtraEditors
         public static bool Uguali(object a, object b) => Equals(a, b) || a != null && b != null && !(a is string) && Convert.ToString(a) == Convert.ToString(b);
     }
 
-    /// <summary>Elenco a discesa delle righe di Properties.DataSource (mostra DisplayMember); EditValue è il ValueMember della riga scelta.</summary>
+    /// <summary>
+    /// Elenco a discesa delle righe di Properties.DataSource (mostra DisplayMember); EditValue è il ValueMember della riga scelta.
+    /// L'elenco segue la sorgente: si rilegge quando la lista notifica un cambio e quando si apre.
+    /// </summary>
     public class LookUpEdit : BaseEdit
     {
         private IList _righe = new object[0];
+        private IBindingList _notifiche;
+        private bool _riempendo;
 
         protected override Control CreateInner()
         {
             var c = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
-            c.SelectedIndexChanged += (s, e) => ValoreDaUtente(c.SelectedIndex >= 0 && c.SelectedIndex < _righe.Count ? SorgenteDati.Valore(_righe[c.SelectedIndex], Properties.ValueMember) : null);
+            c.SelectedIndexChanged += (s, e) => { if (!_riempendo) ValoreDaUtente(c.SelectedIndex >= 0 && c.SelectedIndex < _righe.Count ? SorgenteDati.Valore(_righe[c.SelectedIndex], Properties.ValueMember) : null); };
+            c.DropDown += (s, e) => { if (_notifiche == null) OnPropertiesChanged(); };
             return c;
         }
+
+        private void ListaCambiata(object sender, ListChangedEventArgs e) { OnPropertiesChanged(); }
 
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemLookUpEdit();
 
@@ -1008,11 +1051,19 @@ namespace DevExpress.XtraEditors
         internal override void OnPropertiesChanged()
         {
             var c = (ComboBox)Inner;
+            if (_notifiche != null) _notifiche.ListChanged -= ListaCambiata;
+            _notifiche = Properties.DataSource as IBindingList ?? (Properties.DataSource as IListSource)?.GetList() as IBindingList;
+            if (_notifiche != null) _notifiche.ListChanged += ListaCambiata;
             _righe = SorgenteDati.Righe(Properties.DataSource);
             c.Enabled = !Properties.ReadOnly;
-            c.Items.Clear();
-            foreach (var r in _righe) c.Items.Add(Convert.ToString(SorgenteDati.Valore(r, Properties.DisplayMember)));
-            ShowValue(EditValue);
+            _riempendo = true;
+            try
+            {
+                c.Items.Clear();
+                foreach (var r in _righe) c.Items.Add(Convert.ToString(SorgenteDati.Valore(r, Properties.DisplayMember)));
+                ShowValue(EditValue);
+            }
+            finally { _riempendo = false; }
         }
 
         protected override void ShowValue(object value)

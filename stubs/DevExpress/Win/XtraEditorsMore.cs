@@ -314,6 +314,7 @@ namespace DevExpress.XtraEditors
         protected override void OnEditValueChanged(EventArgs e)
         {
             base.OnEditValueChanged(e);
+            CheckedChanged?.Invoke(this, e);
             CheckStateChanged?.Invoke(this, e);
             Properties.OnCheckStateChanged(this, e);
         }
@@ -386,6 +387,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool AllowGrayed { get; set; }
         public event EventHandler CheckStateChanged;
         internal void OnCheckStateChanged(object sender, EventArgs e) { CheckStateChanged?.Invoke(sender, e); }
+        internal void OnCheckedChanged(object sender, EventArgs e) { CheckedChanged?.Invoke(sender, e); }
     }
 
     public partial class RepositoryItemLookUpEdit

@@ -5,7 +5,9 @@
 // selezionate e i valori delle celle, lancia FocusedRowChanged, ordina cliccando le intestazioni o da
 // SortInfo, si aggiorna quando la lista notifica modifiche, scrive nella sorgente i valori modificati
 // se la vista è modificabile, e prima di mostrare il menu contestuale lancia PopupMenuShowing.
-// Raggruppamenti, riepiloghi e filtri sono solo conservati.
+// Applica i filtri delle colonne e ActiveFilterCriteria; una griglia con DataMember mostra la lista
+// della riga corrente della sua sorgente e la segue; le righe master aperte mostrano sotto di sé la
+// vista di dettaglio. Raggruppamenti e riepiloghi sono solo conservati.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -295,7 +297,8 @@ namespace DevExpress.XtraGrid.Columns
         public Type ColumnType { get; internal set; }
         public ShowButtonModeEnum ShowButtonMode { get; set; }
         public FormatInfo GroupFormat { get; } = new FormatInfo();
-        public ColumnFilterInfo FilterInfo { get; set; } = new ColumnFilterInfo();
+        private ColumnFilterInfo _filterInfo = new ColumnFilterInfo();
+        public ColumnFilterInfo FilterInfo { get { return _filterInfo; } set { _filterInfo = value; Changed?.Invoke(); } }
         public BaseView View { get; internal set; }
         public object Tag { get; set; }
 
@@ -510,8 +513,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridColumnSortInfoCollection SortInfo { get; } = new GridColumnSortInfoCollection();
         public GridColumn FocusedColumn { get; set; }
         public string ActiveFilterString { get; set; }
-        /// <summary>Il criterio del filtro (un CriteriaOperator), conservato.</summary>
-        public object ActiveFilterCriteria { get; set; }
+        private object _activeFilterCriteria;
+        /// <summary>Il criterio del filtro (un CriteriaOperator): con quelli delle colonne sceglie le righe mostrate.</summary>
+        public object ActiveFilterCriteria { get { return _activeFilterCriteria; } set { _activeFilterCriteria = value; ColonneCambiate(); } }
         public DevExpress.XtraEditors.BaseEdit ActiveEditor { get; internal set; }
 
         public void ClearColumnsFilter() { foreach (var c in Columns) c.FilterInfo = new ColumnFilterInfo(); ActiveFilterCriteria = null; }
@@ -702,6 +706,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         private IList _lista;
         private PropertyDescriptorCollection _proprieta;
         private IBindingList _notifiche;
+        private CurrencyManager _corrente;
+        private readonly Dictionary<object, GridControl> _dettagli = new Dictionary<object, GridControl>();
         private List<object> _righe = new List<object>();
         private int _rigaConFuoco = GridControl.InvalidRowHandle;
         private bool _colonneDaRifare = true, _aggiornando, _inAttesa;
@@ -734,8 +740,60 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHeight { get; set; } = -1;
         public int RowSeparatorHeight { get; set; }
 
-        /// <summary>Le viste di dettaglio non sono mostrate: aprire una riga master non cambia nulla.</summary>
-        public void SetMasterRowExpandedEx(int rowHandle, int relationIndex, bool expand) { }
+        /// <summary>
+        /// Apre (o chiude) la riga master sul livello di dettaglio dato: sotto la riga una griglia con le colonne
+        /// della vista modello del livello mostra le righe della relazione (la proprietà RelationName della riga).
+        /// </summary>
+        public void SetMasterRowExpandedEx(int rowHandle, int relationIndex, bool expand)
+        {
+            var riga = GetRow(rowHandle);
+            var nodi = GridControl?.LevelTree.Nodes;
+            if (riga == null || _griglia == null || nodi == null || relationIndex < 0 || relationIndex >= nodi.Count) return;
+            GridControl dettaglio;
+            if (_dettagli.TryGetValue(riga, out dettaglio)) { _dettagli.Remove(riga); dettaglio.Dispose(); }
+            var modello = nodi[relationIndex].LevelTemplate as GridView;
+            if (expand && modello != null)
+            {
+                var vista = new GridView();
+                vista.OptionsBehavior.Editable = modello.OptionsBehavior.Editable;
+                vista.OptionsBehavior.ReadOnly = modello.OptionsBehavior.ReadOnly;
+                vista.OptionsView.ShowIndicator = modello.OptionsView.ShowIndicator;
+                vista.OptionsView.ShowColumnHeaders = modello.OptionsView.ShowColumnHeaders;
+                foreach (var c in modello.Columns)
+                {
+                    var copia = new GridColumn { Name = c.Name, FieldName = c.FieldName, Caption = c.Caption, Width = c.Width, ColumnEdit = c.ColumnEdit, VisibleIndex = c.VisibleIndex };
+                    copia.OptionsColumn.FixedWidth = c.OptionsColumn.FixedWidth;
+                    copia.DisplayFormat.FormatType = c.DisplayFormat.FormatType;
+                    copia.DisplayFormat.FormatString = c.DisplayFormat.FormatString;
+                    vista.Columns.Add(copia);
+                }
+                dettaglio = new GridControl { MainView = vista, DataSource = Proprieta(nodi[relationIndex].RelationName)?.GetValue(riga) };
+                _dettagli[riga] = dettaglio;
+                _griglia.Controls.Add(dettaglio);
+            }
+            PosizionaDettagli(true);
+        }
+
+        /// <summary>
+        /// Pone ogni griglia di dettaglio sotto la sua riga master, che si allunga per farle posto
+        /// (<paramref name="altezze"/>: rifà le altezze delle righe).
+        /// </summary>
+        private void PosizionaDettagli(bool altezze)
+        {
+            if (_griglia == null) return;
+            var riga = _griglia.RowTemplate.Height;
+            foreach (var d in _dettagli)
+            {
+                var r = _righe.IndexOf(d.Key);
+                if (r < 0 || r >= _griglia.RowCount) continue;
+                var vista = (GridView)d.Value.MainView;
+                if (altezze) _griglia.Rows[r].Height = riga + Math.Min(240, (vista.RowCount + 1) * riga + 6);
+                var area = _griglia.GetRowDisplayRectangle(r, false);
+                var x = _griglia.RowHeadersVisible ? _griglia.RowHeadersWidth : 0;
+                d.Value.Bounds = new Rectangle(x + 12, area.Y + riga, Math.Max(0, area.Width - x - 14), Math.Max(0, area.Height - riga - 2));
+                d.Value.Visible = area.Height > riga;
+            }
+        }
         public string NewItemRowText { get; set; }
 
         public event PopupMenuShowingEventHandler PopupMenuShowing;
@@ -893,9 +951,35 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public bool PostEditor() { return _griglia == null || _griglia.EndEdit(); }
 
-        public void ShowEditor() { _griglia?.BeginEdit(true); }
+        /// <summary>Apre l'editor della cella con il fuoco; per una colonna a combo con immagini è un <see cref="DevExpress.XtraEditors.ImageComboBoxEdit"/>.</summary>
+        public void ShowEditor()
+        {
+            var cella = _griglia?.CurrentCell;
+            if (cella != null && cella.OwningColumn.Tag is GridColumn col && col.ColumnEdit is RepositoryItemImageComboBox ic) MostraCombo(cella, col, ic);
+            else _griglia?.BeginEdit(true);
+        }
 
-        public void HideEditor() { _griglia?.CancelEdit(); }
+        /// <summary>
+        /// Combo con immagini sopra la cella: la scelta lancia EditValueChanged delle proprietà della colonna
+        /// (mittente l'editor, come l'editor nella cella) e poi va nella riga; lasciata la combo, si chiude.
+        /// </summary>
+        private void MostraCombo(DataGridViewCell cella, GridColumn col, RepositoryItemImageComboBox ic)
+        {
+            if (_griglia.ReadOnly || cella.ReadOnly) return;
+            (ActiveEditor as DevExpress.XtraEditors.ImageComboBoxEdit)?.Dispose();
+            var riga = cella.RowIndex;
+            var editor = new DevExpress.XtraEditors.ImageComboBoxEdit { Bounds = _griglia.GetCellDisplayRectangle(cella.ColumnIndex, riga, false) };
+            editor.Properties.SmallImages = ic.SmallImages;
+            editor.Properties.Items.AddRange(ic.Items);
+            editor.EditValue = GetRowCellValue(riga, col);
+            editor.EditValueChanged += (s, e) => { ic.OnEditValueChanged(s, e); SetRowCellValue(riga, col, editor.EditValue); };
+            editor.Leave += (s, e) => { if (ActiveEditor == editor) ActiveEditor = null; editor.BeginInvoke((Action)editor.Dispose); };
+            _griglia.Controls.Add(editor);
+            ActiveEditor = editor;
+            editor.Focus();
+        }
+
+        public void HideEditor() { _griglia?.CancelEdit(); ActiveEditor?.Dispose(); ActiveEditor = null; }
 
         public bool UpdateCurrentRow() { return PostEditor(); }
 
@@ -907,8 +991,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void CollapseAllGroups() { }
 
-        /// <summary>Senza viste di dettaglio non c'è nulla da chiudere.</summary>
-        public void CollapseAllDetails() { }
+        /// <summary>Chiude le righe master aperte.</summary>
+        public void CollapseAllDetails()
+        {
+            foreach (var riga in _dettagli.Keys.ToList()) SetMasterRowExpandedEx(_righe.IndexOf(riga), 0, false);
+        }
 
         public void PopulateColumns()
         {
@@ -999,7 +1086,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 Collega(grid);
                 var ds = grid.DataSource;
-                var lista = Lista(ds, grid.DataMember);
+                var lista = Lista(ds, grid.DataMember, SeguiCorrente(grid));
                 if (!ReferenceEquals(lista, _lista)) _colonneDaRifare = true;
                 _lista = lista;
                 var proprieta = lista == null ? null : ProprietaElementi(lista);
@@ -1009,7 +1096,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 _proprieta = proprieta;
                 if (Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns && proprieta != null && proprieta.Count > 0) PopulateColumns();
                 var precedente = GetRow(_rigaConFuoco);
-                _righe = lista == null ? new List<object>() : Ordina(lista.Cast<object>()).ToList();
+                _righe = lista == null ? new List<object>() : Ordina(lista.Cast<object>().Where(Filtra)).ToList();
                 ApplicaOpzioni();
                 if (_colonneDaRifare) RifaiColonne();
                 _griglia.RowCount = 0;
@@ -1024,20 +1111,25 @@ namespace DevExpress.XtraGrid.Views.Grid
                     _griglia.Rows[nuova].Selected = true;
                 }
                 CambiaFuoco(nuova >= 0 ? nuova : GridControl.InvalidRowHandle);
+                foreach (var chiusa in _dettagli.Keys.Where(r => !_righe.Contains(r)).ToList()) { _dettagli[chiusa].Dispose(); _dettagli.Remove(chiusa); }
+                PosizionaDettagli(true);
                 _griglia.Invalidate();
             }
             finally { _aggiornando = false; }
         }
 
-        /// <summary>La lista delle righe: la sorgente stessa, la lista di un IListSource o del suo membro.</summary>
-        private static IList Lista(object ds, string membro)
+        /// <summary>
+        /// La lista delle righe: la sorgente stessa, la lista di un IListSource o del suo membro; per una lista
+        /// di righe il membro è quello della riga corrente (<paramref name="corrente"/>).
+        /// </summary>
+        private static IList Lista(object ds, string membro, CurrencyManager corrente)
         {
             if (ds is IListSource ls) ds = ls.GetList();
             if (!string.IsNullOrEmpty(membro) && ds != null)
             {
                 var elenco = ds as IList;
                 var p = (elenco != null ? ProprietaElementi(elenco) : TypeDescriptor.GetProperties(ds)).Find(membro, true);
-                var origine = elenco == null ? ds : elenco.Count > 0 ? elenco[0] : null;
+                var origine = elenco == null ? ds : corrente != null && corrente.Position >= 0 && corrente.Position < elenco.Count ? elenco[corrente.Position] : null;
                 ds = p == null || origine == null ? null : p.GetValue(origine);
                 if (ds is IListSource ls2) ds = ls2.GetList();
             }
@@ -1054,6 +1146,32 @@ namespace DevExpress.XtraGrid.Views.Grid
             if ((tipo == null || tipo == typeof(object)) && lista.Count > 0) return TypeDescriptor.GetProperties(lista[0]);
             return TypeDescriptor.GetProperties(tipo ?? typeof(object));
         }
+
+        /// <summary>Il gestore della riga corrente della sorgente (per il DataMember, o da spostare col fuoco).</summary>
+        private static CurrencyManager Gestore(GridControl grid) =>
+            grid.DataSource == null ? null : grid.DataSource is ICurrencyManagerProvider p ? p.CurrencyManager : grid.BindingContext?[grid.DataSource] as CurrencyManager;
+
+        /// <summary>Con un DataMember le righe sono quelle della riga corrente della sorgente: la vista si aggiorna quando cambia.</summary>
+        private CurrencyManager SeguiCorrente(GridControl grid)
+        {
+            var gestore = string.IsNullOrEmpty(grid.DataMember) ? null : Gestore(grid);
+            if (gestore == _corrente) return gestore;
+            if (_corrente != null) _corrente.CurrentChanged -= CorrenteCambiata;
+            _corrente = gestore;
+            if (gestore != null) gestore.CurrentChanged += CorrenteCambiata;
+            return gestore;
+        }
+
+        private void CorrenteCambiata(object sender, EventArgs e)
+        {
+            var grid = GridControl;
+            if (grid != null && grid.IsHandleCreated) grid.BeginInvoke((Action)RefreshData);
+        }
+
+        /// <summary>Le righe che soddisfano i filtri delle colonne e ActiveFilterCriteria.</summary>
+        private bool Filtra(object riga) =>
+            !ActiveFilterEnabled || Columns.Select(c => c.FilterInfo?.FilterCriteria).Concat(new[] { ActiveFilterCriteria }).OfType<DevExpress.Data.Filtering.CriteriaOperator>()
+                .All(c => new DevExpress.Data.Filtering.Helpers.ExpressionEvaluator(_proprieta, c).Fit(riga));
 
         private void ListaCambiata(object sender, ListChangedEventArgs e)
         {
@@ -1099,7 +1217,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (_griglia == grid.Griglia) return;
             _griglia = grid.Griglia;
             _griglia.CellValueNeeded += (s, e) => { if (e.RowIndex < _righe.Count) e.Value = ValoreCella(e.RowIndex, e.ColumnIndex); };
-            _griglia.CellValuePushed += (s, e) => { if (_griglia.Columns[e.ColumnIndex].Tag is GridColumn c) SetRowCellValue(e.RowIndex, c, e.Value); };
+            _griglia.CellValuePushed += (s, e) =>
+            {
+                if (!(_griglia.Columns[e.ColumnIndex].Tag is GridColumn c)) return;
+                SetRowCellValue(e.RowIndex, c, e.Value);
+                (c.ColumnEdit as RepositoryItemCheckEdit)?.OnCheckedChanged(this, EventArgs.Empty);
+            };
             _griglia.CellFormatting += FormattaCella;
             _griglia.CellPainting += DisegnaCella;
             _griglia.CurrentCellChanged += (s, e) => { if (!_aggiornando) CambiaFuoco(_griglia.CurrentCell?.RowIndex ?? GridControl.InvalidRowHandle); FocusedColumn = _griglia.CurrentCell == null ? null : _griglia.Columns[_griglia.CurrentCell.ColumnIndex].Tag as GridColumn; };
@@ -1114,12 +1237,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             _griglia.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
             _griglia.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
             _griglia.DataError += (s, e) => e.ThrowException = false;
+            _griglia.Scroll += (s, e) => PosizionaDettagli(false);
+            _griglia.SizeChanged += (s, e) => PosizionaDettagli(false);
+            _griglia.CurrentCellDirtyStateChanged += (s, e) => { if (_griglia.IsCurrentCellDirty && _griglia.CurrentCell is DataGridViewCheckBoxCell) _griglia.CommitEdit(DataGridViewDataErrorContexts.Commit); };
+            _griglia.CellClick += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && _griglia.Columns[e.ColumnIndex].Tag is GridColumn c && c.ColumnEdit is RepositoryItemImageComboBox) ShowEditor(); };
         }
 
         internal override void Scollega()
         {
             if (_notifiche != null) _notifiche.ListChanged -= ListaCambiata;
             _notifiche = null;
+            if (_corrente != null) _corrente.CurrentChanged -= CorrenteCambiata;
+            _corrente = null;
         }
 
         private object ValoreCella(int riga, int colonna)
@@ -1134,6 +1263,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (e.RowIndex < 0 || !(_griglia.Columns[e.ColumnIndex].Tag is GridColumn col) || _griglia.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn || _griglia.Columns[e.ColumnIndex] is DataGridViewImageColumn) return;
             e.Value = TestoDaMostrare(col, GetRowCellValue(e.RowIndex, col), e.RowIndex);
             e.FormattingApplied = true;
+            // Nella riga master aperta il testo sta in alto, sopra il dettaglio.
+            if (e.RowIndex < _righe.Count && _dettagli.ContainsKey(_righe[e.RowIndex]) && e.CellStyle.Alignment >= DataGridViewContentAlignment.MiddleLeft)
+                e.CellStyle.Alignment = (DataGridViewContentAlignment)((int)e.CellStyle.Alignment >> 4);
         }
 
         /// <summary>Per le colonne a combo con immagini disegna l'immagine dell'elemento del valore.</summary>
@@ -1153,6 +1285,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void CambiaFuoco(int nuova)
         {
+            // Come la griglia legata a una sorgente: la riga con il fuoco (anche filtrata o riordinata) è la riga corrente.
+            var gestore = GridControl == null || GridControl.DataMember != "" || _lista == null || !IsValidRowHandle(nuova) ? null : Gestore(GridControl);
+            if (gestore != null && gestore.Count == _lista.Count) gestore.Position = _lista.IndexOf(_righe[nuova]);
             if (nuova == _rigaConFuoco) return;
             var precedente = _rigaConFuoco;
             _rigaConFuoco = nuova;

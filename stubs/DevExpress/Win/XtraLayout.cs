@@ -353,6 +353,13 @@ namespace DevExpress.XtraLayout
                 var destra = interno.X + (int)Math.Round((e.Location.X + e.Size.Width) * scala);
                 var y = sali(e.Location.Y);
                 var h = y + e.Size.Height >= altezza ? Math.Max(0, e.Size.Height + extra) : e.Size.Height;
+                // Un elemento con dimensioni vincolate (Custom) resta fra la minima e la massima; se tocca il fondo vi resta.
+                if (e.SizeConstraintsType == SizeConstraintsType.Custom)
+                {
+                    var vincolata = Math.Max(e.MinSize.Height, e.MaxSize.Height > 0 ? Math.Min(h, e.MaxSize.Height) : h);
+                    if (y + e.Size.Height >= altezza) y += h - vincolata;
+                    h = vincolata;
+                }
                 Disponi(e, gruppo, new Rectangle(x, interno.Y + y, destra - x, h), visibili);
             }
         }

@@ -1,0 +1,131 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraNavBar;
+using DMTStoragePanel;
+using DMTStoragePanel.Controls;
+using DMTStoragePanel.Model;
+using DMTStoragePanel.Properties;
+using Xunit;
+using static Enterprise.Tests.Pannello;
+
+// Le classi di test condividono l'azienda di prova, che ognuna riprepara.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Enterprise.Tests
+{
+    public class NuovaAttivitaTests
+    {
+        public NuovaAttivitaTests() { Prepara(); }
+
+        /// <summary>Sceglie nell'elenco dell'editor la voce col testo dato, come l'utente.</summary>
+        static void Scegli(LookUpEdit editor, string voce)
+        {
+            var elenco = editor.Controls.OfType<ComboBox>().Single();
+            Assert.Contains(voce, elenco.Items.Cast<string>());
+            elenco.SelectedIndex = elenco.Items.IndexOf(voce);
+            Attendi(() => false, 100);
+        }
+
+        static void Spunta(CheckEdit editor, bool valore) => editor.Controls.OfType<CheckBox>().Single().Checked = valore;
+
+        static void Clic(NuovaAttivitaForm form, NavBarItem voce)
+        {
+            var barra = Campo<NavBarControl>(form, "navBarNuovi");
+            barra.PerformClick(barra.Groups.SelectMany(g => g.ItemLinks).Single(l => l.Item == voce));
+            Attendi(() => false, 200);
+        }
+
+        [Fact]
+        public void RegistroIvaEDocumentiDiVenditaSceltiNellaFinestraCreatiEPianificati()
+        {
+
+            List<string> messaggi = null;
+            SulThreadUI(() =>
+            {
+                using (var form = new NuovaAttivitaForm())
+                {
+                    form.Show();
+                    Attendi(() => false, 500);
+                    foreach (var pulsante in new[] { "simpleButtonPianifica", "simpleButtonChiudi" })
+                    {
+                        var b = Campo<SimpleButton>(form, pulsante);
+                        Assert.True(form.ClientRectangle.Contains(form.RectangleToClient(b.RectangleToScreen(b.ClientRectangle))), pulsante);
+                    }
+
+                    var registri = Campo<NuovoRegistriIVAControl>(form, "nuovoRegistriIVAControl");
+                    Clic(form, Campo<NavBarItem>(form, "navBarItemRegistroAcquisiti"));
+                    Spunta(Campo<CheckEdit>(registri, "ElaboraCheckEdit"), true);
+                    Spunta(Campo<CheckEdit>(registri, "ElaboraCheckEdit"), false);
+                    Clic(form, Campo<NavBarItem>(form, "navBarItemRegistroVendite"));
+                    Spunta(Campo<CheckEdit>(registri, "ElaboraCheckEdit"), true);
+                    Scegli(Campo<LookUpEdit>(registri, "lookUpEditPeriodoIva"), "Periodo");
+                    Scegli(Campo<LookUpEdit>(registri, "lookUpEditAttivitaAzienda"), "Commercio");
+                    Scegli(Campo<LookUpEdit>(registri, "lookUpEditFiliale"), "Sede");
+                    Scegli(Campo<LookUpEdit>(registri, "lookUpEditMese"), ModelHelper.GetNomeMeseLocalizzato(1));
+
+                    var vendite = Campo<NuovoDocumentiVenditaControl>(form, "nuovoDocumentiVenditaControl");
+                    Clic(form, Campo<NavBarItem>(form, "navBarItemFatturaImmediata"));
+                    Spunta(Campo<CheckEdit>(vendite, "ElaboraCheckEdit"), true);
+                    Scegli(Campo<LookUpEdit>(vendite, "lookUpEditAttivitaAzienda"), "Commercio");
+                    Scegli(Campo<LookUpEdit>(vendite, "lookUpEditFiliale"), "Sede");
+                    Scegli(Campo<LookUpEdit>(vendite, "lookUpEditSezionale"), "Tutti i sezionali");
+
+                    messaggi = Rispondi(DialogResult.Yes);
+                    var tipi = Campo<Dictionary<TipoOggetto, IStorageSettings>>(form, "_DataSources");
+                    Assert.True((bool)Chiama(form, "ValidateDocuments"), string.Join("; ", tipi.Values.Where(t => t.Validazioni != null).SelectMany(t => t.Validazioni).Select(v => v.Descrizione)));
+                    Assert.Equal("RegistroIvaVendite FatturaImmediata", string.Join(" ", tipi.Values.Where(t => t.Elabora).Select(t => t.TipoOggetto)));
+                    Chiama(form, "CreateDocuments", "utente", "password");
+                }
+            });
+            Assert.Equal(Resources.CreazioneAttivitaConclusa, messaggi.Last());
+            ConMainForm(f =>
+            {
+                var riepilogo = Campo<RiepilogoGeneraleControl>(f, "riepilogoGeneraleControl");
+                riepilogo.ShowDocumentiContabili();
+                riepilogo.ShowDocumentiVendita();
+                var contabili = ((IEnumerable<AttivitaArchiviazione>)Campo<BindingSource>(riepilogo, "bindingSourceAttivitaContabili").DataSource).ToList();
+                Assert.Equal(TipoOggetto.RegistroIvaVendite, contabili.Single().IDTipoOggetto);
+                Assert.Equal(TipoOggetto.FatturaImmediata, ((AttivitaArchiviazione)Campo<GridView>(riepilogo, "gridViewRiepilogo").GetRow(0)).IDTipoOggetto);
+                using (var dettaglio = new DettaglioAttivitaForm(contabili.Single()))
+                {
+                    dettaglio.Show();
+                    Attendi(() => false, 300);
+                    var chiudi = dettaglio.Controls[0].Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>().Concat(new[] { c })).OfType<SimpleButton>().Single(b => b.Text == "Chiudi");
+                    Assert.Equal(18, chiudi.Height);
+                }
+            });
+        }
+
+        [Fact]
+        public void RiepilogoDelMeseDellaMattonellaEStoricoDellAttivitaScelta()
+        {
+            var mese = new DateTime(Anno, DateTime.Today.Month, 1);
+            Guid nelMese = Attivita(TipoOggetto.GiornaleDiContabilità, TipoStato.Archiviato, mese.AddDays(3)), altra = Attivita(TipoOggetto.StampaMastrini, TipoStato.Archiviato, mese.AddMonths(-1));
+            Sql(new[] { "INSERT INTO DMS_Log (IDLog, Tipo, IDDocumento, Testo, Sorgente, DataOra) VALUES (@Log, 1, @Id, 'Giornale stampato', 'StorageRun', GETDATE())",
+                "INSERT INTO DMS_Log (IDLog, Tipo, IDDocumento, Testo, Sorgente, DataOra) VALUES (@Log2, 1, @Altra, 'Mastrini stampati', 'StorageRun', GETDATE())" },
+                "@Log", Guid.NewGuid(), "@Id", nelMese, "@Log2", Guid.NewGuid(), "@Altra", altra);
+            ConMainForm(f =>
+            {
+                var home = Campo<HomeTileControl>(f, "homeTileControl");
+                home.ReloadData();
+                Campo<DevExpress.XtraEditors.TileGroup>(home, "tileGroupContabili").Items.Single(t => (DateTime)t.Tag == mese).PerformDoubleClick();
+                var riepilogo = Campo<RiepilogoGeneraleControl>(f, "riepilogoGeneraleControl");
+                var griglia = Campo<GridView>(riepilogo, "gridViewRiepilogo");
+                Assert.True(Attendi(() => griglia.RowCount == 1));
+                Assert.Equal(nelMese, ((AttivitaArchiviazione)griglia.GetRow(0)).IDDocumento);
+
+                var storico = Campo<GridView>(riepilogo, "gridViewLog");
+                Assert.True(Attendi(() => storico.RowCount == 1 && (string)storico.GetRowCellValue(0, "Testo") == "Giornale stampato"));
+                griglia.ClearColumnsFilter();
+                Assert.True(Attendi(() => griglia.RowCount == 2));
+                griglia.FocusedRowHandle = Enumerable.Range(0, 2).Single(r => ((AttivitaArchiviazione)griglia.GetRow(r)).IDDocumento == altra);
+                Assert.True(Attendi(() => (string)storico.GetRowCellValue(0, "Testo") == "Mastrini stampati"));
+            });
+        }
+    }
+}
