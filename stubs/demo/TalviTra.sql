@@ -2,7 +2,7 @@
 -- "mario" (password "demo", salvata come la salva il menu: ogni carattere in XOR con 150) abilitato
 -- sulla filiale e ai grafici; le attività del navigatore che la finestra principale nomina (ricerche,
 -- nuovi documenti, notizie, grafici), alcune funzioni con il loro gestore (lo stand-in LegacyExe nella
--- cartella PATH) e qualche cliente, fornitore, articolo, documento e scadenza.
+-- cartella PATH), le estensioni della filiale e qualche cliente, fornitore, articolo, documento e scadenza.
 -- Nessuna riga di licenza: l'accesso si ferma al controllo della licenza d'uso.
 -- Si carica dopo il caricamento iniziale del navigatore (DataCreator di 008):
 --   dotnet stubs/SqlServer/bin/Debug/SqlServer.dll --load stubs/demo/TalviTra.sql --database OBRAZO
@@ -37,7 +37,12 @@ UPDATE [TipoOggetto] SET [IDGestore] = 3101 WHERE [IDTipoOggetto] IN (4, 15)
 GO
 INSERT INTO [Funzione] ([IDFunzione], [IDTipoOggetto], [Funzione], [DataUltimaVariazione], [IDUtenteUltimaVariazione], [VirtualDelete]) VALUES
     (29, 3103, 'Anagrafiche', GETDATE(), 31, 0), (88, 131, 'Incassi e pagamenti', GETDATE(), 31, 0),
-    (3101, 4, 'Fatture differite', GETDATE(), 31, 0), (3102, 3, 'Fatture d''acquisto', GETDATE(), 31, 0)
+    (3101, 4, 'Fatture differite', GETDATE(), 31, 0), (3102, 3, 'Fatture d''acquisto', GETDATE(), 31, 0),
+    (10001, 3103, 'Listino speciale', GETDATE(), 31, 0)
+GO
+-- Le estensioni (gruppo Estensioni): la sezione Magazzino/Listini con una funzione personalizzata (10000 e oltre).
+INSERT INTO [VoceMenu] ([IDVoceMenu], [IDVoceMenuPadre], [IDFiliale], [IDFunzione], [VoceMenu], [Progressivo]) VALUES
+    (3101, NULL, 31, NULL, 'Magazzino', 1), (3102, 3101, 31, NULL, 'Listini', 1), (3103, 3102, 31, 10001, 'Listino speciale', 1)
 GO
 INSERT INTO [AbilitaPerTipoOggettoPerUtente] ([IDUtente], [IDFiliale], [IDAzione], [IDTipoOggetto]) VALUES (31, 31, 1, 1)
 GO

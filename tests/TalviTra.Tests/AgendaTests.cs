@@ -107,7 +107,9 @@ namespace TalviTra.Tests
             var etichette = Campo<AppointmentLabelEdit>(f, "appointmentLabelEdit");
             etichette.Label = etichette.Storage.Appointments.Labels[etichetta];
             Campo<DevExpress.XtraBars.BarCheckItem>(f, "barCheckPrivate").Checked = privato;
-            Campo<DevExpress.XtraBars.BarButtonItem>(f, "barButtonSaveAndClose").PerformClick();
+            // Un salvataggio non riuscito lascia la maschera aperta: si chiude, l'errore resta alla prova.
+            try { Campo<DevExpress.XtraBars.BarButtonItem>(f, "barButtonSaveAndClose").PerformClick(); }
+            finally { if (f.Visible) f.Close(); }
         };
 
         static object Db(string campo, Guid id) => TestDatabase.Execute("SELECT " + campo + " FROM Appuntamento WHERE IDAppuntamento = @id", "@id", id);
@@ -242,6 +244,23 @@ namespace TalviTra.Tests
         };
 
         static IEnumerable<Control> Tutti(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Tutti(x)));
+
+        [Fact]
+        public void Modifica_SalvataDopoIlLavoroInBackground_SecondoSalvataggioScritto()
+        {
+            SulThreadUI(() =>
+            {
+                var agenda = Agenda(out MainForm form);
+                foreach (string oggetto in new[] { "Riunione spostata", "Riunione annullata" })
+                {
+                    Rispondi(DialogResult.OK, Compila(oggetto, 3, true));
+                    agenda.EditAppointment(agenda.SchedulerControl.Storage.Appointments.Items.Single(a => a.Subject.StartsWith("Riunione")));
+                    // Il giro del timer tra un salvataggio e l'altro (appuntamenti automatici dalla sessione).
+                    Chiama(agenda, "backgroundWorker_DoWork", null, null);
+                }
+            });
+            Assert.Equal("Riunione annullata", Db("Oggetto", Mio));
+        }
 
         [Fact]
         public void Ricorrenza_OgniGiornoTreVolte_SerieSalvataERicorrenzeMostrate()
