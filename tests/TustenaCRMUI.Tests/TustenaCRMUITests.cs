@@ -29,7 +29,7 @@ namespace TustenaCRMUI.Tests
     /// dei preventivi, mastro dei clienti), i tipi di documento; le form create come le crea il
     /// programma, le finestre di messaggio a cui rispondere.
     /// </summary>
-    public class TustenaCRMUITests
+    public partial class TustenaCRMUITests
     {
         const int A = 3501;
         static readonly string Cs = TestDatabase.ConnectionString;

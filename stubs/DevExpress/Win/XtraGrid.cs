@@ -1219,7 +1219,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             _griglia.CellValueNeeded += (s, e) => { if (e.RowIndex < _righe.Count) e.Value = ValoreCella(e.RowIndex, e.ColumnIndex); };
             _griglia.CellValuePushed += (s, e) =>
             {
-                if (!(_griglia.Columns[e.ColumnIndex].Tag is GridColumn c)) return;
+                // La griglia è anche di una vista sostituita (la vista predefinita): solo la vista principale risponde.
+                if (GridControl?.MainView != this || !(_griglia.Columns[e.ColumnIndex].Tag is GridColumn c)) return;
                 SetRowCellValue(e.RowIndex, c, e.Value);
                 (c.ColumnEdit as RepositoryItemCheckEdit)?.OnCheckedChanged(this, EventArgs.Empty);
             };
@@ -1239,8 +1240,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             _griglia.DataError += (s, e) => e.ThrowException = false;
             _griglia.Scroll += (s, e) => PosizionaDettagli(false);
             _griglia.SizeChanged += (s, e) => PosizionaDettagli(false);
-            _griglia.CurrentCellDirtyStateChanged += (s, e) => { if (_griglia.IsCurrentCellDirty && _griglia.CurrentCell is DataGridViewCheckBoxCell) _griglia.CommitEdit(DataGridViewDataErrorContexts.Commit); };
-            _griglia.CellClick += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && _griglia.Columns[e.ColumnIndex].Tag is GridColumn c && c.ColumnEdit is RepositoryItemImageComboBox) ShowEditor(); };
+            // La casella cliccata va subito nella riga (la griglia di Mono non segnala la cella modificata).
+            _griglia.CellContentClick += (s, e) => { if (_griglia.IsCurrentCellInEditMode && _griglia.CurrentCell is DataGridViewCheckBoxCell) _griglia.EndEdit(); };
+            _griglia.CellClick += (s, e) => { if (GridControl?.MainView == this && e.RowIndex >= 0 && e.ColumnIndex >= 0 && _griglia.Columns[e.ColumnIndex].Tag is GridColumn c && c.ColumnEdit is RepositoryItemImageComboBox) ShowEditor(); };
         }
 
         internal override void Scollega()

@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Enterprise.Tests;
+using TustenaCRMUI.Provisioning;
+using TustenaCRMUI.UITools;
+using TustenaCRMUI.Model;
+using TustenaCRMUI.UITools.UserControl;
+using Xunit;
+
+namespace TustenaCRMUI.Tests
+{
+    /// <summary>Le griglie e gli elenchi delle finestre come li usa l'utente: righe aperte, spunte, elenchi a discesa.</summary>
+    public partial class TustenaCRMUITests
+    {
+        static IEnumerable<Control> Discendenti(Control c) => c.Controls.Cast<Control>().SelectMany(f => new[] { f }.Concat(Discendenti(f)));
+
+        [Fact]
+        public void UltimaImportazione_MessaggiSottoLeDueTestate()
+        {
+            TestataClienti("Anagrafica");
+            TestDatabase.Execute(@"INSERT INTO TestataIE (IDTestataIE, TestataIE, ConfigurazioneTustena) VALUES (2, 'Ordini dal CRM', 1);
+                INSERT INTO TestataIELog (IDTestataIELog, Tipo, IDTestataIE, Testo, Sorgente, DataOra, Descrizione) VALUES (@g, 2, 1, @t, 'Anagrafiche', GETDATE(), 'Riga 2'), (@h, 1, 2, @u, 'Ordini', GETDATE(), 'Riga 1')",
+                "@g", Guid.NewGuid(), "@t", "<?xml version=\"1.0\"?><Log><Testo>Partita IVA mancante</Testo></Log>", "@h", Guid.NewGuid(), "@u", "<?xml version=\"1.0\"?><Log><Testo>Ordine importato</Testo></Log>");
+            ConForm(() => new MainForm(), form =>
+            {
+                Campo<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(form, "xtraTabPageDetailImport");
+                Attendi(() => false, 300);
+                var testate = Campo<GridView>(form, "gridViewLastDetail");
+                Assert.Equal(new[] { "Clienti dal CRM", "Ordini dal CRM" }, Enumerable.Range(0, testate.RowCount).Select(r => testate.GetRowCellValue(r, "Descrizione")));
+                var dettagli = Discendenti(Campo<GridControl>(form, "gridControlLastDetail")).OfType<GridControl>().Where(g => g.Visible).OrderBy(g => g.Top).Select(g => (GridView)g.MainView).ToList();
+                Assert.Equal(new[] { "Partita IVA mancante", "Ordine importato" }, dettagli.Select(v => v.GetRowCellValue(0, "Testo")));
+                Assert.Equal(TipoDettagliUltimaImportazioneEnum.Error, dettagli[0].GetRowCellValue(0, "Tipo"));
+            });
+        }
+
+        /// <summary>Un clic del mouse sulla casella della prima colonna della riga dell'azienda.</summary>
+        static void Spunta(AziendaStep passo, string azienda)
+        {
+            var griglia = Discendenti(passo).OfType<DataGridView>().Single();
+            var cella = griglia.GetCellDisplayRectangle(0, Enumerable.Range(0, griglia.RowCount).Single(r => (string)griglia.Rows[r].Cells[1].FormattedValue == azienda), false);
+            var clic = new MouseEventArgs(MouseButtons.Left, 1, cella.X + cella.Width / 2, cella.Y + cella.Height / 2, 0);
+            foreach (var evento in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                typeof(DataGridView).GetMethod(evento, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(griglia, new object[] { clic });
+            Attendi(() => false, 100);
+        }
+
+        /// <summary>La seconda azienda di ConfiguraAziendeTests, con un secondo mastro dei clienti.</summary>
+        static void SecondaAzienda()
+        {
+            new ConfiguraAziendeTests();
+            TestDatabase.Execute("INSERT INTO ElementoPDC (IDElementoPDC, IDPianoDeiConti, IDTipoConto, CodificaCompleta, ElementoPDC) VALUES (3512, 3511, 6, '04.03', 'Clienti UE')");
+        }
+
+        /// <summary>
+        /// Sceglie l'azienda nel suo elenco come l'utente; controlla i cinque elenchi delle impostazioni (filiali, magazzini,
+        /// sezionali degli ordini e dei preventivi, mastri): per la seconda azienda sceglie il secondo mastro.
+        /// </summary>
+        static void ScegliAziende(Control selezione, Control impostazioni)
+        {
+            Func<Control, ComboBox> elenco = c => Discendenti(c).OfType<ComboBox>().First();
+            Action<ComboBox, string> scegli = (c, voce) => { c.SelectedIndex = c.Items.IndexOf(voce); Attendi(() => false, 200); };
+            var elenchi = new[] { "FilialeComboBoxEdit", "MagazzinoComboBoxEdit", "SezionaleOrdineComboBoxEdit", "SezionalePreventivoComboBoxEdit", "ElementoPDCComboBoxEdit" }.Select(n => elenco(Campo<Control>(impostazioni, n))).ToList();
+            scegli(elenco(selezione), "Tessiture Lariane Spa");
+            Assert.Equal("Como|Centrale|Ordini CRM|Preventivi CRM|Clienti Italia", string.Join("|", elenchi.Select(c => string.Join(",", c.Items.Cast<string>()))));
+            scegli(elenco(selezione), "Seterie Comasche Srl");
+            Assert.Equal("Lecco||||Clienti esteri,Clienti UE", string.Join("|", elenchi.Select(c => string.Join(",", c.Items.Cast<string>()))));
+            scegli(elenchi[4], "Clienti UE");
+        }
+
+        [Fact]
+        public void Wizard_AziendaSpuntataTornandoIndietro_ConfigurataConISuoiElenchi()
+        {
+            SecondaAzienda();
+            var provisioning = new ThisProvisioning();
+            provisioning.Init();
+            ConForm(() => new ProvisioningWrd(provisioning), wizard =>
+            {
+                var messaggi = Rispondi(DialogResult.OK);
+                Avanti(wizard, "welcomeStepControl");
+                var passo = Campo<AziendaStep>(wizard, "aziendaStepControl");
+                Spunta(passo, "Tessiture Lariane Spa");
+                Avanti(wizard, "aziendaStepControl");
+                Campo<Control>(wizard, "configurazioneAziendaTipoStepControl").Controls.OfType<Button>().Single(b => b.Name == "simpleButtonPrevius").PerformClick();
+                Spunta(passo, "Seterie Comasche Srl");
+                Avanti(wizard, "aziendaStepControl");
+                Assert.Equal(new[] { "Seterie Comasche Srl", "Tessiture Lariane Spa" }, Campo<ConfigurazioneAziendaTipoStep>(wizard, "configurazioneAziendaTipoStepControl").DataSource.Select(a => a.Descrizione));
+                Avanti(wizard, "configurazioneAziendaTipoStepControl");
+                var importazione = Campo<ConfiguraImportazioneStep>(wizard, "configuraImportazioneStepControl");
+                ScegliAziende(Campo<Control>(importazione, "selezioneAziendaControl"), Campo<Control>(importazione, "importazioneSettingsControl"));
+                Assert.Equal(new[] { "04.03", "04.01" }, importazione.DataSource.Select(a => a.ElementoPDC));
+                Assert.Empty(messaggi);
+            });
+        }
+
+        [Fact]
+        public void Configura_ElenchiDellaSecondaAzienda_SceltaSalvata()
+        {
+            SecondaAzienda();
+            ConForm(() => new ConfiguraDocumentiForm(), form =>
+            {
+                Campo<DevExpress.XtraLayout.TabbedControlGroup>(form, "tabbedControlGroup").SelectedTabPageIndex = 1;
+                ScegliAziende(Campo<Control>(form, "selezioneAziendaControl"), Campo<Control>(form, "importazioneSettingsControl"));
+                Campo<Button>(form, "simpleButtonOk").PerformClick();
+            });
+            Assert.Equal("04.03", TestDatabase.Execute("SELECT ElementoPDC FROM GT_ConfigurazioneAzienda WHERE IDAzienda = 3511"));
+        }
+    }
+}
