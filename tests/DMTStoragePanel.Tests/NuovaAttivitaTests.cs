@@ -96,7 +96,7 @@ namespace Enterprise.Tests
                     dettaglio.Show();
                     Attendi(() => false, 300);
                     var chiudi = dettaglio.Controls[0].Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>().Concat(new[] { c })).OfType<SimpleButton>().Single(b => b.Text == "Chiudi");
-                    Assert.Equal(18, chiudi.Height);
+                    Assert.True(chiudi.Height == 18 && dettaglio.ClientRectangle.Contains(dettaglio.RectangleToClient(chiudi.RectangleToScreen(chiudi.ClientRectangle))), chiudi.Bounds.ToString());
                 }
             });
         }

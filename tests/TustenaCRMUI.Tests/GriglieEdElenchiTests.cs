@@ -31,10 +31,13 @@ namespace TustenaCRMUI.Tests
                 Campo<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(form, "xtraTabPageDetailImport");
                 Attendi(() => false, 300);
                 var testate = Campo<GridView>(form, "gridViewLastDetail");
-                Assert.Equal(new[] { "Clienti dal CRM", "Ordini dal CRM" }, Enumerable.Range(0, testate.RowCount).Select(r => testate.GetRowCellValue(r, "Descrizione")));
                 var dettagli = Discendenti(Campo<GridControl>(form, "gridControlLastDetail")).OfType<GridControl>().Where(g => g.Visible).OrderBy(g => g.Top).Select(g => (GridView)g.MainView).ToList();
-                Assert.Equal(new[] { "Partita IVA mancante", "Ordine importato" }, dettagli.Select(v => v.GetRowCellValue(0, "Testo")));
-                Assert.Equal(TipoDettagliUltimaImportazioneEnum.Error, dettagli[0].GetRowCellValue(0, "Tipo"));
+                // L'ordine delle testate è quello in cui il database rende le righe del registro.
+                var perTestata = Enumerable.Range(0, testate.RowCount).ToDictionary(r => (string)testate.GetRowCellValue(r, "Descrizione"), r => dettagli[r]);
+                Assert.Equal(new[] { "Clienti dal CRM", "Ordini dal CRM" }, perTestata.Keys.OrderBy(k => k));
+                Assert.Equal("Partita IVA mancante", perTestata["Clienti dal CRM"].GetRowCellValue(0, "Testo"));
+                Assert.Equal("Ordine importato", perTestata["Ordini dal CRM"].GetRowCellValue(0, "Testo"));
+                Assert.Equal(TipoDettagliUltimaImportazioneEnum.Error, perTestata["Clienti dal CRM"].GetRowCellValue(0, "Tipo"));
             });
         }
 

@@ -333,7 +333,7 @@ namespace DevExpress.XtraLayout
             }
             var p = gruppo.Padding;
             interno = new Rectangle(interno.X + p.Left, interno.Y + p.Top, Math.Max(0, interno.Width - p.Left - p.Right), Math.Max(0, interno.Height - p.Top - p.Bottom));
-            var elementi = gruppo.Items.Where(i => i.Visible).ToList();
+            var elementi = gruppo.Items.Where(i => i.Visible).Distinct().ToList();
             if (elementi.Count == 0) { NascondiTutti(gruppo); return; }
             // Le fasce orizzontali lasciate vuote dagli elementi nascosti si chiudono: chi sta sotto sale.
             var fasce = elementi.Select(i => new { Da = i.Location.Y, A = i.Location.Y + i.Size.Height }).OrderBy(f => f.Da).ToList();
@@ -346,18 +346,35 @@ namespace DevExpress.XtraLayout
             var larghezza = Math.Max(1, elementi.Max(i => i.Location.X + i.Size.Width));
             var altezza = Math.Max(1, elementi.Max(i => sali(i.Location.Y) + i.Size.Height));
             var scala = (double)interno.Width / larghezza;
-            var extra = interno.Height - altezza;
+            // Se il gruppo non entra, l'altezza che manca si toglie prima, fascia per fascia dal basso, agli elementi che
+            // possono restringersi (spazi vuoti ed elementi non fissi, fino alla loro minima): gli elementi fissi restano interi.
+            var residuo = elementi.ToDictionary(e => e, e => Math.Max(0, e.Size.Height - e.MinSize.Height));
+            var bordi = elementi.SelectMany(e => new[] { sali(e.Location.Y), sali(e.Location.Y) + e.Size.Height }).Distinct().OrderByDescending(b => b).ToList();
+            var tagli = new Dictionary<int, int>();
+            for (int i = 1, manca = altezza - interno.Height; i < bordi.Count && manca > 0; i++)
+            {
+                var nella = elementi.Where(e => sali(e.Location.Y) < bordi[i - 1] && sali(e.Location.Y) + e.Size.Height > bordi[i]).ToList();
+                var taglio = Math.Min(manca, nella.Select(e => residuo[e]).DefaultIfEmpty(0).Concat(new[] { bordi[i - 1] - bordi[i] }).Min());
+                foreach (var e in nella) residuo[e] -= taglio;
+                tagli[bordi[i - 1]] = taglio;
+                manca -= taglio;
+            }
+            Func<int, int> tagliato = y => tagli.Where(t => t.Key <= y).Sum(t => t.Value);
+            var extra = interno.Height - altezza + tagliato(altezza);
             foreach (var e in elementi)
             {
                 var x = interno.X + (int)Math.Round(e.Location.X * scala);
                 var destra = interno.X + (int)Math.Round((e.Location.X + e.Size.Width) * scala);
                 var y = sali(e.Location.Y);
-                var h = y + e.Size.Height >= altezza ? Math.Max(0, e.Size.Height + extra) : e.Size.Height;
+                var fondo = y + e.Size.Height >= altezza;
+                var h = e.Size.Height - tagliato(y + e.Size.Height) + tagliato(y);
+                y -= tagliato(y);
+                if (fondo) h = Math.Max(0, h + extra);
                 // Un elemento con dimensioni vincolate (Custom) resta fra la minima e la massima; se tocca il fondo vi resta.
                 if (e.SizeConstraintsType == SizeConstraintsType.Custom)
                 {
                     var vincolata = Math.Max(e.MinSize.Height, e.MaxSize.Height > 0 ? Math.Min(h, e.MaxSize.Height) : h);
-                    if (y + e.Size.Height >= altezza) y += h - vincolata;
+                    if (fondo) y += h - vincolata;
                     h = vincolata;
                 }
                 Disponi(e, gruppo, new Rectangle(x, interno.Y + y, destra - x, h), visibili);
