@@ -345,12 +345,26 @@ namespace TalviTra.Controls
                     clientRectangle.X += CornerSize.Width / 2;
                 }
                 Rectangle rectangle = this.CalcImageRenderBounds(image, clientRectangle, this.RtlTranslateAlignment(this.ImageAlign));
-                // Clipping to the image bounds persists into base.OnPaint, so the base text
-                // drawing is also limited to the image rectangle when an image is set.
+                // The clip is limited to the image bounds only while the image is drawn.
                 Region clip = e.Graphics.Clip;
-                e.Graphics.Clip = clip;
                 e.Graphics.IntersectClip(rectangle);
                 this.DrawImage(e.Graphics, image, clientRectangle, this.RtlTranslateAlignment(this.ImageAlign));
+                e.Graphics.Clip = clip;
+            }
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                // Mono's LinkLabel shifts the measured link area by the padding and the alignment a
+                // second time, so it draws the text outside the control; under Mono the text is
+                // drawn here, inside the padding, as TextAlign says.
+                string align = this.TextAlign.ToString();
+                TextFormatFlags flags = TextFormatFlags.WordBreak;
+                if (align.StartsWith("Middle")) flags |= TextFormatFlags.VerticalCenter;
+                if (align.StartsWith("Bottom")) flags |= TextFormatFlags.Bottom;
+                if (align.EndsWith("Center")) flags |= TextFormatFlags.HorizontalCenter;
+                if (align.EndsWith("Right")) flags |= TextFormatFlags.Right;
+                Rectangle textRectangle = new Rectangle(this.Padding.Left, this.Padding.Top, this.Width - this.Padding.Horizontal, this.Height - this.Padding.Vertical);
+                TextRenderer.DrawText(e.Graphics, this.Text, this.Font, textRectangle, this.LinkColor, flags);
+                return;
             }
             base.OnPaint(e);
         }

@@ -123,6 +123,14 @@ namespace DevExpress.XtraEditors
     public partial class SimpleButton : Button
     {
         public SimpleButton() { UseVisualStyleBackColor = true; }
+
+        /// <summary>Il Button di Mono non scrive il testo che non ci sta nei suoi margini: qui lo scrive il pulsante.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (ClientSize.Height - 8 < Font.Height)
+                TextRenderer.DrawText(e.Graphics, Text.Replace("&", ""), Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+        }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public bool AllowFocus { get { return GetStyle(ControlStyles.Selectable); } set { SetStyle(ControlStyles.Selectable, value); } }
