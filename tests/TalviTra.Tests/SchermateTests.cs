@@ -30,7 +30,17 @@ namespace TalviTra.Tests
                     var form = CruscottoTests.Principale();
                     CruscottoTests.Clic(form, "barButtonHomeAcquisti");
                     var home = Assert.IsType<AcquistiHomeButtons>(Campo<Control>(form, "currentHomeControl"));
-                    Assert.Contains("Nuova fattura d'acquisto", CruscottoTests.Discendenti<RoundedLinkLabel>(Campo<VerticalTasksView>(home, "verticalTasksViewDocumenti")).Select(l => l.Text));
+                    var link = CruscottoTests.Discendenti<RoundedLinkLabel>(Campo<VerticalTasksView>(home, "verticalTasksViewDocumenti")).Single(l => l.Text == "Nuova fattura d'acquisto");
+                    // Il testo è scritto dentro il riquadro: punti del colore del collegamento nella fascia centrale, a destra dell'icona.
+                    using (var immagine = new System.Drawing.Bitmap(link.Width, link.Height))
+                    {
+                        link.DrawToBitmap(immagine, new System.Drawing.Rectangle(System.Drawing.Point.Empty, immagine.Size));
+                        int punti = 0;
+                        for (int x = link.Padding.Left; x < link.Width; x++)
+                            for (int y = link.Height / 4; y < link.Height * 3 / 4; y++)
+                                if (immagine.GetPixel(x, y).R < 60 && immagine.GetPixel(x, y).B > 150) punti++;
+                        Assert.True(punti > 50, punti.ToString());
+                    }
                 });
             }
             finally
