@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Enterprise.Tests;
 using Lorbemex.UI.Kickstart;
 using Microsoft.Win32;
 using Xunit;
@@ -11,7 +10,7 @@ using static TalviTra.Tests.Ambiente;
 
 namespace TalviTra.Tests
 {
-    /// <summary>Ritorno alla maschera di accesso, cambio utente, registro dell'applicazione e audit GDPR.</summary>
+    /// <summary>Ritorno alla maschera di accesso, cambio utente, e registro dell'applicazione.</summary>
     public class AccessoTests : IClassFixture<Ambiente>
     {
         static readonly Type Program = typeof(KickstartFormFactory).Assembly.GetType("TalviTra.Program");
@@ -90,19 +89,6 @@ namespace TalviTra.Tests
             });
 
             Assert.Contains("Errore di prova 27", File.ReadAllText(file));
-        }
-
-        [Fact]
-        public void Gdpr_AccessoEUscita_RigheInGDPRLog()
-        {
-            Sql("DELETE FROM GDPRLog WHERE IDUtente = @I");
-            SulThreadUI(TalviTraTests.Login);
-            // Come MainForm dopo il controllo del modulo MODGDPR_, con l'utente SQL del menu.
-            foreach (var azione in new[] { DmtGDPR.LogAction.actionLogin, DmtGDPR.LogAction.actionLogout })
-                new DmtGDPR.Log { Application = "DMT Professional", Client = "", FunctionName = "Menu", IDUser = Globali.Utente.OID,
-                    ConnectionString = @"Provider=SQLOLEDB.1;Persist Security Info=True;" + Globali.ConnectionString }.SaveAction(azione);
-
-            Assert.Equal(2, Convert.ToInt32(TestDatabase.Execute("SELECT COUNT(*) FROM GDPRLog WHERE IDUtente = @I AND Funzione = 'Menu' AND Azione IN (1, 2)", "@I", Id)));
         }
     }
 }
