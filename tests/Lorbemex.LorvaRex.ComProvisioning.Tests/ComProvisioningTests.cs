@@ -5,6 +5,9 @@ using Lorbemex.LorvaRex.Provisioning;
 using Lorbemex.Provisioning;
 using Xunit;
 
+// Le classi di test condividono lo stato della configurazione (ProvisioningManager.xml), che ognuna riscrive.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Lorbemex.LorvaRex.ComProvisioning.Tests
 {
     // Il collegamento è quello di MenuSettings scritto da stubs/services.sh start (stand-in, utente sa).
