@@ -244,10 +244,10 @@ public partial class Services
         Authenticate(r, "authenticationException");
         Process();
         var docs = Cs(C(r, "hubIds"), "hubId").Select(x => Existing(x.Value)).ToList();
-        foreach (HubDocument d in docs.Where(d => d.HubStatus is not ("A_DISPOSIZIONE" or "SCARICATO" or "ACCETTATO" or "RIFIUTATO" or "CONDIVISO")))
+        foreach (HubDocument d in docs.Where(d => d.HubStatus is not ("A_DISPOSIZIONE" or "RICEVUTO" or "ACCETTATO" or "RIFIUTATO" or "CONDIVISO")))
             throw Invalid("HUB-409", $"Il documento {d.HubId} non è a disposizione (stato {d.HubStatus})");
         foreach (HubDocument d in docs.Where(d => d.HubStatus == "A_DISPOSIZIONE"))
-            Add(d, d.Hub, _state.Now(), "SCARICATO", "Scaricato dal destinatario");
+            Add(d, d.Hub, _state.Now(), "RICEVUTO", "Ricevuto: scaricamento confermato dal destinatario");
         return E("confirmDownloads_response", E("version", HubVersion));
     }
 
@@ -260,7 +260,7 @@ public partial class Services
         if (reasons.Count == 0) throw Invalid("HUB-400", "Nessun documento indicato");
         foreach (var (d, text) in reasons)
         {
-            if (d.HubStatus is not ("A_DISPOSIZIONE" or "SCARICATO"))
+            if (d.HubStatus is not ("A_DISPOSIZIONE" or "RICEVUTO"))
                 throw Invalid("HUB-409", $"Il documento {d.HubId} non può passare a {status} dallo stato {d.HubStatus}");
             if (status == "RIFIUTATO" && string.IsNullOrWhiteSpace(text))
                 throw Invalid("HUB-400", $"Motivo del rifiuto obbligatorio per il documento {d.HubId}");

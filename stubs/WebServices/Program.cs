@@ -35,8 +35,8 @@
 //     PEC, EMAIL -> REGISTRATO, CONTROLLATO, INVIATO
 //     STORE      -> REGISTRATO, CONSERVATO;  IMPEXP -> REGISTRATO, CONTROLLATO
 //     extraData cctAutoUpload=true: "CCT" ARCHIVIATO, or CCT ERRORE without fatturaEmessa.periodoImposta
-//   confirmDownloads       A_DISPOSIZIONE -> SCARICATO (already past it: unchanged)
-//   acceptFiles/rejectFiles A_DISPOSIZIONE or SCARICATO -> ACCETTATO / RIFIUTATO (reason required
+//   confirmDownloads       A_DISPOSIZIONE -> RICEVUTO (already past it: unchanged)
+//   acceptFiles/rejectFiles A_DISPOSIZIONE or RICEVUTO -> ACCETTATO / RIFIUTATO (reason required
 //                             to reject; SDI: message NE with EC01/EC02)
 //   shareFile              -> CONDIVISO, and the document then matches recipientIds = availableToId
 //   sendAction CCT_UPLOAD  -> "CCT" ARCHIVIATO (fatturaRicevuta.periodoImposta required, once only)

@@ -179,7 +179,7 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.Tests
             using (var c = Passivo())
             {
                 await Job<IConfermaDocumentoJob>(c, (job, info) => job.DoWorkAsync(info, new List<Guid> { hubId }, B, T));
-                Assert.Equal("SCARICATO", (await SullHub(c, hubId)).HubStatus.Name);
+                Assert.Equal("RICEVUTO", (await SullHub(c, hubId)).HubStatus.Name);
             }
             Assert.Equal(new object[] { 10, "RICEVUTO" }, new object[] { Leggi(id).IDStatoDocumento, Leggi(id).HubStato });
         }
