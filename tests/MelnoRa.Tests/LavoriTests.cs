@@ -156,8 +156,9 @@ namespace MelnoRa.Tests
             finally { TestDatabase.Execute("UPDATE HUB_Configurazione SET ConfermaAutomatica = 0, Configurazioni = @x WHERE IDAzienda = 34", "@x", prima); }
         }
 
+        /// <summary>Il documento confermato è ricevuto e compare fra i confermati della finestra di acquisizione.</summary>
         [Fact]
-        public void Conferma_IlDocumentoRicevutoEScaricatoSullHub()
+        public void Conferma_IlDocumentoRicevuto_PoiFraIConfermatiDiAcquisisci()
         {
             Finestra(async (c, form) =>
             {
@@ -166,6 +167,14 @@ namespace MelnoRa.Tests
                 vm.ConfermaDocumento();
 
                 await Attendi(() => Leggi(d.HubID.Value).IDStatoDocumento == 10);
+                AllApertura<DocumentiADisposizioneView>(async v =>
+                {
+                    v.ViewModel.Confermati();
+                    var grid = (GridView)v.GridControl.MainView;
+                    await Attendi(() => v.LabelDocs.Text == "Documenti confermati" && Enumerable.Range(0, grid.RowCount).Any(i => ((IQueryResultItem)grid.GetRow(i)).HubId == d.HubID));
+                    v.ViewModel.Annulla();
+                });
+                vm.AcquisisciDocumenti();
             });
         }
 
