@@ -51,6 +51,49 @@ namespace TalviTra.Tests
         }
 
         [Fact]
+        public void HomeAPulsantiVendite_AltezzeDalleAttivita_OgniCollegamentoVisibileERaggiungibile()
+        {
+            // Tredici attività del menu Vendite nei gruppi della sua home: i gruppi prendono l'altezza dei loro elenchi.
+            var gruppi = new[] { "3360a80d-7062-4286-92ab-7ec8926d8dfc", "23fdfef0-dbcf-4541-aa98-eac03743b2c0", "23fdfef0-dbcf-4541-aa98-eac03743b2c0", "23fdfef0-dbcf-4541-aa98-eac03743b2c0",
+                "23fdfef0-dbcf-4541-aa98-eac03743b2c0", "74f2c07c-69d4-4929-b3d9-97a4de595161", "69a6b19f-d329-4e67-89ec-1ed2953787e0", "69a6b19f-d329-4e67-89ec-1ed2953787e0",
+                "9b309aee-fab9-44a4-8df0-41ea3adf86c0", "9b309aee-fab9-44a4-8df0-41ea3adf86c0", "abfbafd5-ebd7-4edb-87f0-5ad041de0b50", "e97abc11-d543-4eb6-b608-d67ef29cff04", "38aad0a6-eb89-4f91-8545-6b5e78eea268" };
+            var testi = gruppi.Select((g, i) => i == 3 ? "Nuova fattura differita" : "Attività di vendita " + i).ToList();
+            var task = gruppi.Select((g, i) => "27000000-0000-0000-0000-0000000007" + i.ToString("00")).ToList();
+            Sql(gruppi.SelectMany((g, i) => new[] { "INSERT INTO XpoTask (OID, Idfunzione, Position, Description, ImageResourceName, Menu) VALUES ('" + task[i] + "', @T, " + i + ", '" + testi[i].Replace("'", "''") + "', 'IDI_NOTASK_ICON', '843843f1-48e5-4d6e-9262-3139f8cf5904')",
+                "INSERT INTO TasksTaskSubCategories (Tasks, TaskSubCategories) VALUES ('" + task[i] + "', '" + g + "')" }).ToArray());
+            try
+            {
+                SulThreadUI(() =>
+                {
+                    CruscottoTests.Imposta("IsVenditeButtonView", true);
+                    var form = CruscottoTests.Principale();
+                    CruscottoTests.Clic(form, "barButtonHomeVendite");
+                    var home = Assert.IsType<VenditeHomeButtons>(Campo<Control>(form, "currentHomeControl"));
+                    Attendi(() => false, 300);
+                    var link = CruscottoTests.Discendenti<VerticalTasksView>(home).SelectMany(CruscottoTests.Discendenti<RoundedLinkLabel>).ToList();
+                    Assert.Equal(testi.OrderBy(t => t), link.Select(l => l.Text).OrderBy(t => t));
+                    // Ogni collegamento sta dentro i contenitori (o nella loro area di scorrimento), coperto da nessun altro controllo.
+                    foreach (var l in link)
+                    {
+                        var r = l.Bounds;
+                        for (Control c = l, p = l.Parent; c != home.Parent; c = p, p = p.Parent)
+                        {
+                            var area = p is ScrollableControl s && s.AutoScroll ? s.DisplayRectangle : p.ClientRectangle;
+                            var sopra = p.Controls.Cast<Control>().FirstOrDefault(f => f != c && f.Visible && f.Bounds.IntersectsWith(r));
+                            Assert.True(l.Visible && area.Contains(r) && sopra == null, l.Text + " " + r + " in " + p.Name + " " + area + " sotto " + sopra?.Name);
+                            r.Offset(p.Left, p.Top);
+                        }
+                    }
+                });
+            }
+            finally
+            {
+                CruscottoTests.Imposta("IsVenditeButtonView", false);
+                Sql("DELETE FROM TasksTaskSubCategories WHERE Tasks IN ('" + string.Join("', '", task) + "')", "DELETE FROM XpoTask WHERE OID IN ('" + string.Join("', '", task) + "')");
+            }
+        }
+
+        [Fact]
         public void TrovaDocumentiAcquisto_PerFornitore_TrovaLaFattura()
         {
             List<string> numeri = null;

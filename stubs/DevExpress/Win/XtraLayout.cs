@@ -1,8 +1,10 @@
 // Sostituisce il layout di DevExpress.XtraLayout: il LayoutControl dispone i controlli dei suoi
 // elementi secondo le posizioni e le dimensioni date nel designer, adattandole alla larghezza
-// disponibile (in proporzione) e all'altezza (si allungano gli elementi che toccano il fondo del
-// gruppo). Disegna le didascalie degli elementi, i bordi e i titoli dei gruppi e le intestazioni
-// dei gruppi a schede, dove un clic sceglie la scheda; mostra solo i controlli della scheda scelta.
+// disponibile (in proporzione) e all'altezza (chi sta sotto un elemento che cambia altezza si sposta,
+// l'ultimo elemento di ogni colonna si allunga fino al fondo del gruppo; se gli elementi non entrano
+// nemmeno alla loro altezza minima, il layout scorre). Disegna le didascalie degli elementi, i bordi
+// e i titoli dei gruppi e le intestazioni dei gruppi a schede, dove un clic sceglie la scheda; mostra
+// solo i controlli della scheda scelta.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -242,6 +244,7 @@ namespace DevExpress.XtraLayout
         private readonly List<KeyValuePair<Rectangle, Action>> _clic = new List<KeyValuePair<Rectangle, Action>>();
         private LayoutControlGroup _root;
         private int _aggiornamenti;
+        private Point _scorrimento;
 
         public LayoutControl()
         {
@@ -287,7 +290,14 @@ namespace DevExpress.XtraLayout
             _disegni.Clear();
             _clic.Clear();
             var visibili = new HashSet<Control>();
-            Disponi(_root, null, ClientRectangle, visibili);
+            // Se gli elementi non entrano nemmeno alla loro altezza minima, il layout scorre in verticale.
+            var minima = AltezzaMinima(_root);
+            var scorre = minima > ClientSize.Height;
+            if (AutoScroll != scorre) AutoScroll = scorre;
+            AutoScrollMinSize = scorre ? new Size(0, minima) : Size.Empty;
+            _scorrimento = AutoScrollPosition;
+            // (la barra di scorrimento sta dentro l'area del controllo: gli elementi le lasciano la sua larghezza)
+            Disponi(_root, null, new Rectangle(0, 0, ClientSize.Width - (scorre ? SystemInformation.VerticalScrollBarWidth : 0), Math.Max(ClientSize.Height, minima)), visibili);
             foreach (var item in Tutti(_root).Concat(HiddenItems).OfType<LayoutControlItem>())
                 if (item.Control != null && !visibili.Contains(item.Control)) item.Control.Visible = false;
             Invalidate();
@@ -335,50 +345,91 @@ namespace DevExpress.XtraLayout
             interno = new Rectangle(interno.X + p.Left, interno.Y + p.Top, Math.Max(0, interno.Width - p.Left - p.Right), Math.Max(0, interno.Height - p.Top - p.Bottom));
             var elementi = gruppo.Items.Where(i => i.Visible).Distinct().ToList();
             if (elementi.Count == 0) { NascondiTutti(gruppo); return; }
-            // Le fasce orizzontali lasciate vuote dagli elementi nascosti si chiudono: chi sta sotto sale.
-            var fasce = elementi.Select(i => new { Da = i.Location.Y, A = i.Location.Y + i.Size.Height }).OrderBy(f => f.Da).ToList();
-            Func<int, int> sali = y =>
-            {
-                int vuoto = 0, fine = 0;
-                foreach (var f in fasce.TakeWhile(f => f.Da < y)) { if (f.Da > fine) vuoto += f.Da - fine; fine = Math.Max(fine, f.A); }
-                return y - vuoto - Math.Max(0, y - fine);
-            };
+            var su = Sopra(elementi);
             var larghezza = Math.Max(1, elementi.Max(i => i.Location.X + i.Size.Width));
-            var altezza = Math.Max(1, elementi.Max(i => sali(i.Location.Y) + i.Size.Height));
+            var altezza = Math.Max(1, elementi.Max(i => su[i] + i.Size.Height));
             var scala = (double)interno.Width / larghezza;
-            // Se il gruppo non entra, l'altezza che manca si toglie prima, fascia per fascia dal basso, agli elementi che
-            // possono restringersi (spazi vuoti ed elementi non fissi, fino alla loro minima): gli elementi fissi restano interi.
-            var residuo = elementi.ToDictionary(e => e, e => Math.Max(0, e.Size.Height - e.MinSize.Height));
-            var bordi = elementi.SelectMany(e => new[] { sali(e.Location.Y), sali(e.Location.Y) + e.Size.Height }).Distinct().OrderByDescending(b => b).ToList();
-            var tagli = new Dictionary<int, int>();
-            for (int i = 1, manca = altezza - interno.Height; i < bordi.Count && manca > 0; i++)
-            {
-                var nella = elementi.Where(e => sali(e.Location.Y) < bordi[i - 1] && sali(e.Location.Y) + e.Size.Height > bordi[i]).ToList();
-                var taglio = Math.Min(manca, nella.Select(e => residuo[e]).DefaultIfEmpty(0).Concat(new[] { bordi[i - 1] - bordi[i] }).Min());
-                foreach (var e in nella) residuo[e] -= taglio;
-                tagli[bordi[i - 1]] = taglio;
-                manca -= taglio;
-            }
+            var tagli = Tagli(elementi, su, altezza - interno.Height);
             Func<int, int> tagliato = y => tagli.Where(t => t.Key <= y).Sum(t => t.Value);
             var extra = interno.Height - altezza + tagliato(altezza);
             foreach (var e in elementi)
             {
                 var x = interno.X + (int)Math.Round(e.Location.X * scala);
                 var destra = interno.X + (int)Math.Round((e.Location.X + e.Size.Width) * scala);
-                var y = sali(e.Location.Y);
+                var y = su[e];
                 var fondo = y + e.Size.Height >= altezza;
                 var h = e.Size.Height - tagliato(y + e.Size.Height) + tagliato(y);
                 y -= tagliato(y);
-                if (fondo) h = Math.Max(0, h + extra);
-                // Un elemento con dimensioni vincolate (Custom) resta fra la minima e la massima; se tocca il fondo vi resta.
+                // L'ultimo elemento di ogni colonna scende fino al fondo del gruppo.
+                if (!elementi.Any(s => s.Location.Y > e.Location.Y && Affiancati(s, e))) h = Math.Max(0, altezza - tagliato(altezza) + extra - y);
+                // Un elemento con dimensioni vincolate (Custom) resta fra la minima e la massima; se tocca il fondo (e non
+                // occupa da solo tutta la colonna) vi resta.
                 if (e.SizeConstraintsType == SizeConstraintsType.Custom)
                 {
                     var vincolata = Math.Max(e.MinSize.Height, e.MaxSize.Height > 0 ? Math.Min(h, e.MaxSize.Height) : h);
-                    if (fondo) y += h - vincolata;
+                    if (fondo && su[e] > 0) y += h - vincolata;
                     h = vincolata;
                 }
                 Disponi(e, gruppo, new Rectangle(x, interno.Y + y, destra - x, h), visibili);
             }
+        }
+
+        private static bool Affiancati(BaseLayoutItem a, BaseLayoutItem b) =>
+            a.Location.X < b.Location.X + b.Size.Width && b.Location.X < a.Location.X + a.Size.Width;
+
+        /// <summary>
+        /// Il lato alto di ogni elemento: sotto gli elementi che gli stanno sopra nella stessa colonna, con le altezze di
+        /// adesso; così chi sta sotto un elemento allungato o accorciato dal programma scende o sale, e le fasce lasciate
+        /// vuote dagli elementi nascosti si chiudono.
+        /// </summary>
+        private static Dictionary<BaseLayoutItem, int> Sopra(List<BaseLayoutItem> elementi)
+        {
+            var su = new Dictionary<BaseLayoutItem, int>();
+            foreach (var e in elementi.OrderBy(i => i.Location.Y))
+                su[e] = elementi.Where(s => s.Location.Y < e.Location.Y && Affiancati(s, e)).Select(s => su[s] + s.Size.Height).DefaultIfEmpty(0).Max();
+            return su;
+        }
+
+        /// <summary>
+        /// L'altezza da togliere, fascia per fascia dal basso, agli elementi che possono restringersi (spazi vuoti, elementi
+        /// alti fino alla loro minima, gruppi fino a quella del contenuto): gli elementi fissi restano interi.
+        /// </summary>
+        private Dictionary<int, int> Tagli(List<BaseLayoutItem> elementi, Dictionary<BaseLayoutItem, int> su, int manca)
+        {
+            var residuo = elementi.ToDictionary(e => e, e => Math.Max(0, e.Size.Height - AltezzaMinima(e)));
+            var bordi = elementi.SelectMany(e => new[] { su[e], su[e] + e.Size.Height }).Distinct().OrderByDescending(b => b).ToList();
+            var tagli = new Dictionary<int, int>();
+            for (int i = 1; i < bordi.Count && manca > 0; i++)
+            {
+                var nella = elementi.Where(e => su[e] < bordi[i - 1] && su[e] + e.Size.Height > bordi[i]).ToList();
+                var taglio = Math.Min(manca, nella.Select(e => residuo[e]).DefaultIfEmpty(0).Concat(new[] { bordi[i - 1] - bordi[i] }).Min());
+                foreach (var e in nella) residuo[e] -= taglio;
+                tagli[bordi[i - 1]] = taglio;
+                manca -= taglio;
+            }
+            return tagli;
+        }
+
+        /// <summary>
+        /// L'altezza sotto la quale l'elemento non si stringe: la minima data (Custom); quella del contenuto per i gruppi;
+        /// nessuna per gli spazi vuoti e i separatori; per gli altri la loro altezza, fino a un massimo di 80 (una griglia o
+        /// un elenco alti si stringono, un editor o una casella no).
+        /// </summary>
+        private int AltezzaMinima(BaseLayoutItem item)
+        {
+            if (item.SizeConstraintsType == SizeConstraintsType.Custom && item.MinSize.Height > 0) return item.MinSize.Height;
+            if (item is LayoutControlGroup gruppo)
+            {
+                var elementi = gruppo.Items.Where(i => i.Visible).Distinct().ToList();
+                var su = Sopra(elementi);
+                var altezza = elementi.Select(i => su[i] + i.Size.Height).DefaultIfEmpty(0).Max();
+                var cornice = (gruppo.ConBordi ? 2 + (gruppo.TextVisible ? AltezzaTitolo : 0) : 0) + gruppo.Padding.Top + gruppo.Padding.Bottom;
+                return cornice + (elementi.Count == 0 ? 0 : altezza - Tagli(elementi, su, int.MaxValue).Values.Sum());
+            }
+            if (item is TabbedControlGroup schede)
+                return (schede.ConIntestazioni ? AltezzaTitolo : 0) + 6 + (schede.SelectedTabPage != null ? AltezzaMinima(schede.SelectedTabPage) : 0);
+            if (item is SimpleSeparator || item is SplitterItem || (item is LayoutControlItem lci && lci.Control == null)) return item.MinSize.Height;
+            return Math.Min(item.Size.Height, Math.Max(item.MinSize.Height, 80));
         }
 
         private void DisponiSchede(TabbedControlGroup schede, Rectangle area, HashSet<Control> visibili)
@@ -450,7 +501,7 @@ namespace DevExpress.XtraLayout
             if (c == null) return;
             if (c.Parent != this) Controls.Add(c);
             c.Dock = DockStyle.None;
-            c.Bounds = r;
+            c.Bounds = new Rectangle(r.X + _scorrimento.X, r.Y + _scorrimento.Y, r.Width, r.Height);
             c.Visible = item.ContentVisible;
             if (c.Visible) visibili.Add(c);
         }
@@ -466,6 +517,7 @@ namespace DevExpress.XtraLayout
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
+            e.Graphics.TranslateTransform(AutoScrollPosition.X, AutoScrollPosition.Y);
             foreach (var d in _disegni.ToList()) d(e.Graphics);
         }
 
@@ -473,7 +525,13 @@ namespace DevExpress.XtraLayout
         {
             base.OnMouseClick(e);
             foreach (var c in _clic.ToList())
-                if (c.Key.Contains(e.Location)) { c.Value(); break; }
+                if (c.Key.Contains(e.X - AutoScrollPosition.X, e.Y - AutoScrollPosition.Y)) { c.Value(); break; }
+        }
+
+        protected override void OnScroll(ScrollEventArgs se)
+        {
+            base.OnScroll(se);
+            Invalidate();
         }
     }
 }
