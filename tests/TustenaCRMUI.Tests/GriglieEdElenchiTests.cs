@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Enterprise.Tests;
+using TustenaCRMUI.Controls;
 using TustenaCRMUI.Provisioning;
 using TustenaCRMUI.UITools;
 using TustenaCRMUI.Model;
@@ -98,6 +99,34 @@ namespace TustenaCRMUI.Tests
                 Assert.Equal(new[] { "04.03", "04.01" }, importazione.DataSource.Select(a => a.ElementoPDC));
                 Assert.Empty(messaggi);
             });
+        }
+
+        [Fact]
+        public void Wizard_AltraFilialeSceltaNellElenco_SalvataConIlSuoMagazzinoEISuoiSezionali()
+        {
+            TestDatabase.Execute(@"INSERT INTO Filiale (IDFiliale, DataUltimaVariazione, Filiale, IDAttivitaAzienda, IDUtenteUltimaVariazione, VirtualDelete) VALUES (@a + 2, GETDATE(), 'Varese', @a, 1, 0);
+                INSERT INTO Magazzino (IDMagazzino, Magazzino, IDFiliale) VALUES (@a + 2, 'Varese', @a + 2);
+                INSERT INTO Sezionale (IDSezionale, DataUltimaVariazione, FatturaElettronica, IDFiliale, IDUtenteUltimaVariazione, Sezionale, VirtualDelete, IDTipoOggetto)
+                    VALUES (@a + 2, GETDATE(), 0, @a + 2, 1, 'Ordini Varese', 0, 15), (@a + 3, GETDATE(), 0, @a + 2, 1, 'Preventivi Varese', 0, 294)", "@a", A);
+            var provisioning = new ThisProvisioning();
+            provisioning.Init();
+            ConForm(() => new ProvisioningWrd(provisioning), wizard =>
+            {
+                Avanti(wizard, "welcomeStepControl");
+                ((IList<Azienda>)Campo<AziendaStep>(wizard, "aziendaStepControl").DataSource).Single(a => a.IDAzienda == A).Selezionata = true;
+                Avanti(wizard, "aziendaStepControl");
+                Avanti(wizard, "configurazioneAziendaTipoStepControl");
+                var filiali = Discendenti(Campo<Control>(Campo<ConfiguraImportazioneStep>(wizard, "configuraImportazioneStepControl"), "importazioneSettingsControl"))
+                    .OfType<DevExpress.XtraEditors.GridLookUpEdit>().Single(e => e.Name == "FilialeComboBoxEdit").Controls.OfType<ComboBox>().Single();
+                filiali.SelectedIndex = filiali.Items.IndexOf("Varese");
+                Avanti(wizard, "configuraImportazioneStepControl");
+                Credenziali(Campo<OpzioniRicorrenzaControl>(Campo<ConfiguraSincronizzazioneStep>(wizard, "configuraSincronizzazioneStepControl"), "opzioniRicorrenzaControl"));
+                Avanti(wizard, "configuraSincronizzazioneStepControl");
+                var riepilogo = Campo<SummaryStep>(wizard, "summaryStepControl");
+                Assert.True(Attendi(() => riepilogo.DataSource?.LastOrDefault()?.Name == "End"));
+            });
+            Assert.Equal(new object[] { A + 2, A + 2, A + 2, A + 3 }, new[] { "IDFiliale", "IDMagazzino", "IDSezionaleOrdine", "IDSezionalePreventivo" }
+                .Select(c => TestDatabase.Execute("SELECT " + c + " FROM GT_ConfigurazioneAzienda WHERE IDAzienda = @a", "@a", A)));
         }
 
         [Fact]

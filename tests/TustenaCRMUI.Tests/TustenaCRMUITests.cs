@@ -58,8 +58,8 @@ namespace TustenaCRMUI.Tests
             TestDatabase.Execute(@"DELETE FROM TestataIE; DELETE FROM TestataIELog; DELETE FROM GT_ConfigurazioneAziendaXTipo; DELETE FROM GT_ConfigurazioneAzienda;
                 DELETE FROM AttivitaPianificate WHERE TipoAttivita = 1; DELETE FROM TipoOggetto WHERE IDTipoOggetto IN (15, 294);
                 DELETE FROM Utente WHERE IDUtente = @a; DELETE FROM UtentePerFiliale WHERE IDUtente = @a; DELETE FROM Anagrafica WHERE IDAnagrafica = @a OR PartitaIva = '03500350035';
-                DELETE FROM AnagraficaPerTipo WHERE IDAzienda = @a; DELETE FROM Azienda WHERE IDAzienda = @a; DELETE FROM AttivitaAzienda WHERE IDAzienda = @a; DELETE FROM Filiale WHERE IDFiliale = @a;
-                DELETE FROM Magazzino WHERE IDMagazzino = @a; DELETE FROM Sezionale WHERE IDFiliale = @a; DELETE FROM Esercizio WHERE IDAzienda = @a;
+                DELETE FROM AnagraficaPerTipo WHERE IDAzienda = @a; DELETE FROM Azienda WHERE IDAzienda = @a; DELETE FROM AttivitaAzienda WHERE IDAzienda = @a; DELETE FROM Filiale WHERE IDFiliale IN (@a, @a + 2);
+                DELETE FROM Magazzino WHERE IDMagazzino IN (@a, @a + 2); DELETE FROM Sezionale WHERE IDFiliale IN (@a, @a + 2); DELETE FROM Esercizio WHERE IDAzienda = @a;
                 DELETE FROM PianoDeiConti WHERE IDPianoDeiConti = @a; DELETE FROM ElementoPDC WHERE IDPianoDeiConti = @a;
                 INSERT INTO Utente (IDUtente, Utente) VALUES (@a, 'crm');
                 INSERT INTO Anagrafica (IDAnagrafica, Anagrafica) VALUES (@a, 'Tessiture Lariane Spa');

@@ -157,7 +157,7 @@ namespace DevExpress.XtraEditors
     {
         private object _editValue;
         private readonly RepositoryItem _properties;
-        private bool _aggiornando, _dallaSorgente;
+        private bool _aggiornando, _dallaSorgente, _dallUtente;
 
         protected BaseEdit()
         {
@@ -169,12 +169,20 @@ namespace DevExpress.XtraEditors
             Inner.KeyPress += (s, e) => OnKeyPress(e);
             Inner.Click += (s, e) => OnClick(e);
             Inner.DoubleClick += (s, e) => OnDoubleClick(e);
-            Inner.MouseDown += (s, e) => OnMouseDown(e);
+            Inner.MouseDown += (s, e) => { Attiva(); OnMouseDown(e); };
             Inner.MouseUp += (s, e) => OnMouseUp(e);
             Controls.Add(Inner);
             Size = new Size(100, 20);
             // Un collegamento formatta il valore della sorgente subito prima di portarlo nell'editor.
             DataBindings.CollectionChanged += (s, e) => { if (e.Action == CollectionChangeAction.Add && e.Element is Binding b) b.Format += (o, a) => _dallaSorgente = true; };
+        }
+
+        /// <summary>Come in Windows, il clic su un editor attiva la sua finestra e gli dà il fuoco.</summary>
+        private void Attiva()
+        {
+            var form = FindForm();
+            if (form != null && form.TopLevel && Form.ActiveForm != form) form.Activate();
+            if (!Inner.Focused) Inner.Focus();
         }
 
         /// <summary>Il controllo WinForms che mostra il valore.</summary>
@@ -220,8 +228,8 @@ namespace DevExpress.XtraEditors
 
         public IStyleController StyleController { get; set; }
 
-        /// <summary>L'utente sta modificando il valore (il controllo interno ha il fuoco).</summary>
-        public bool IsEditorActive => Inner.Focused;
+        /// <summary>L'utente sta modificando il valore: il controllo interno ha il fuoco, o il valore viene da una sua scelta.</summary>
+        public bool IsEditorActive => Inner.Focused || _dallUtente;
 
         /// <summary>Imposta il valore; <paramref name="mostra"/> lo riporta nel controllo interno.</summary>
         protected bool CambiaValore(object value, bool mostra)
@@ -246,7 +254,9 @@ namespace DevExpress.XtraEditors
             var nuovo = _editValue;
             if (!dallaSorgente && !mostra) ScriviNellaSorgente();
             else if (!dallaSorgente && IsHandleCreated) BeginInvoke((Action)(() => { if (Equals(_editValue, nuovo)) ScriviNellaSorgente(); }));
-            OnEditValueChanged(EventArgs.Empty);
+            var dallUtente = _dallUtente;
+            _dallUtente = !mostra;
+            try { OnEditValueChanged(EventArgs.Empty); } finally { _dallUtente = dallUtente; }
             return true;
         }
 
