@@ -132,7 +132,12 @@ namespace Enterprise.Tests
                 Assert.Equal("Archiviazione conclusa", attivita.Logs.Single().Testo);
                 Assert.Equal("15", attivita.DocumentiCollegati.Single().Numero);
                 using (var dettaglio = new DettaglioAttivitaForm(attivita))
+                {
                     Assert.Equal("Fattura immediata - Dettaglio attività", dettaglio.Text);
+                    dettaglio.Show();
+                    Campo<SimpleButton>(dettaglio.Controls[0], "simpleButtonChiudi").PerformClick();
+                    Assert.True(dettaglio.IsDisposed);
+                }
             });
         }
 

@@ -173,8 +173,14 @@ namespace DevExpress.XtraEditors
             Inner.MouseUp += (s, e) => OnMouseUp(e);
             Controls.Add(Inner);
             Size = new Size(100, 20);
-            // Un collegamento formatta il valore della sorgente subito prima di portarlo nell'editor.
-            DataBindings.CollectionChanged += (s, e) => { if (e.Action == CollectionChangeAction.Add && e.Element is Binding b) b.Format += (o, a) => _dallaSorgente = true; };
+            // Un collegamento formatta il valore della sorgente subito prima di portarlo nell'editor. Un valore vuoto
+            // (DBNull) torna alla sorgente come null, che il collegamento di Mono sa scrivere in una proprietà di tipo riferimento.
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                if (e.Action != CollectionChangeAction.Add || !(e.Element is Binding b)) return;
+                b.Format += (o, a) => _dallaSorgente = true;
+                b.Parse += (o, a) => { if (a.Value is DBNull && a.DesiredType != null && a.DesiredType != typeof(object) && (!a.DesiredType.IsValueType || Nullable.GetUnderlyingType(a.DesiredType) != null)) a.Value = null; };
+            };
         }
 
         /// <summary>Come in Windows, il clic su un editor attiva la sua finestra e gli dà il fuoco.</summary>
