@@ -198,7 +198,7 @@ namespace DevExpress.XtraEditors
         {
             base.OnLayout(levent);
             var area = ClientRectangle;
-            foreach (Control c in Controls) if (c != Inner && c.Visible && c.Dock == DockStyle.Right) area.Width -= c.Width;
+            foreach (Control c in Controls) if (c != Inner && (c.Visible || !Visible) && c.Dock == DockStyle.Right) area.Width -= c.Width;
             Inner.Bounds = area;
         }
 
@@ -507,14 +507,52 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    /// <summary>
+    /// Data scritta nel testo (nel formato della cultura corrente), valida quando si esce dal campo o si preme Invio, o
+    /// scelta nel calendario del pulsante. Null, DBNull e NullDate (DateTime.MinValue se non indicata) lasciano il testo vuoto;
+    /// un testo vuoto dà null.
+    /// </summary>
     public class DateEdit : BaseEdit
     {
+        // Il MonthCalendar di Mono non disegna i giorni con i caratteri piccoli (8,25 pt): il calendario ha i suoi.
+        private readonly MonthCalendar _calendario = new MonthCalendar { MaxSelectionCount = 1, Font = new Font(SystemFonts.DefaultFont.FontFamily, 11f) };
+        private readonly ToolStripDropDown _tendina = new ToolStripDropDown { Padding = Padding.Empty };
+        private readonly Button _bottone = new Button { Dock = DockStyle.Right, Width = 18, TabStop = false };
+        private string _mostrato = "";
+
+        public DateEdit()
+        {
+            _tendina.Items.Add(new ToolStripControlHost(_calendario) { AutoSize = false, Margin = Padding.Empty, ControlAlign = ContentAlignment.TopLeft });
+            _calendario.DateSelected += (s, e) => { _tendina.Close(); ValoreDaUtente(e.Start.Date); ShowValue(EditValue); Inner.Focus(); };
+            _bottone.Paint += (s, e) => ControlPaint.DrawComboButton(e.Graphics, _bottone.ClientRectangle, _bottone.Enabled ? ButtonState.Normal : ButtonState.Inactive);
+            _bottone.Click += (s, e) =>
+            {
+                _calendario.SetDate(EditValue is DateTime d && !Vuota(d) ? d : DateTime.Today);
+                _tendina.Items[0].Size = _calendario.Size;
+                _tendina.Show(this, new Point(0, Height));
+            };
+            Controls.Add(_bottone);
+        }
+
         protected override Control CreateInner()
         {
-            var d = new DateTimePicker { Format = DateTimePickerFormat.Short, ShowCheckBox = false };
-            d.ValueChanged += (s, e) => ValoreDaUtente(d.Value);
-            return d;
+            var t = new TextBox { AutoSize = false };
+            t.Leave += (s, e) => Conferma();
+            t.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) Conferma(); };
+            return t;
         }
+
+        /// <summary>Il testo cambiato dall'utente diventa il valore; uno che non è una data torna a mostrare il valore.</summary>
+        private void Conferma()
+        {
+            var testo = Inner.Text.Trim();
+            if (testo == _mostrato) return;
+            if (testo.Length == 0) ValoreDaUtente(null);
+            else if (DateTime.TryParse(testo, System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.AllowWhiteSpaces, out var data)) ValoreDaUtente(data);
+            ShowValue(EditValue);
+        }
+
+        private bool Vuota(DateTime d) => d == (Properties.NullDate is DateTime n ? n : DateTime.MinValue);
 
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemDateEdit();
 
@@ -522,10 +560,16 @@ namespace DevExpress.XtraEditors
 
         public DateTime DateTime { get { return EditValue is DateTime d ? d : DateTime.MinValue; } set { EditValue = value; } }
 
+        internal override void OnPropertiesChanged()
+        {
+            ((TextBox)Inner).ReadOnly = Properties.ReadOnly;
+            _bottone.Enabled = !Properties.ReadOnly;
+        }
+
         protected override void ShowValue(object value)
         {
-            var d = (DateTimePicker)Inner;
-            if (value is DateTime v && v >= d.MinDate && v <= d.MaxDate) d.Value = v;
+            _mostrato = value is DateTime d && !Vuota(d) ? d.ToString(string.IsNullOrEmpty(Properties.DisplayFormat.FormatString) ? "d" : Properties.DisplayFormat.FormatString) : "";
+            Inner.Text = _mostrato;
         }
     }
 
