@@ -2,7 +2,8 @@
 -- "mario" (password "demo", salvata come la salva il menu: ogni carattere in XOR con 150) abilitato
 -- sulla filiale e ai grafici; le attività del navigatore che la finestra principale nomina (ricerche,
 -- nuovi documenti, notizie, grafici), alcune funzioni con il loro gestore (lo stand-in LegacyExe nella
--- cartella PATH), le estensioni della filiale e qualche cliente, fornitore, articolo, documento e scadenza.
+-- cartella PATH), le estensioni della filiale, qualche cliente, fornitore, articolo, documento e scadenza e un
+-- piccolo piano dei conti con una registrazione.
 -- Nessuna riga di licenza: l'accesso si ferma al controllo della licenza d'uso.
 -- Si carica dopo il caricamento iniziale del navigatore (DataCreator di 008):
 --   dotnet stubs/SqlServer/bin/Debug/SqlServer.dll --load stubs/demo/TalviTra.sql --database OBRAZO
@@ -25,20 +26,23 @@ INSERT INTO [ConfigurazioneMenu] ([OID], [TitoloEstensioni], [CentroServizi], [D
 GO
 INSERT INTO [ConfigurazioneVendite] ([IDAzienda], [FatturaPA_AllegaPDF]) VALUES (31, 0)
 GO
--- Funzioni e gestori: anagrafiche (29), incassi e pagamenti (88), fatture di vendita e d'acquisto; mario
--- può tutti i tipi di oggetto (1) nella sua filiale.
+-- Funzioni e gestori: articoli (6), anagrafiche (29), prima nota (83), incassi e pagamenti (88), ordini clienti
+-- (128), fatture di vendita, fatture e D.d.t. d'acquisto; mario può tutti i tipi di oggetto (1) nella sua filiale.
 INSERT INTO [Gestore] ([IDGestore], [Gestore]) VALUES (3101, 'VENDITE'), (3102, 'ACQUISTI'), (3103, 'ANAGRAFICHE'), (3104, 'CONTABILITA')
 GO
 INSERT INTO [TipoOggetto] ([IDTipoOggetto], [AbilitaMenuPopup], [Entita], [IDGestore], [Oggetto], [PersonalizzazioneInput], [PersonalizzazioneOutput], [PersonalizzazioneRegistroIva]) VALUES
     (3103, 0, 'Anagrafica', 3103, 'Anagrafiche', 0, 0, 0), (3, 0, 'Documento', 3102, 'Fattura acquisto', 0, 1, 0),
-    (16, 0, 'Registrazione', 3104, 'Registrazione contabile', 0, 0, 0), (131, 0, 'Scadenza', 3104, 'Scadenze', 0, 0, 0)
+    (16, 0, 'Registrazione', 3104, 'Registrazione contabile', 0, 0, 0), (131, 0, 'Scadenza', 3104, 'Scadenze', 0, 0, 0),
+    (3104, 0, 'Articolo', 3103, 'Articoli', 0, 0, 0), (3105, 0, 'Documento', 3102, 'D.d.t. acquisto', 0, 1, 0)
 GO
 UPDATE [TipoOggetto] SET [IDGestore] = 3101 WHERE [IDTipoOggetto] IN (4, 15)
 GO
 INSERT INTO [Funzione] ([IDFunzione], [IDTipoOggetto], [Funzione], [DataUltimaVariazione], [IDUtenteUltimaVariazione], [VirtualDelete]) VALUES
     (29, 3103, 'Anagrafiche', GETDATE(), 31, 0), (88, 131, 'Incassi e pagamenti', GETDATE(), 31, 0),
     (3101, 4, 'Fatture differite', GETDATE(), 31, 0), (3102, 3, 'Fatture d''acquisto', GETDATE(), 31, 0),
-    (10001, 3103, 'Listino speciale', GETDATE(), 31, 0)
+    (10001, 3103, 'Listino speciale', GETDATE(), 31, 0), (6, 3104, 'Articoli', GETDATE(), 31, 0),
+    (83, 16, 'Prima nota', GETDATE(), 31, 0), (128, 15, 'Ordini clienti', GETDATE(), 31, 0),
+    (3103, 3, 'Fatture differite d''acquisto', GETDATE(), 31, 0), (3104, 3105, 'D.d.t. d''acquisto', GETDATE(), 31, 0)
 GO
 -- Le estensioni (gruppo Estensioni): la sezione Magazzino/Listini con una funzione personalizzata (10000 e oltre).
 INSERT INTO [VoceMenu] ([IDVoceMenu], [IDVoceMenuPadre], [IDFiliale], [IDFunzione], [VoceMenu], [Progressivo]) VALUES
@@ -123,7 +127,10 @@ INSERT INTO [XpoTask] ([OID], [Idfunzione], [Position], [Description], [ImageRes
     ('ccb12d58-8a68-46e8-beb8-526a3fb8d222', 0, 250, 'Nuovo ordine a fornitore', 'IDI_NOTASK_ICON', '90a417e4-68c0-4178-893a-cc1246b6ca79'),
     ('84dcc980-cce3-4532-92d1-f4e6b8933db5', 88, 260, 'Nuovo pagamento', 'IDI_NOTASK_ICON', '90a417e4-68c0-4178-893a-cc1246b6ca79'),
     ('f1ee4124-081b-4089-b661-7bdc35dbff6e', 0, 270, 'Nuova richiesta di preventivo', 'IDI_NOTASK_ICON', '90a417e4-68c0-4178-893a-cc1246b6ca79'),
-    ('fbb96ec2-8f20-4f56-99e8-a0172d75a232', 88, 280, 'Nuova scadenza', 'IDI_NOTASK_ICON', '90a417e4-68c0-4178-893a-cc1246b6ca79')
+    ('fbb96ec2-8f20-4f56-99e8-a0172d75a232', 88, 280, 'Nuova scadenza', 'IDI_NOTASK_ICON', '90a417e4-68c0-4178-893a-cc1246b6ca79'),
+    ('c43cd3b9-d1bd-4cfb-b92b-e1a50657c179', 3102, 290, 'Nuova fattura di acquisto', 'IDI_NOTASK_ICON', '90a417e4-68c0-4178-893a-cc1246b6ca79'),
+    ('28307483-0d01-4b1c-af93-34ac5ad029d5', 3103, 300, 'Nuova fattura differita di acquisto', 'IDI_NOTASK_ICON', '90a417e4-68c0-4178-893a-cc1246b6ca79'),
+    ('cf47a23e-bc51-4145-9e7a-b9b2199939e6', 3104, 310, 'Nuovo D.d.t.', 'IDI_NOTASK_ICON', '90a417e4-68c0-4178-893a-cc1246b6ca79')
 GO
 INSERT INTO [TasksTaskSubCategories] ([Tasks], [TaskSubCategories]) VALUES
     ('38d8c8f1-bfa1-4af9-a8f4-def23e4a1625', '69a6b19f-d329-4e67-89ec-1ed2953787e0'),
@@ -144,7 +151,10 @@ INSERT INTO [TasksTaskSubCategories] ([Tasks], [TaskSubCategories]) VALUES
     ('ccb12d58-8a68-46e8-beb8-526a3fb8d222', '69a6b19f-d329-4e67-89ec-1ed2953787e0'),
     ('84dcc980-cce3-4532-92d1-f4e6b8933db5', '422fa0f5-52aa-4be3-a8fc-199d6e025642'),
     ('f1ee4124-081b-4089-b661-7bdc35dbff6e', '69a6b19f-d329-4e67-89ec-1ed2953787e0'),
-    ('fbb96ec2-8f20-4f56-99e8-a0172d75a232', '422fa0f5-52aa-4be3-a8fc-199d6e025642')
+    ('fbb96ec2-8f20-4f56-99e8-a0172d75a232', '422fa0f5-52aa-4be3-a8fc-199d6e025642'),
+    ('c43cd3b9-d1bd-4cfb-b92b-e1a50657c179', '23fdfef0-dbcf-4541-aa98-eac03743b2c0'),
+    ('28307483-0d01-4b1c-af93-34ac5ad029d5', '23fdfef0-dbcf-4541-aa98-eac03743b2c0'),
+    ('cf47a23e-bc51-4145-9e7a-b9b2199939e6', '3360a80d-7062-4286-92ab-7ec8926d8dfc')
 GO
 -- I canali delle notizie (menu Informazioni): Novità, il rivenditore e i quattro canali in evidenza, in quest'ordine.
 INSERT INTO [XpoTask] ([OID], [Idfunzione], [Position], [Description], [ImageResourceName], [Menu]) VALUES
@@ -192,7 +202,7 @@ GO
 INSERT INTO [Oggetto] ([IDOggetto], [IDTipoOggetto], [DataEmissione], [DataUltimaVariazione], [IDAttivitaAzienda], [IDAzienda], [IDFunzione], [IDSezionale], [IDUtenteUltimaVariazione], [Oggetto], [Numero], [VirtualDelete]) VALUES
     (3101, 4, GETDATE(), GETDATE(), 31, 31, 3101, 3101, 31, 'Fattura', '1', 0),
     (3102, 3, GETDATE(), GETDATE(), 31, 31, 3102, 3101, 31, 'Fattura acquisto', '1', 0),
-    (3103, 15, GETDATE(), GETDATE(), 31, 31, NULL, 3101, 31, 'Ordine cliente', '1', 0)
+    (3103, 15, GETDATE(), GETDATE(), 31, 31, 128, 3101, 31, 'Ordine cliente', '1', 0)
 GO
 INSERT INTO [ValoriOggettoPerTipo0004] ([IDOggetto], [IDTipoOggetto], [Nom_codice], [Nom_ragione_sociale_o_cognome], [Tot_imponibile_naz], [Tot_imposta_naz], [Tot_documento_naz], [Link_Doc_pagamento]) VALUES
     (3101, 4, 'C001', 'Segheria Brembana', 450, 99, 549, 3101)
@@ -207,7 +217,27 @@ INSERT INTO [TestataScadenza] ([IDTestataScadenza], [IDAzienda], [IDFiliale], [I
     (3101, 31, 31, 3101, 3101, 4, 3101, 2, 3101, 0, GETDATE(), '1', 549),
     (3102, 31, 31, 3101, 3102, 3, 3103, 3, 3101, 1, GETDATE(), '1', 244)
 GO
-INSERT INTO [DettaglioScadenza] ([IDDettaglioScadenza], [IDTestataScadenza], [NumeroRata], [DataScadenza], [ImportoScadenza]) VALUES
-    (3101, 3101, 1, DATEADD(day, -5, CAST(GETDATE() AS date)), 274.5), (3102, 3101, 2, DATEADD(day, 25, CAST(GETDATE() AS date)), 274.5),
-    (3103, 3102, 1, DATEADD(day, 30, CAST(GETDATE() AS date)), 244)
+-- Rate aperte (posizione 1, non saldata) e valide (stato 1): le ricerche delle scadenze tralasciano lo stato 2.
+INSERT INTO [DettaglioScadenza] ([IDDettaglioScadenza], [IDTestataScadenza], [NumeroRata], [DataScadenza], [ImportoScadenza], [IDTipoPosizioneScadenza], [IDTipoStatoScadenza]) VALUES
+    (3101, 3101, 1, DATEADD(day, -5, CAST(GETDATE() AS date)), 274.5, 1, 1), (3102, 3101, 2, DATEADD(day, 25, CAST(GETDATE() AS date)), 274.5, 1, 1),
+    (3103, 3102, 1, DATEADD(day, 30, CAST(GETDATE() AS date)), 244, 1, 1)
+GO
+-- Il piano dei conti dell'esercizio in corso (tipo 1, piano 1: quelli che il riquadro del saldo conto propone)
+-- e la registrazione della fattura di vendita.
+INSERT INTO [Esercizio] ([IDEsercizio], [IDAzienda], [IDTipoEsercizio], [Esercizio]) VALUES (3101, 31, 1, CAST(YEAR(GETDATE()) AS varchar(4)))
+GO
+INSERT INTO [PianoDeiConti] ([IDPianoDeiConti], [IDEsercizio], [TipoPDC], [PianoDeiConti], [IDAzienda]) VALUES (3101, 3101, 1, 'Piano dei conti', 31)
+GO
+INSERT INTO [ContoPDC] ([IDContoPDC], [ContoPDC]) VALUES
+    (3101, 'Banca Popolare c/c'), (3102, 'Crediti verso clienti'), (3103, 'Ricavi per prestazioni'), (3104, 'IVA su vendite')
+GO
+INSERT INTO [ElementoPDC] ([IDElementoPDC], [IDPianoDeiConti], [IDTipoConto], [CodificaCompleta], [IDContoPDC], [Codifica], [ElementoPDC]) VALUES
+    (3101, 3101, 1, '18.01.001', 3101, '001', 'Banca Popolare c/c'), (3102, 3101, 1, '14.01.001', 3102, '001', 'Crediti verso clienti'),
+    (3103, 3101, 1, '70.01.001', 3103, '001', 'Ricavi per prestazioni'), (3104, 3101, 1, '28.01.001', 3104, '001', 'IVA su vendite')
+GO
+INSERT INTO [TestataMovimentoContabile] ([IDTestataMovimentoContabile], [IDAzienda], [IDSezionale], [IDTipoOggetto], [DataRegistrazione], [NumeroRegistrazione], [DataDocumento], [NumeroDocumento], [Annotazioni], [IDEsercizio]) VALUES
+    (3101, 31, 3101, 16, GETDATE(), 1, GETDATE(), '1', 'Fattura 1 Segheria Brembana', 3101)
+GO
+INSERT INTO [RigaMovimentoContabile] ([IDRigaMovimentoContabile], [IDTestataMovimentoContabile], [IDElementoPDC], [Segno], [Importo]) VALUES
+    (3101, 3101, 3102, 'D', 549), (3102, 3101, 3103, 'A', 450), (3103, 3101, 3104, 'A', 99)
 GO
