@@ -68,8 +68,13 @@ namespace SeltaRen.Tests
         public void Documenti_GrigliaECronologie_ChiaveDelGestore()
         {
             Prova.Oggetto(1, Documento);
+            // Un secondo documento con una cronologia più corta di quella del primo.
+            var breve = Guid.NewGuid();
+            Prova.Oggetto(4, breve);
             string titolo = "Prova " + Guid.NewGuid();
-            ActivityHistoryManager.CreateRowHistory(TestDatabase.ConnectionString, "Gestionale", titolo, TipoHistory.Base, TipoAttivitaPianificata.ESEGUI_AZIONE, 339, 32001, Documento, 32);
+            foreach (var n in new[] { 1, 2 })
+                ActivityHistoryManager.CreateRowHistory(TestDatabase.ConnectionString, "Gestionale", titolo, TipoHistory.Base, TipoAttivitaPianificata.ESEGUI_AZIONE, 339, 32001, Documento, 32);
+            ActivityHistoryManager.CreateRowHistory(TestDatabase.ConnectionString, "Gestionale", "Breve", TipoHistory.Base, TipoAttivitaPianificata.ESEGUI_AZIONE, 339, 32004, breve, 32);
             ActivityHistoryManager.CreateRowHistory(TestDatabase.ConnectionString, "Gestionale", titolo, TipoHistory.Base, TipoAttivitaPianificata.ESEGUI_AZIONE);
             string gestore = @"Software\VB and VBA Program Settings\DMT Professional v3.9\SeltaRen";
             Registry.CurrentUser.CreateSubKey(gestore).Dispose();
@@ -80,15 +85,21 @@ namespace SeltaRen.Tests
                     var form = c.Resolve<MainForm>();
                     form.Show();
                     var view = (GridView)form.DocumentoPresenter.View.Grid.MainView;
-                    Func<int> riga = () => Enumerable.Range(0, view.RowCount).FirstOrDefault(i => ((HUB_Documento)view.GetRow(i)).ID == Documento) - (view.RowCount == 0 ? 1 : 0);
-                    await Prova.Attendi(() => riga() >= 0 && ((HUB_Documento)view.GetRow(riga())).ID == Documento);
-                    view.FocusedRowHandle = riga();
+                    Func<Guid, int> rigaDi = id => Enumerable.Range(0, view.RowCount).Where(i => ((HUB_Documento)view.GetRow(i)).ID == id).DefaultIfEmpty(-1).First();
+                    await Prova.Attendi(() => rigaDi(Documento) >= 0 && rigaDi(breve) >= 0);
+                    view.FocusedRowHandle = rigaDi(Documento);
                     Assert.Equal(new object[] { "32/1", "Ceramiche Val Tidone" }, new[] { view.GetFocusedRowCellValue("Oggetto.Numero"), view.GetFocusedRowCellValue("Dati.RagioneSociale") });
                     var storico = (BindingSource)form.CronologiaDocumentoPresenter.View.Grid.DataSource;
                     var globale = (BindingSource)form.CronologiaGlobalePresenter.View.Grid.DataSource;
                     await Prova.Attendi(() => new[] { storico, globale }.All(b => b.Cast<AttivitaPianificataHistory>().Any(h => h.Dettaglio == titolo)));
                     Assert.All(storico.Cast<AttivitaPianificataHistory>(), h => Assert.Equal(Documento, h.IDDocumento));
                     Assert.All(globale.Cast<AttivitaPianificataHistory>(), h => Assert.Null(h.IDDocumento));
+                    // Passando al documento con la cronologia più corta la griglia mostra solo la sua riga, che è la corrente.
+                    var cronologia = (GridView)form.CronologiaDocumentoPresenter.View.Grid.MainView;
+                    view.FocusedRowHandle = rigaDi(breve);
+                    await Prova.Attendi(() => storico.Count == 1 && cronologia.RowCount == 1);
+                    Assert.Equal(breve, ((AttivitaPianificataHistory)cronologia.GetRow(0)).IDDocumento);
+                    Assert.Same(cronologia.GetRow(0), storico.Current);
                     Assert.NotNull(Registry.CurrentUser.OpenSubKey(gestore).GetValue("hExe"));
                 }
             });

@@ -1289,12 +1289,21 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             // Come la griglia legata a una sorgente: la riga con il fuoco (anche filtrata o riordinata) è la riga corrente.
             var gestore = GridControl == null || GridControl.DataMember != "" || _lista == null || !IsValidRowHandle(nuova) ? null : Gestore(GridControl);
-            if (gestore != null && gestore.Count == _lista.Count) gestore.Position = _lista.IndexOf(_righe[nuova]);
+            if (gestore != null && gestore.Count == _lista.Count)
+            {
+                // Mentre la lista si accorcia (e dopo un reset, nel CurrencyManager di Mono) il gestore tiene la posizione di prima,
+                // fuori dalla lista: spostarlo da lì chiuderebbe la modifica di una riga che non c'è più, quindi prima va su nessuna riga.
+                if (gestore.Position >= gestore.Count) PosizioneGestore.SetValue(gestore, -1);
+                gestore.Position = _lista.IndexOf(_righe[nuova]);
+            }
             if (nuova == _rigaConFuoco) return;
             var precedente = _rigaConFuoco;
             _rigaConFuoco = nuova;
             OnFocusedRowChanged(new FocusedRowChangedEventArgs(precedente, nuova));
         }
+
+        /// <summary>La posizione del CurrencyManager (il suo campo protetto listposition).</summary>
+        private static readonly System.Reflection.FieldInfo PosizioneGestore = typeof(CurrencyManager).GetField("listposition", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
 
         private void IntestazioneCliccata(object sender, DataGridViewCellMouseEventArgs e)
         {
