@@ -137,6 +137,41 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void EseguiGestioneDalPulsanteDelDocumentoCollegato()
+        {
+            Guid id = Attivita(TipoOggetto.FatturaImmediata, TipoStato.Archiviato, DateTime.Now);
+            Sql(new[] { "DELETE FROM Funzione WHERE IDFunzione = @A", "DELETE FROM TipoOggetto WHERE IDTipoOggetto = @A", "DELETE FROM Gestore WHERE IDGestore = @A",
+                "DELETE FROM UtentePerFiliale WHERE IDFiliale = @A", "DELETE FROM AbilitaPerTipoOggettoPerUtente WHERE IDFiliale = @A",
+                "INSERT INTO Gestore (IDGestore, Gestore) VALUES (@A, 'Vendite2801')",
+                "INSERT INTO TipoOggetto (IDTipoOggetto, AbilitaMenuPopup, Entita, IDGestore, Oggetto, PersonalizzazioneInput, PersonalizzazioneOutput, PersonalizzazioneRegistroIva) VALUES (@A, 0, 'Oggetto', @A, 'Fattura', 0, 0, 0)",
+                "INSERT INTO Funzione (IDFunzione, IDTipoOggetto, Funzione, DataUltimaVariazione, IDUtenteUltimaVariazione, VirtualDelete) VALUES (@A, @A, 'Fatture immediate', GETDATE(), 1, 0)",
+                "INSERT INTO UtentePerFiliale (IDUtente, IDFiliale) VALUES (1, @A)", "INSERT INTO AbilitaPerTipoOggettoPerUtente (IDUtente, IDFiliale, IDAzione, IDTipoOggetto) VALUES (1, @A, 1, @A)",
+                "INSERT INTO DMS_Documento (IDDocumento, Stato, IDTipoOggetto, DataCreazione, IDFiliale, Capogruppo, IDDocumentoCapogruppo, IDUtente) VALUES (@Figlio, 8, 107, GETDATE(), @A, 0, @Id, 1)",
+                "INSERT INTO Oggetto (IDOggetto, IDTipoOggetto, DataEmissione, DataUltimaVariazione, IDAttivitaAzienda, IDAzienda, IDDocumento, IDFunzione, IDSezionale, IDUtenteUltimaVariazione, Numero, VirtualDelete) VALUES (@A, 107, GETDATE(), GETDATE(), @A, @A, @Figlio, @A, 0, 1, '16', 0)" },
+                "@Id", id, "@Figlio", Guid.NewGuid());
+            File.Copy(Path.Combine(Cartella, "StorageRun.exe"), Path.Combine(Cartella, "Vendite2801.EXE"), true);
+            ConMainForm(f =>
+            {
+                var riepilogo = Riepilogo(f);
+                riepilogo.ShowDocumentiVendita();
+                Seleziona(riepilogo, id);
+                var documenti = Campo<GridView>(riepilogo, "gridViewListaDocumenti");
+                Assert.True(Attendi(() => documenti.RowCount == 1));
+                // Il clic del mouse sul pulsante "..." della riga apre il menu, e da lì "Esegui gestione".
+                var griglia = documenti.GridControl.Controls.OfType<DataGridView>().Single();
+                var cella = griglia.GetCellDisplayRectangle(griglia.Columns["colEleButton"].Index, 0, false);
+                var clic = new MouseEventArgs(MouseButtons.Left, 1, cella.X + cella.Width / 2, cella.Y + cella.Height / 2, 0);
+                foreach (var evento in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                    typeof(DataGridView).GetMethod(evento, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(griglia, new object[] { clic });
+                var voci = (List<ToolStripItem>)typeof(BarItem).GetField("_viste", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Campo<BarItem>(riepilogo, "barButtonEseguiGestione"));
+                voci.Single(v => v.Owner is ContextMenuStrip menu && menu.Visible).PerformClick();
+            });
+            Assert.Equal("Vendite2801.EXE\t", File.ReadLines(LogStorageRun).First());
+            foreach (string valore in new[] { "Caption=Fatture immediate", "IDFunction=" + Azienda })
+                Assert.Contains("\t" + valore + "\n", File.ReadAllText(LogStorageRun));
+        }
+
+        [Fact]
         public void NuovaAttivitaPerOgniTipoDiDocumento()
         {
             List<string> messaggi = null;

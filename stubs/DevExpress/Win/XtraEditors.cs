@@ -905,6 +905,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
         public event EventHandler Click;
+        internal void OnClick(object sender, EventArgs e) { Click?.Invoke(sender, e); }
         public TextEditStyles TextEditStyle { get; set; }
     }
 

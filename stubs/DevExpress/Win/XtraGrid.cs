@@ -1242,7 +1242,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             _griglia.SizeChanged += (s, e) => PosizionaDettagli(false);
             // La casella cliccata va subito nella riga (la griglia di Mono non segnala la cella modificata).
             _griglia.CellContentClick += (s, e) => { if (_griglia.IsCurrentCellInEditMode && _griglia.CurrentCell is DataGridViewCheckBoxCell) _griglia.EndEdit(); };
-            _griglia.CellClick += (s, e) => { if (GridControl?.MainView == this && e.RowIndex >= 0 && e.ColumnIndex >= 0 && _griglia.Columns[e.ColumnIndex].Tag is GridColumn c && c.ColumnEdit is RepositoryItemImageComboBox) ShowEditor(); };
+            _griglia.CellClick += (s, e) =>
+            {
+                if (GridControl?.MainView != this || e.RowIndex < 0 || e.ColumnIndex < 0 || !(_griglia.Columns[e.ColumnIndex].Tag is GridColumn c)) return;
+                if (c.ColumnEdit is RepositoryItemImageComboBox) ShowEditor();
+                // La cella a pulsante: il clic è dell'editor della cella (Click) e del suo pulsante (ButtonClick).
+                else if (_griglia.Columns[e.ColumnIndex] is DataGridViewButtonColumn && c.ColumnEdit is RepositoryItemButtonEdit b)
+                {
+                    b.OnClick(GridControl, EventArgs.Empty);
+                    var pulsante = b.Buttons.FirstOrDefault(p => p.Visible);
+                    if (pulsante != null) b.OnButtonClick(GridControl, new ButtonPressedEventArgs(pulsante));
+                }
+            };
         }
 
         internal override void Scollega()
@@ -1264,6 +1275,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (e.RowIndex < 0 || !(_griglia.Columns[e.ColumnIndex].Tag is GridColumn col) || _griglia.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn || _griglia.Columns[e.ColumnIndex] is DataGridViewImageColumn) return;
             e.Value = TestoDaMostrare(col, GetRowCellValue(e.RowIndex, col), e.RowIndex);
+            if (_griglia.Columns[e.ColumnIndex] is DataGridViewButtonColumn && (string)e.Value == "") e.Value = "...";
             e.FormattingApplied = true;
             // Nella riga master aperta il testo sta in alto, sopra il dettaglio.
             if (e.RowIndex < _righe.Count && _dettagli.ContainsKey(_righe[e.RowIndex]) && e.CellStyle.Alignment >= DataGridViewContentAlignment.MiddleLeft)
@@ -1398,6 +1410,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 tipo = Nullable.GetUnderlyingType(tipo ?? typeof(object)) ?? tipo;
                 DataGridViewColumn dgc = tipo == typeof(bool) || col.ColumnEdit is RepositoryItemCheckEdit ? new DataGridViewCheckBoxColumn()
                     : typeof(Image).IsAssignableFrom(tipo) ? new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom }
+                    : col.ColumnEdit?.GetType() == typeof(RepositoryItemButtonEdit) ? new DataGridViewButtonColumn()
                     : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                 dgc.Tag = col;
                 dgc.Name = col.Name ?? col.FieldName;
