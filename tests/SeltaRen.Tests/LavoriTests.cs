@@ -159,12 +159,12 @@ namespace SeltaRen.Tests
             });
             Assert.Equal("Officine Meccaniche Brianza S.r.l.", TestDatabase.Execute("SELECT Anagrafica FROM Anagrafica WHERE IDAnagrafica = 32"));
             Assert.Equal(2, Prova.Conta("SELECT COUNT(*) FROM SitoPerAnagrafica WHERE IDAnagrafica = 32 AND HubID IN ('04815230158-AMM', '04815230158-MAG')"));
-            // Riaperta, la finestra mostra gli uffici riportati con città (Monza, Agrate Brianza) e provincia.
+            // Riaperta, la finestra mostra gli uffici riportati con i nomi delle città (Monza, Agrate Brianza) e la sigla della provincia.
             Finestra<AnagraficaView>("LeggiDatiAzienda", async v =>
             {
                 var uffici = (GridView)v.GridControlUfficiLocali.MainView;
                 await Prova.Attendi(() => uffici.RowCount == 2);
-                Assert.Equal("3201|32|3202|32", string.Join("|", Enumerable.Range(0, 2).SelectMany(i => new[] { "IDComune", "Provincia" }.Select(c => uffici.GetRowCellValue(i, uffici.Columns[c])))));
+                Assert.Equal("Monza|MB|Agrate Brianza|MB", string.Join("|", Enumerable.Range(0, 2).SelectMany(i => new[] { "IDComune", "Provincia" }.Select(c => uffici.GetRowCellDisplayText(i, uffici.Columns[c])))));
                 v.ViewModel.Annulla();
             });
         }

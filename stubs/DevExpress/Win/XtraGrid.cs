@@ -549,6 +549,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal string TestoDaMostrare(GridColumn col, object valore, int riga)
         {
             var testo = col.ColumnEdit is RepositoryItemImageComboBox ic ? ic.Items.GetItem(valore)?.Description ?? Convert.ToString(valore)
+                : col.ColumnEdit is RepositoryItemLookUpEdit lu ? TestoDellaRicerca(lu, valore)
                 : !string.IsNullOrEmpty(col.DisplayFormat.FormatString) ? col.DisplayFormat.GetDisplayText(valore)
                 : col.ColumnEdit != null ? col.ColumnEdit.DisplayFormat.GetDisplayText(valore)
                 : valore == null || valore == DBNull.Value ? "" : Convert.ToString(valore);
@@ -556,6 +557,14 @@ namespace DevExpress.XtraGrid.Views.Base
             var e = new CustomColumnDisplayTextEventArgs { Column = col, Value = valore, ListSourceRowIndex = riga, DisplayText = testo };
             CustomColumnDisplayText(this, e);
             return e.DisplayText;
+        }
+
+        /// <summary>Per una colonna a ricerca il DisplayMember della riga della sua sorgente che ha il valore (vuoto se non c'è).</summary>
+        private static string TestoDellaRicerca(RepositoryItemLookUpEdit lu, object valore)
+        {
+            if (valore == null || valore == DBNull.Value) return lu.NullText;
+            var riga = DevExpress.XtraEditors.SorgenteDati.Righe(lu.DataSource).Cast<object>().FirstOrDefault(r => DevExpress.XtraEditors.SorgenteDati.Uguali(DevExpress.XtraEditors.SorgenteDati.Valore(r, lu.ValueMember), valore));
+            return riga == null ? "" : Convert.ToString(DevExpress.XtraEditors.SorgenteDati.Valore(riga, lu.DisplayMember));
         }
     }
 }
