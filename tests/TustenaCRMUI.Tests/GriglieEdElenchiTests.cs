@@ -28,10 +28,14 @@ namespace TustenaCRMUI.Tests
                 "@g", Guid.NewGuid(), "@t", "<?xml version=\"1.0\"?><Log><Testo>Partita IVA mancante</Testo></Log>", "@h", Guid.NewGuid(), "@u", "<?xml version=\"1.0\"?><Log><Testo>Ordine importato</Testo></Log>");
             ConForm(() => new MainForm(), form =>
             {
+                // I dati ricaricati (come dopo "Esegui") prima di aprire la scheda.
+                Campo<DevExpress.XtraBars.BarItem>(form, "barButtonItemAggiornaCronologia").PerformClick();
                 Campo<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(form, "xtraTabPageDetailImport");
                 Attendi(() => false, 300);
                 var testate = Campo<GridView>(form, "gridViewLastDetail");
-                var dettagli = Discendenti(Campo<GridControl>(form, "gridControlLastDetail")).OfType<GridControl>().Where(g => g.Visible).OrderBy(g => g.Top).Select(g => (GridView)g.MainView).ToList();
+                var griglie = Discendenti(Campo<GridControl>(form, "gridControlLastDetail")).OfType<GridControl>().Where(g => g.Visible).OrderBy(g => g.Top).ToList();
+                Assert.True(griglie[0].Bottom <= griglie[1].Top, "i messaggi delle due testate si sovrappongono");
+                var dettagli = griglie.Select(g => (GridView)g.MainView).ToList();
                 // L'ordine delle testate è quello in cui il database rende le righe del registro.
                 var perTestata = Enumerable.Range(0, testate.RowCount).ToDictionary(r => (string)testate.GetRowCellValue(r, "Descrizione"), r => dettagli[r]);
                 Assert.Equal(new[] { "Clienti dal CRM", "Ordini dal CRM" }, perTestata.Keys.OrderBy(k => k));

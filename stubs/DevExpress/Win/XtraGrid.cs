@@ -791,17 +791,19 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (_griglia == null) return;
             var riga = _griglia.RowTemplate.Height;
-            foreach (var d in _dettagli)
-            {
-                var r = _righe.IndexOf(d.Key);
-                if (r < 0 || r >= _griglia.RowCount) continue;
-                var vista = (GridView)d.Value.MainView;
-                if (altezze) _griglia.Rows[r].Height = riga + Math.Min(240, (vista.RowCount + 1) * riga + 6);
-                var area = _griglia.GetRowDisplayRectangle(r, false);
-                var x = _griglia.RowHeadersVisible ? _griglia.RowHeadersWidth : 0;
-                d.Value.Bounds = new Rectangle(x + 12, area.Y + riga, Math.Max(0, area.Width - x - 14), Math.Max(0, area.Height - riga - 2));
-                d.Value.Visible = area.Height > riga;
-            }
+            // Prima tutte le altezze, poi i posti: una riga allungata dopo aver posto il dettaglio di una riga più in basso lo lascerebbe sopra di sé.
+            for (var passo = altezze ? 0 : 1; passo < 2; passo++)
+                foreach (var d in _dettagli)
+                {
+                    var r = _righe.IndexOf(d.Key);
+                    if (r < 0 || r >= _griglia.RowCount) continue;
+                    var vista = (GridView)d.Value.MainView;
+                    if (passo == 0) { _griglia.Rows[r].Height = riga + Math.Min(240, (vista.RowCount + 1) * riga + 6); continue; }
+                    var area = _griglia.GetRowDisplayRectangle(r, false);
+                    var x = _griglia.RowHeadersVisible ? _griglia.RowHeadersWidth : 0;
+                    d.Value.Bounds = new Rectangle(x + 12, area.Y + riga, Math.Max(0, area.Width - x - 14), Math.Max(0, area.Height - riga - 2));
+                    d.Value.Visible = area.Height > riga;
+                }
         }
         public string NewItemRowText { get; set; }
 
