@@ -100,7 +100,7 @@ namespace TalviTra.Tests
         [Fact]
         public void GiacenzaProdotto_ArticoliScelti_QuantitaAggiornateDalDatabase()
         {
-            Sql("DELETE FROM Articolo WHERE IDArticolo IN (@I, 2700)", "INSERT INTO Articolo (IDArticolo, IDAzienda, CodiceArticolo, Articolo, Giacenza, Disponibilita) VALUES (2700, @I, 'DADO-M8', 'Dado M8', 7, 7), (@I, @I, 'VITE-M8', 'Vite M8', 42, 30.5)");
+            Sql("DELETE FROM Articolo WHERE IDArticolo = @I", "INSERT INTO Articolo (IDArticolo, IDAzienda, Giacenza, Disponibilita) VALUES (@I, @I, 42, 30.5)");
             try
             {
                 SulThreadUI(() =>
@@ -109,19 +109,10 @@ namespace TalviTra.Tests
                     Clic(form, "barButtonHomeAzienda");
                     var cruscotto = Campo<DashboardContainerControl>(form, "dashboardContainerControl");
                     Assert.True(Attendi(() => Discendenti<DashboardControl>(cruscotto).All(c => c.Enabled)));
-                    // L'articolo scelto da "Opzioni" (SelectProductsDialog): l'ultimo dell'elenco, con "Aggiungi" e OK.
+                    // L'articolo scelto da "Opzioni" (SelectProductsDialog), con le quantità di allora.
+                    cruscotto.SettingsDashboard["ArticoliSelezionati"] = new ElencoArticoliCollection { new InformationAboutProducts { OID = Id, CodiceArticolo = "VITE-M8", Descrizione = "Vite M8" } };
+                    Clic(form, "barButtonDashboardRefresh");
                     var riquadro = Discendenti<DisponibilitàGiacenzaProdottoDashboardControl>(cruscotto).Single();
-                    Exception errore = null;
-                    Rispondi(DialogResult.OK, f =>
-                    {
-                        var disponibili = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "viewAvaiable");
-                        disponibili.FocusedRowHandle = Enumerable.Range(0, disponibili.RowCount).Single(r => (string)disponibili.GetRowCellValue(r, "CodiceArticolo") == "VITE-M8");
-                        try { Campo<DevExpress.XtraEditors.SimpleButton>(f, "addButton").PerformClick(); }
-                        catch (Exception e) { errore = e; }
-                        Campo<DevExpress.XtraEditors.SimpleButton>(f, "okButton").PerformClick();
-                    });
-                    Chiama(riquadro, "linkLabelOpzioni_LinkClicked", null, null);
-                    Assert.Null(errore);
                     Assert.True(Attendi(() => riquadro.Enabled && Discendenti<ListView>(riquadro).Single().Items.Count > 0));
                     var articolo = (InformationAboutProducts)Assert.Single(Discendenti<ListView>(riquadro).Single().Items.Cast<ListViewItem>()).Tag;
                     Assert.Equal(("VITE-M8", 42m, 30.5m), (articolo.CodiceArticolo, articolo.Giacenza, articolo.Disponibilita));
@@ -129,7 +120,7 @@ namespace TalviTra.Tests
             }
             finally
             {
-                Sql("DELETE FROM Articolo WHERE IDArticolo IN (@I, 2700)");
+                Sql("DELETE FROM Articolo WHERE IDArticolo = @I");
             }
         }
 

@@ -83,7 +83,8 @@ namespace TalviTra.Tests
         [Fact]
         public void GiacenzaProdotto_Opzioni_OffreGliArticoliEMostraLoScelto()
         {
-            Sql("DELETE FROM Articolo WHERE IDArticolo = @I", "INSERT INTO Articolo (IDArticolo, IDAzienda, CodiceArticolo, Articolo, Giacenza, Disponibilita) VALUES (@I, @I, 'DADO-M8', 'Dado M8', 12, 10)");
+            // Due articoli: il primo offerto (per codice) è l'ultimo letto, e la lista degli offerti si accorcia sotto di lui.
+            Sql("DELETE FROM Articolo WHERE IDAzienda = @I", "INSERT INTO Articolo (IDArticolo, IDAzienda, CodiceArticolo, Articolo, Giacenza, Disponibilita) VALUES (2700, @I, 'VITE-M8', 'Vite M8', 42, 30.5), (@I, @I, 'DADO-M8', 'Dado M8', 12, 10)");
             try
             {
                 SulThreadUI(() =>
@@ -94,19 +95,22 @@ namespace TalviTra.Tests
                     Assert.True(Attendi(() => CruscottoTests.Discendenti<DashboardControl>(cruscotto).All(c => c.Enabled)));
                     var riquadro = CruscottoTests.Discendenti<DisponibilitàGiacenzaProdottoDashboardControl>(cruscotto).Single();
                     // L'utente sceglie il primo articolo offerto e conferma.
+                    Exception errore = null;
                     Rispondi(DialogResult.OK, f =>
                     {
-                        Campo<DevExpress.XtraEditors.SimpleButton>(f, "addButton").PerformClick();
+                        try { Campo<DevExpress.XtraEditors.SimpleButton>(f, "addButton").PerformClick(); }
+                        catch (Exception e) { errore = e; }
                         Campo<DevExpress.XtraEditors.SimpleButton>(f, "okButton").PerformClick();
                     });
                     Chiama(riquadro, "linkLabelOpzioni_LinkClicked", null, null);
+                    Assert.Null(errore);
                     Assert.True(Attendi(() => riquadro.Enabled && CruscottoTests.Discendenti<ListView>(riquadro).Single().Items.Count > 0));
                     Assert.Equal("DADO-M8", ((InformationAboutProducts)Assert.Single(CruscottoTests.Discendenti<ListView>(riquadro).Single().Items.Cast<ListViewItem>()).Tag).CodiceArticolo);
                 });
             }
             finally
             {
-                Sql("DELETE FROM Articolo WHERE IDArticolo = @I");
+                Sql("DELETE FROM Articolo WHERE IDArticolo IN (@I, 2700)");
             }
         }
     }
