@@ -549,6 +549,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal string TestoDaMostrare(GridColumn col, object valore, int riga)
         {
             var testo = col.ColumnEdit is RepositoryItemImageComboBox ic ? ic.Items.GetItem(valore)?.Description ?? Convert.ToString(valore)
+                : col.ColumnEdit is RepositoryItemLookUpEdit lu ? TestoDellaRicerca(lu, valore)
                 : !string.IsNullOrEmpty(col.DisplayFormat.FormatString) ? col.DisplayFormat.GetDisplayText(valore)
                 : col.ColumnEdit != null ? col.ColumnEdit.DisplayFormat.GetDisplayText(valore)
                 : valore == null || valore == DBNull.Value ? "" : Convert.ToString(valore);
@@ -556,6 +557,14 @@ namespace DevExpress.XtraGrid.Views.Base
             var e = new CustomColumnDisplayTextEventArgs { Column = col, Value = valore, ListSourceRowIndex = riga, DisplayText = testo };
             CustomColumnDisplayText(this, e);
             return e.DisplayText;
+        }
+
+        /// <summary>Per una colonna a ricerca il DisplayMember della riga della sua sorgente che ha il valore (vuoto se non c'è).</summary>
+        private static string TestoDellaRicerca(RepositoryItemLookUpEdit lu, object valore)
+        {
+            if (valore == null || valore == DBNull.Value) return lu.NullText;
+            var riga = DevExpress.XtraEditors.SorgenteDati.Righe(lu.DataSource).Cast<object>().FirstOrDefault(r => DevExpress.XtraEditors.SorgenteDati.Uguali(DevExpress.XtraEditors.SorgenteDati.Valore(r, lu.ValueMember), valore));
+            return riga == null ? "" : Convert.ToString(DevExpress.XtraEditors.SorgenteDati.Valore(riga, lu.DisplayMember));
         }
     }
 }
@@ -782,17 +791,19 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (_griglia == null) return;
             var riga = _griglia.RowTemplate.Height;
-            foreach (var d in _dettagli)
-            {
-                var r = _righe.IndexOf(d.Key);
-                if (r < 0 || r >= _griglia.RowCount) continue;
-                var vista = (GridView)d.Value.MainView;
-                if (altezze) _griglia.Rows[r].Height = riga + Math.Min(240, (vista.RowCount + 1) * riga + 6);
-                var area = _griglia.GetRowDisplayRectangle(r, false);
-                var x = _griglia.RowHeadersVisible ? _griglia.RowHeadersWidth : 0;
-                d.Value.Bounds = new Rectangle(x + 12, area.Y + riga, Math.Max(0, area.Width - x - 14), Math.Max(0, area.Height - riga - 2));
-                d.Value.Visible = area.Height > riga;
-            }
+            // Prima tutte le altezze, poi i posti: una riga allungata dopo aver posto il dettaglio di una riga più in basso lo lascerebbe sopra di sé.
+            for (var passo = altezze ? 0 : 1; passo < 2; passo++)
+                foreach (var d in _dettagli)
+                {
+                    var r = _righe.IndexOf(d.Key);
+                    if (r < 0 || r >= _griglia.RowCount) continue;
+                    var vista = (GridView)d.Value.MainView;
+                    if (passo == 0) { _griglia.Rows[r].Height = riga + Math.Min(240, (vista.RowCount + 1) * riga + 6); continue; }
+                    var area = _griglia.GetRowDisplayRectangle(r, false);
+                    var x = _griglia.RowHeadersVisible ? _griglia.RowHeadersWidth : 0;
+                    d.Value.Bounds = new Rectangle(x + 12, area.Y + riga, Math.Max(0, area.Width - x - 14), Math.Max(0, area.Height - riga - 2));
+                    d.Value.Visible = area.Height > riga;
+                }
         }
         public string NewItemRowText { get; set; }
 
@@ -1242,7 +1253,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             _griglia.SizeChanged += (s, e) => PosizionaDettagli(false);
             // La casella cliccata va subito nella riga (la griglia di Mono non segnala la cella modificata).
             _griglia.CellContentClick += (s, e) => { if (_griglia.IsCurrentCellInEditMode && _griglia.CurrentCell is DataGridViewCheckBoxCell) _griglia.EndEdit(); };
-            _griglia.CellClick += (s, e) => { if (GridControl?.MainView == this && e.RowIndex >= 0 && e.ColumnIndex >= 0 && _griglia.Columns[e.ColumnIndex].Tag is GridColumn c && c.ColumnEdit is RepositoryItemImageComboBox) ShowEditor(); };
+            _griglia.CellClick += (s, e) =>
+            {
+                if (GridControl?.MainView != this || e.RowIndex < 0 || e.ColumnIndex < 0 || !(_griglia.Columns[e.ColumnIndex].Tag is GridColumn c)) return;
+                if (c.ColumnEdit is RepositoryItemImageComboBox) ShowEditor();
+                // La cella a pulsante: il clic è dell'editor della cella (Click) e del suo pulsante (ButtonClick).
+                else if (_griglia.Columns[e.ColumnIndex] is DataGridViewButtonColumn && c.ColumnEdit is RepositoryItemButtonEdit b)
+                {
+                    b.OnClick(GridControl, EventArgs.Empty);
+                    var pulsante = b.Buttons.FirstOrDefault(p => p.Visible);
+                    if (pulsante != null) b.OnButtonClick(GridControl, new ButtonPressedEventArgs(pulsante));
+                }
+            };
         }
 
         internal override void Scollega()
@@ -1264,6 +1286,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (e.RowIndex < 0 || !(_griglia.Columns[e.ColumnIndex].Tag is GridColumn col) || _griglia.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn || _griglia.Columns[e.ColumnIndex] is DataGridViewImageColumn) return;
             e.Value = TestoDaMostrare(col, GetRowCellValue(e.RowIndex, col), e.RowIndex);
+            if (_griglia.Columns[e.ColumnIndex] is DataGridViewButtonColumn && (string)e.Value == "") e.Value = "...";
             e.FormattingApplied = true;
             // Nella riga master aperta il testo sta in alto, sopra il dettaglio.
             if (e.RowIndex < _righe.Count && _dettagli.ContainsKey(_righe[e.RowIndex]) && e.CellStyle.Alignment >= DataGridViewContentAlignment.MiddleLeft)
@@ -1289,12 +1312,21 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             // Come la griglia legata a una sorgente: la riga con il fuoco (anche filtrata o riordinata) è la riga corrente.
             var gestore = GridControl == null || GridControl.DataMember != "" || _lista == null || !IsValidRowHandle(nuova) ? null : Gestore(GridControl);
-            if (gestore != null && gestore.Count == _lista.Count) gestore.Position = _lista.IndexOf(_righe[nuova]);
+            if (gestore != null && gestore.Count == _lista.Count)
+            {
+                // Mentre la lista si accorcia (e dopo un reset, nel CurrencyManager di Mono) il gestore tiene la posizione di prima,
+                // fuori dalla lista: spostarlo da lì chiuderebbe la modifica di una riga che non c'è più, quindi prima va su nessuna riga.
+                if (gestore.Position >= gestore.Count) PosizioneGestore.SetValue(gestore, -1);
+                gestore.Position = _lista.IndexOf(_righe[nuova]);
+            }
             if (nuova == _rigaConFuoco) return;
             var precedente = _rigaConFuoco;
             _rigaConFuoco = nuova;
             OnFocusedRowChanged(new FocusedRowChangedEventArgs(precedente, nuova));
         }
+
+        /// <summary>La posizione del CurrencyManager (il suo campo protetto listposition).</summary>
+        private static readonly System.Reflection.FieldInfo PosizioneGestore = typeof(CurrencyManager).GetField("listposition", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
 
         private void IntestazioneCliccata(object sender, DataGridViewCellMouseEventArgs e)
         {
@@ -1389,6 +1421,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 tipo = Nullable.GetUnderlyingType(tipo ?? typeof(object)) ?? tipo;
                 DataGridViewColumn dgc = tipo == typeof(bool) || col.ColumnEdit is RepositoryItemCheckEdit ? new DataGridViewCheckBoxColumn()
                     : typeof(Image).IsAssignableFrom(tipo) ? new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom }
+                    : col.ColumnEdit?.GetType() == typeof(RepositoryItemButtonEdit) ? new DataGridViewButtonColumn()
                     : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                 dgc.Tag = col;
                 dgc.Name = col.Name ?? col.FieldName;
