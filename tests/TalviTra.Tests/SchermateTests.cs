@@ -94,6 +94,33 @@ namespace TalviTra.Tests
         }
 
         [Fact]
+        public void HomeAcquisti_NuovaFatturaDifferita_IlClicSulTestoAvviaLaFunzione()
+        {
+            // L'attività del riquadro "Fattura differita", il solo collegato a LinkClicked, sulla funzione Fatture.
+            const string Task = "28307483-0d01-4b1c-af93-34ac5ad029d5";
+            Sql("INSERT INTO XpoTask (OID, Idfunzione, Position, Description, ImageResourceName, Menu) VALUES ('" + Task + "', @T, 1, 'Nuova fattura differita di acquisto', 'IDI_NOTASK_ICON', '90a417e4-68c0-4178-893a-cc1246b6ca79')");
+            try
+            {
+                SulThreadUI(() =>
+                {
+                    var form = CruscottoTests.Principale();
+                    CruscottoTests.Clic(form, "barButtonHomeAcquisti");
+                    var home = Assert.IsType<AcquistiHome>(Campo<Control>(form, "currentHomeControl"));
+                    var link = Campo<RoundedLinkLabel>(Campo<AcquistiNewTask>(home, "acquistiNewTask"), "CmdNewFatturaDifferita");
+                    // Un clic del mouse sul testo, sotto l'icona.
+                    var clic = new MouseEventArgs(MouseButtons.Left, 1, link.Width / 2, (link.Padding.Top + link.Height) / 2, 0);
+                    Chiama(link, "OnMouseDown", clic);
+                    Chiama(link, "OnMouseUp", clic);
+                });
+            }
+            finally
+            {
+                Sql("DELETE FROM XpoTask WHERE OID = '" + Task + "'");
+            }
+            Assert.Contains("\tIDFunction=" + Fatture, Avvio("VENDITE27"));
+        }
+
+        [Fact]
         public void TrovaDocumentiAcquisto_PerFornitore_TrovaLaFattura()
         {
             List<string> numeri = null;

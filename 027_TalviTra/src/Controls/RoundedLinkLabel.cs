@@ -299,6 +299,18 @@ namespace TalviTra.Controls
             base.OnMouseLeave(e);
         }
 
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            // Mono's LinkLabel places the link area outside the control, below the text that
+            // OnPaint draws inside the padding: under Mono a click on that text opens the link.
+            if (Type.GetType("Mono.Runtime") != null && e.Button == MouseButtons.Left && this.Links.Count > 0 && this.PointInLink(e.X, e.Y) == null
+                && new Rectangle(this.Padding.Left, this.Padding.Top, this.Width - this.Padding.Horizontal, this.Height - this.Padding.Vertical).Contains(e.Location))
+            {
+                this.OnLinkClicked(new LinkLabelLinkClickedEventArgs(this.Links[0], e.Button));
+            }
+        }
+
         /// <summary>
         /// Paint order matters: first the background, then the shadow, then the gradient box, then
         /// the image, and finally the base class, which draws the link text on top. The corner size
