@@ -68,8 +68,7 @@ namespace DMTStoragePanel.Model
                 this.RistampaBollato = filters.RistampaBollato;
                 this.StampaCreditoAnnuale = filters.StampaCreditoAnnuale;
                 this.StampaDefinitiva = filters.StampaDefinitiva;
-                // Line 448 sets this again with the same result, so both lines must agree.
-                this.StampaInterlinea = filters.StampaInterlinea != null && filters.StampaInterlinea != string.Empty;
+                this.TestoInterlinea = filters.StampaInterlinea;
                 this.StampaPerTrimestre = filters.StampaPerTrimestre;
                 this.StampaInterruzioniMese = filters.StampaInterruzionePerMese;
                 this.TotaliMese = filters.TotaliPerMese;
