@@ -67,6 +67,7 @@ namespace Enterprise.Tests
                     Scegli(Campo<LookUpEdit>(registri, "lookUpEditAttivitaAzienda"), "Commercio");
                     Scegli(Campo<LookUpEdit>(registri, "lookUpEditFiliale"), "Sede");
                     Scegli(Campo<LookUpEdit>(registri, "lookUpEditMese"), ModelHelper.GetNomeMeseLocalizzato(1));
+                    Spunta(Campo<CheckEdit>(registri, "StampaInterlineaCheckEdit"), true);
 
                     var vendite = Campo<NuovoDocumentiVenditaControl>(form, "nuovoDocumentiVenditaControl");
                     Clic(form, Campo<NavBarItem>(form, "navBarItemFatturaImmediata"));
@@ -95,6 +96,7 @@ namespace Enterprise.Tests
                 {
                     dettaglio.Show();
                     Attendi(() => false, 300);
+                    Assert.Equal("-", Campo<TextEdit>(dettaglio.Controls[0], "TestoInterlineaTextEdit").Text);
                     var chiudi = dettaglio.Controls[0].Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>().Concat(new[] { c })).OfType<SimpleButton>().Single(b => b.Text == "Chiudi");
                     Assert.True(chiudi.Height == 18 && dettaglio.ClientRectangle.Contains(dettaglio.RectangleToClient(chiudi.RectangleToScreen(chiudi.ClientRectangle))), chiudi.Bounds.ToString());
                 }
