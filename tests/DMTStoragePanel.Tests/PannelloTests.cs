@@ -303,6 +303,12 @@ namespace Enterprise.Tests
                 {
                     form.Show();
                     Campo<RadioGroup>(form, "radioGroupStorageModality").EditValue = StorageModality.CCT;
+                    foreach (var tentativi in new[] { ("calcEditTentativi", "layoutControlItemNTentativi"), ("calcEditRitardo", "layoutControlItemRitardo") })
+                    {
+                        var editor = Campo<CalcEdit>(form, tentativi.Item1);
+                        Assert.True(editor.Visible && editor.Height > 0 && editor.Height <= Campo<DevExpress.XtraLayout.LayoutControlItem>(form, tentativi.Item2).Height
+                            && form.ClientRectangle.Contains(form.RectangleToClient(editor.RectangleToScreen(editor.ClientRectangle))), tentativi.Item1 + " " + editor.Bounds);
+                    }
                     Campo<TextEdit>(form, "textEditHostFTP").Text = Environment.GetEnvironmentVariable("ENTERPRISE_FTP") ?? "ftp://127.0.0.1:2121";
                     Campo<TextEdit>(form, "textEditUserFTP").Text = "anonymous";
                     Campo<TextEdit>(form, "textEditUrlCCT").Text = Environment.GetEnvironmentVariable("ENTERPRISE_CCT") ?? "https://127.0.0.1:8443/cct";

@@ -151,7 +151,7 @@ namespace DevExpress.XtraLayout
         public LayoutControlGroup() { Items.Changed = () => Owner?.Aggiorna(); }
 
         public LayoutItemCollection Items { get; } = new LayoutItemCollection();
-        public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
+        public DefaultBoolean EnableIndentsWithoutBorders { get; set; } = DefaultBoolean.Default;
         public bool ExpandButtonVisible { get; set; }
         public bool Expanded { get; set; } = true;
         public bool AllowDrawBackground { get; set; } = true;
