@@ -338,14 +338,24 @@ namespace Enterprise.Tests
         [Fact]
         public void ComandiSeguonoLoStatoDellAttivitaSelezionata()
         {
+            Attivita(TipoOggetto.GiornaleDiContabilità, TipoStato.Interrotto, DateTime.Now.AddDays(-1));
             ConMainForm(f =>
             {
+                Func<string> comandi = () => string.Concat(new[] { "barButtonItemEsegui", "barButtonItemElimina", "barButtonItemInterrompi", "barButtonItemRipianifica" }
+                    .Select(n => Campo<BarButtonItem>(f, n).Enabled ? "1" : "0"));
                 foreach (var caso in new[] { (TipoStatoAttivita.NonEseguito, "1100"), (TipoStatoAttivita.Eseguito, "0000"), (TipoStatoAttivita.InEsecuzione, "0010"), (TipoStatoAttivita.Interrotto, "0001") })
                 {
                     Chiama(f, "RiepilogoGeneraleControl_RowActivitySelected", null, new RowActivitySelectedArgs(true, caso.Item1));
-                    Assert.Equal(caso.Item2, string.Concat(new[] { "barButtonItemEsegui", "barButtonItemElimina", "barButtonItemInterrompi", "barButtonItemRipianifica" }
-                        .Select(n => Campo<BarButtonItem>(f, n).Enabled ? "1" : "0")));
+                    Assert.Equal(caso.Item2, comandi());
                 }
+
+                // Riletto l'elenco, sulla riga con il fuoco c'è la nuova attività: i comandi seguono lei.
+                Chiama(f, "barButtonItemContabili_ItemClick", null, null);
+                Assert.Equal("0001", comandi());
+                Attivita(TipoOggetto.StampaMastrini, TipoStato.Schedulato, DateTime.Now.AddDays(1));
+                Chiama(f, "barButtonItemAggiorna_ItemClick", null, null);
+                Assert.Equal(TipoStatoAttivita.NonEseguito, Riepilogo(f).GetAttivitaSelezionata().StatoAttivita);
+                Assert.Equal("1100", comandi());
             });
         }
     }

@@ -719,6 +719,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private readonly Dictionary<object, GridControl> _dettagli = new Dictionary<object, GridControl>();
         private List<object> _righe = new List<object>();
         private int _rigaConFuoco = GridControl.InvalidRowHandle;
+        private object _oggettoConFuoco;
         private bool _colonneDaRifare = true, _aggiornando, _inAttesa;
         private DataGridView _griglia;
 
@@ -1319,9 +1320,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (gestore.Position >= gestore.Count) PosizioneGestore.SetValue(gestore, -1);
                 gestore.Position = _lista.IndexOf(_righe[nuova]);
             }
-            if (nuova == _rigaConFuoco) return;
+            // Il fuoco cambia anche sulla stessa riga quando sotto c'è un altro oggetto (la sorgente riletta).
+            if (nuova == _rigaConFuoco && ReferenceEquals(GetRow(nuova), _oggettoConFuoco)) return;
             var precedente = _rigaConFuoco;
             _rigaConFuoco = nuova;
+            _oggettoConFuoco = GetRow(nuova);
             OnFocusedRowChanged(new FocusedRowChangedEventArgs(precedente, nuova));
         }
 
