@@ -29,6 +29,8 @@ namespace TustenaCRMUI.Tests
                 "@g", Guid.NewGuid(), "@t", "<?xml version=\"1.0\"?><Log><Testo>Partita IVA mancante</Testo></Log>", "@h", Guid.NewGuid(), "@u", "<?xml version=\"1.0\"?><Log><Testo>Ordine importato</Testo></Log>");
             ConForm(() => new MainForm(), form =>
             {
+                // Una finestra bassa: le testate aperte non ci stanno e la griglia ha la barra verticale.
+                form.Height = 350;
                 // I dati ricaricati (come dopo "Esegui") prima di aprire la scheda.
                 Campo<DevExpress.XtraBars.BarItem>(form, "barButtonItemAggiornaCronologia").PerformClick();
                 Campo<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(form, "xtraTabPageDetailImport");
@@ -36,6 +38,8 @@ namespace TustenaCRMUI.Tests
                 var testate = Campo<GridView>(form, "gridViewLastDetail");
                 var griglie = Discendenti(Campo<GridControl>(form, "gridControlLastDetail")).OfType<GridControl>().Where(g => g.Visible).OrderBy(g => g.Top).ToList();
                 Assert.True(griglie[0].Bottom <= griglie[1].Top, "i messaggi delle due testate si sovrappongono");
+                var barra = griglie[0].Parent.Controls.OfType<VScrollBar>().Single(b => b.Visible);
+                Assert.All(griglie, g => Assert.True(g.Right <= barra.Left, "i messaggi coprono la barra di scorrimento"));
                 var dettagli = griglie.Select(g => (GridView)g.MainView).ToList();
                 // L'ordine delle testate è quello in cui il database rende le righe del registro.
                 var perTestata = Enumerable.Range(0, testate.RowCount).ToDictionary(r => (string)testate.GetRowCellValue(r, "Descrizione"), r => dettagli[r]);

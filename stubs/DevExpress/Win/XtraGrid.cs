@@ -801,7 +801,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                     if (passo == 0) { _griglia.Rows[r].Height = riga + Math.Min(240, (vista.RowCount + 1) * riga + 6); continue; }
                     var area = _griglia.GetRowDisplayRectangle(r, false);
                     var x = _griglia.RowHeadersVisible ? _griglia.RowHeadersWidth : 0;
-                    d.Value.Bounds = new Rectangle(x + 12, area.Y + riga, Math.Max(0, area.Width - x - 14), Math.Max(0, area.Height - riga - 2));
+                    // La riga di Mono passa sotto la barra verticale: il dettaglio si ferma prima, o la coprirebbe.
+                    var barra = _griglia.Controls.OfType<VScrollBar>().FirstOrDefault(b => b.Visible);
+                    d.Value.Bounds = new Rectangle(x + 12, area.Y + riga, Math.Max(0, (barra?.Left ?? area.Width) - x - 14), Math.Max(0, area.Height - riga - 2));
                     d.Value.Visible = area.Height > riga;
                 }
         }
@@ -1251,6 +1253,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             _griglia.DataError += (s, e) => e.ThrowException = false;
             _griglia.Scroll += (s, e) => PosizionaDettagli(false);
             _griglia.SizeChanged += (s, e) => PosizionaDettagli(false);
+            // La barra verticale che compare o sparisce (anche all'apertura della scheda) cambia la larghezza dei dettagli.
+            foreach (var b in _griglia.Controls.OfType<VScrollBar>()) b.VisibleChanged += (s, e) => PosizionaDettagli(false);
             // La casella cliccata va subito nella riga (la griglia di Mono non segnala la cella modificata).
             _griglia.CellContentClick += (s, e) => { if (_griglia.IsCurrentCellInEditMode && _griglia.CurrentCell is DataGridViewCheckBoxCell) _griglia.EndEdit(); };
             _griglia.CellClick += (s, e) =>
