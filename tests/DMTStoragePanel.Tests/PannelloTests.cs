@@ -309,6 +309,11 @@ namespace Enterprise.Tests
                         Assert.True(editor.Visible && editor.Height > 0 && editor.Height <= Campo<DevExpress.XtraLayout.LayoutControlItem>(form, tentativi.Item2).Height
                             && form.ClientRectangle.Contains(form.RectangleToClient(editor.RectangleToScreen(editor.ClientRectangle))), tentativi.Item1 + " " + editor.Bounds);
                     }
+                    // Il numero di tentativi scritto abilita il ritardo mentre lo si scrive, prima di uscire dal campo.
+                    var casella = Campo<CalcEdit>(form, "calcEditTentativi").Controls[0].Controls.OfType<TextBox>().Single();
+                    casella.Focus();
+                    casella.Text = "3";
+                    Assert.True(Campo<CalcEdit>(form, "calcEditRitardo").Enabled);
                     Campo<TextEdit>(form, "textEditHostFTP").Text = Environment.GetEnvironmentVariable("ENTERPRISE_FTP") ?? "ftp://127.0.0.1:2121";
                     Campo<TextEdit>(form, "textEditUserFTP").Text = "anonymous";
                     Campo<TextEdit>(form, "textEditUrlCCT").Text = Environment.GetEnvironmentVariable("ENTERPRISE_CCT") ?? "https://127.0.0.1:8443/cct";

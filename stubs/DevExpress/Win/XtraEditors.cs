@@ -479,6 +479,8 @@ namespace DevExpress.XtraEditors
         {
             var n = new NumericUpDown { Minimum = decimal.MinValue, Maximum = decimal.MaxValue };
             n.ValueChanged += (s, e) => ValoreDaUtente(n.Value);
+            // Come in DevExpress, il numero scritto diventa il valore mentre si scrive: NumericUpDown lo convalida solo all'uscita.
+            n.TextChanged += (s, e) => { if (n.ContainsFocus && decimal.TryParse(n.Text, out var v)) ValoreDaUtente(v); };
             return n;
         }
 
