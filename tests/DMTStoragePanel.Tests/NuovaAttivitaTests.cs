@@ -71,6 +71,10 @@ namespace Enterprise.Tests
 
                     var vendite = Campo<NuovoDocumentiVenditaControl>(form, "nuovoDocumentiVenditaControl");
                     Clic(form, Campo<NavBarItem>(form, "navBarItemFatturaImmediata"));
+                    // Le date Dal/Al stanno nella riga sotto il periodo IVA, accanto all'opzione "Data documento dal".
+                    var periodo = Campo<LookUpEdit>(vendite, "lookUpEditPeriodoIva");
+                    foreach (var data in new[] { "DataDocumentoDalDateEdit", "DataDocumentoAlDateEdit" })
+                        Assert.True(Campo<DateEdit>(vendite, data).Top < periodo.Bottom + periodo.Height, data);
                     Spunta(Campo<CheckEdit>(vendite, "ElaboraCheckEdit"), true);
                     Scegli(Campo<LookUpEdit>(vendite, "lookUpEditAttivitaAzienda"), "Commercio");
                     Scegli(Campo<LookUpEdit>(vendite, "lookUpEditFiliale"), "Sede");

@@ -302,6 +302,10 @@ namespace Enterprise.Tests
                 using (var form = new FormOpzioni())
                 {
                     form.Show();
+                    // Su disco locale il percorso resta un editor a una riga, anche se è l'ultimo della sua colonna.
+                    Campo<RadioGroup>(form, "radioGroupStorageModality").EditValue = StorageModality.DMS24;
+                    var percorso = Campo<ButtonEdit>(form, "buttonEditPath");
+                    Assert.True(percorso.Visible && percorso.Height <= 2 * percorso.Font.Height, percorso.Bounds.ToString());
                     Campo<RadioGroup>(form, "radioGroupStorageModality").EditValue = StorageModality.CCT;
                     foreach (var tentativi in new[] { ("calcEditTentativi", "layoutControlItemNTentativi"), ("calcEditRitardo", "layoutControlItemRitardo") })
                     {

@@ -1,10 +1,10 @@
 // Sostituisce il layout di DevExpress.XtraLayout: il LayoutControl dispone i controlli dei suoi
 // elementi secondo le posizioni e le dimensioni date nel designer, adattandole alla larghezza
 // disponibile (in proporzione) e all'altezza (chi sta sotto un elemento che cambia altezza si sposta,
-// l'ultimo elemento di ogni colonna si allunga fino al fondo del gruppo; se gli elementi non entrano
-// nemmeno alla loro altezza minima, il layout scorre). Disegna le didascalie degli elementi, i bordi
-// e i titoli dei gruppi e le intestazioni dei gruppi a schede, dove un clic sceglie la scheda; mostra
-// solo i controlli della scheda scelta.
+// l'ultimo elemento di ogni colonna si allunga fino al fondo del gruppo, tranne un editor a una riga,
+// che resta alto quanto è; se gli elementi non entrano nemmeno alla loro altezza minima, il layout
+// scorre). Disegna le didascalie degli elementi, i bordi e i titoli dei gruppi e le intestazioni dei
+// gruppi a schede, dove un clic sceglie la scheda; mostra solo i controlli della scheda scelta.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -360,8 +360,8 @@ namespace DevExpress.XtraLayout
                 var fondo = y + e.Size.Height >= altezza;
                 var h = e.Size.Height - tagliato(y + e.Size.Height) + tagliato(y);
                 y -= tagliato(y);
-                // L'ultimo elemento di ogni colonna scende fino al fondo del gruppo.
-                if (!elementi.Any(s => s.Location.Y > e.Location.Y && Affiancati(s, e))) h = Math.Max(0, altezza - tagliato(altezza) + extra - y);
+                // L'ultimo elemento di ogni colonna scende fino al fondo del gruppo, se non è un editor a una riga.
+                if (!UnaRiga(e) && !elementi.Any(s => s.Location.Y > e.Location.Y && Affiancati(s, e))) h = Math.Max(0, altezza - tagliato(altezza) + extra - y);
                 // Un elemento con dimensioni vincolate (Custom) resta fra la minima e la massima; se tocca il fondo (e non
                 // occupa da solo tutta la colonna) vi resta.
                 if (e.SizeConstraintsType == SizeConstraintsType.Custom)
@@ -373,6 +373,10 @@ namespace DevExpress.XtraLayout
                 Disponi(e, gruppo, new Rectangle(x, interno.Y + y, destra - x, h), visibili);
             }
         }
+
+        /// <summary>Un editor a una riga (testo, pulsanti, date, elenchi, numeri, caselle) resta alto quanto è.</summary>
+        private static bool UnaRiga(BaseLayoutItem item) =>
+            item is LayoutControlItem lci && lci.Control is XtraEditors.BaseEdit b && b.Properties.AutoHeight && !(b is XtraEditors.MemoEdit || b is XtraEditors.RadioGroup || b is XtraEditors.PictureEdit);
 
         private static bool Affiancati(BaseLayoutItem a, BaseLayoutItem b) =>
             a.Location.X < b.Location.X + b.Size.Width && b.Location.X < a.Location.X + a.Size.Width;
