@@ -1,7 +1,7 @@
 // Sostituisce la barra di navigazione di DevExpress.XtraNavBar con un pannello WinForms: ogni gruppo
-// è un'intestazione seguita dai collegamenti delle sue voci (LinkLabel con l'immagine piccola e il
-// colore e il carattere di Appearance); il clic su un collegamento lo seleziona e lancia LinkClicked
-// della voce e della barra.
+// è un'intestazione seguita dai collegamenti delle sue voci (etichette con la mano, l'immagine piccola e il
+// colore e il carattere di Appearance; il LinkLabel di Mono taglia il testo spostato dal Padding); il clic
+// su un collegamento lo seleziona e lancia LinkClicked della voce e della barra.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -179,11 +179,11 @@ namespace DevExpress.XtraNavBar
                 {
                     var item = link.Item;
                     bool scelto = g.SelectedLinkIndex >= 0 && g.SelectedLinkIndex < g.ItemLinks.Count && g.ItemLinks[g.SelectedLinkIndex] == link;
-                    var l = new LinkLabel { Text = item.Caption, Image = item.SmallImage, ImageAlign = ContentAlignment.MiddleLeft, Padding = new Padding(20, 0, 0, 0), TextAlign = ContentAlignment.MiddleLeft,
-                        Font = item.Appearance.Font ?? Font, LinkColor = item.Appearance.ForeColor.IsEmpty ? SystemColors.ControlText : item.Appearance.ForeColor,
-                        BackColor = scelto ? SystemColors.GradientInactiveCaption : BackColor, LinkBehavior = LinkBehavior.HoverUnderline,
+                    var l = new Label { Text = item.Caption, Cursor = Cursors.Hand, Image = item.SmallImage, ImageAlign = ContentAlignment.MiddleLeft, Padding = new Padding(20, 0, 0, 0), TextAlign = ContentAlignment.MiddleLeft,
+                        Font = item.Appearance.Font ?? Font, ForeColor = item.Appearance.ForeColor.IsEmpty ? SystemColors.ControlText : item.Appearance.ForeColor,
+                        BackColor = scelto ? SystemColors.GradientInactiveCaption : BackColor,
                         Bounds = new Rectangle(8, y, Width - 16, 22), Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top, Tag = link };
-                    l.LinkClicked += (s, e) => PerformClick((NavBarItemLink)((Control)s).Tag);
+                    l.Click += (s, e) => PerformClick((NavBarItemLink)((Control)s).Tag);
                     Controls.Add(l);
                     y += 24;
                 }

@@ -51,7 +51,20 @@ namespace DevExpress.XtraTab
         public XtraTabPageAppearance AppearancePage { get; } = new XtraTabPageAppearance();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
-        public DefaultBoolean ShowTabHeader { get; set; }
+        private DefaultBoolean _intestazioni;
+        /// <summary>Senza intestazioni (False) le schede si cambiano dal codice: le linguette restano alte un punto, senza testo.</summary>
+        public DefaultBoolean ShowTabHeader
+        {
+            get { return _intestazioni; }
+            set
+            {
+                _intestazioni = value;
+                var nascoste = value == DefaultBoolean.False;
+                base.Appearance = nascoste ? TabAppearance.FlatButtons : TabAppearance.Normal;
+                SizeMode = nascoste ? TabSizeMode.Fixed : TabSizeMode.Normal;
+                if (nascoste) ItemSize = new System.Drawing.Size(0, 1);
+            }
+        }
         public DefaultBoolean ShowHeaderFocus { get; set; }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStylePage { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
