@@ -173,6 +173,7 @@ namespace DevExpress.XtraEditors
             Inner.MouseUp += (s, e) => OnMouseUp(e);
             Controls.Add(Inner);
             Size = new Size(100, 20);
+            base.TabStop = false;
             // Un collegamento formatta il valore della sorgente subito prima di portarlo nell'editor. Un valore vuoto
             // (DBNull) torna alla sorgente come null, che il collegamento di Mono sa scrivere in una proprietà di tipo riferimento.
             DataBindings.CollectionChanged += (s, e) =>
@@ -193,6 +194,11 @@ namespace DevExpress.XtraEditors
 
         /// <summary>Il controllo WinForms che mostra il valore.</summary>
         protected Control Inner { get; private set; }
+
+        /// <summary>Il tasto Tab e il fuoco dato dal programma portano al controllo interno, dove si scrive.</summary>
+        public new bool TabStop { get { return Inner.TabStop; } set { Inner.TabStop = value; } }
+
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Inner.Focus(); }
 
         protected override void OnLayout(LayoutEventArgs levent)
         {
@@ -481,6 +487,8 @@ namespace DevExpress.XtraEditors
             n.ValueChanged += (s, e) => ValoreDaUtente(n.Value);
             // Come in DevExpress, il numero scritto diventa il valore mentre si scrive: NumericUpDown lo convalida solo all'uscita.
             n.TextChanged += (s, e) => { if (n.ContainsFocus && decimal.TryParse(n.Text, out var v)) ValoreDaUtente(v); };
+            // Entrando nel campo il numero è selezionato, e quello scritto lo sostituisce.
+            n.Enter += (s, e) => n.Select(0, n.Text.Length);
             return n;
         }
 
