@@ -40,10 +40,14 @@ namespace Enterprise.Tests
             Attendi(() => false, 200);
         }
 
+        /// <summary>L'etichetta della voce nella barra, come la vede l'utente.</summary>
+        static Label Etichetta(NuovaAttivitaForm form, NavBarItem voce) =>
+            Campo<NavBarControl>(form, "navBarNuovi").Controls.OfType<Label>().Single(l => (l.Tag as NavBarItemLink)?.Item == voce);
+
         [Fact]
         public void RegistroIvaEDocumentiDiVenditaSceltiNellaFinestraCreatiEPianificati()
         {
-
+            Guid pianificata = Attivita(TipoOggetto.RegistroIvaAcquisti, TipoStato.Schedulato, DateTime.Now.AddDays(1));
             List<string> messaggi = null;
             SulThreadUI(() =>
             {
@@ -58,9 +62,18 @@ namespace Enterprise.Tests
                     }
 
                     var registri = Campo<NuovoRegistriIVAControl>(form, "nuovoRegistriIVAControl");
-                    Clic(form, Campo<NavBarItem>(form, "navBarItemRegistroAcquisiti"));
+                    var acquisti = Campo<NavBarItem>(form, "navBarItemRegistroAcquisiti");
+                    Clic(form, acquisti);
+                    // La voce spuntata diventa subito grassetto e, già pianificata, rossa alla validazione, senza cliccarne un'altra.
                     Spunta(Campo<CheckEdit>(registri, "ElaboraCheckEdit"), true);
+                    Assert.True(Etichetta(form, acquisti).Font.Bold);
+                    Rispondi(DialogResult.OK);
+                    Assert.False((bool)Chiama(form, "ValidateDocuments"));
+                    Assert.Equal(Color.Red, Etichetta(form, acquisti).ForeColor);
                     Spunta(Campo<CheckEdit>(registri, "ElaboraCheckEdit"), false);
+                    Assert.False(Etichetta(form, acquisti).Font.Bold);
+                    Assert.Equal(Color.Black, Etichetta(form, acquisti).ForeColor);
+                    Sql(new[] { "DELETE FROM DMS_Documento WHERE IDDocumento = @Id" }, "@Id", pianificata);
                     Clic(form, Campo<NavBarItem>(form, "navBarItemRegistroVendite"));
                     Spunta(Campo<CheckEdit>(registri, "ElaboraCheckEdit"), true);
                     Scegli(Campo<LookUpEdit>(registri, "lookUpEditPeriodoIva"), "Periodo");

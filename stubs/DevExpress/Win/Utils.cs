@@ -67,12 +67,17 @@ namespace DevExpress.Utils
 
         public Color BackColor { get; set; }
         public Color BackColor2 { get; set; }
-        public Color ForeColor { get; set; }
+        private Color _foreColor;
+        private Font _font;
+        public Color ForeColor { get { return _foreColor; } set { _foreColor = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public Color BorderColor { get; set; }
-        public Font Font { get; set; }
+        public Font Font { get { return _font; } set { _font = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public Image Image { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
+
+        /// <summary>Lanciato quando cambiano il colore o il carattere del testo, perché il controllo si ridisegni.</summary>
+        public event EventHandler Changed;
     }
 
     public partial class ToolTipItem

@@ -66,8 +66,8 @@ namespace DevExpress.XtraNavBar
 
     public partial class NavBarItem
     {
-        public NavBarItem() { }
-        public NavBarItem(string caption) { Caption = caption; }
+        public NavBarItem() { Appearance.Changed += (s, e) => NavBar?.Ridisegna(); }
+        public NavBarItem(string caption) : this() { Caption = caption; }
     }
 
     public partial class NavGroupCollection
