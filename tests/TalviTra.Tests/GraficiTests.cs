@@ -135,6 +135,13 @@ namespace TalviTra.Tests
                 Assert.Equal("Anno corrente", Campo<BarEditItem>(grafico, "barEditPeriodo").EditValue.ToString());
                 Assert.Equal("Fatturato netto IVA", Campo<BarEditItem>(grafico, "barEditRisultato").EditValue.ToString());
                 Assert.Equal(new[] { new[] { "Dettaglianti=500", "Grossisti=900" }, new string[0] }, Serie(grafico));
+                // Gli editor della seconda riga hanno le larghezze dei loro collegamenti (243, 216, 162), non quella predefinita,
+                // e «Cliente : Categoria» ci sta intero accanto al pulsante della lista.
+                var editori = grafico.Controls.OfType<BarDockControl>().SelectMany(d => d.Controls.OfType<System.Windows.Forms.ToolStrip>())
+                    .Single(t => t.Text == "Analisi").Items.OfType<System.Windows.Forms.ToolStripControlHost>().Select(h => h.Control).ToArray();
+                Assert.Equal(new[] { 243, 216, 162 }, editori.Select(e => e.Width));
+                var visualizza = editori[0];
+                Assert.True(System.Windows.Forms.TextRenderer.MeasureText(visualizza.Text, visualizza.Font).Width + 20 < visualizza.Width, visualizza.Text);
             });
         }
 

@@ -69,7 +69,7 @@ namespace DevExpress.XtraBars
             {
                 var vista = Item.CreaVista(new BarItemLink(Item) { BeginGroup = BeginGroup }, false);
                 if ((UserDefines & BarLinkUserDefines.Caption) != 0 && Caption != null) vista.Text = Caption;
-                if ((UserDefines & BarLinkUserDefines.Width) != 0 && Width > 0) vista.Width = Width;
+                if (Width > 0) vista.Width = Width; // larghezza del collegamento, se data, anche senza il flag Width
                 if (!Visible) vista.Visible = false;
                 return vista;
             }
