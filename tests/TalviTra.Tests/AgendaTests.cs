@@ -121,14 +121,19 @@ namespace TalviTra.Tests
             SulThreadUI(() =>
             {
                 var agenda = Agenda(out MainForm form);
-                var riunione = agenda.SchedulerControl.Storage.Appointments.Items.Single(a => a.Subject == "Riunione di reparto");
-                Rispondi(DialogResult.OK, Compila("Riunione di reparto spostata", 3, true));
-                agenda.EditAppointment(riunione);
+                // Il doppio clic su una riga apre quell'appuntamento, una volta sola (il ListView di Mono dà MouseUp con due clic, poi DoubleClick).
+                var elenco = Campo<ListView>(agenda.SchedulerControl, "_elenco");
+                int maschere = 0;
+                Rispondi(DialogResult.OK, f => { maschere++; Compila("Riunione di reparto spostata", 3, true)(f); });
+                var riga = elenco.Items.Cast<ListViewItem>().Single(i => i.SubItems[2].Text == "Riunione di reparto");
+                riga.Selected = true;
+                Chiama(elenco, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 2, riga.Bounds.X + 5, riga.Bounds.Y + 5, 0));
+                Chiama(elenco, "OnDoubleClick", EventArgs.Empty);
+                Assert.Equal(1, maschere);
 
-                // Il doppio clic su una riga vuota dell'agenda apre la maschera di un nuovo appuntamento.
+                // Il doppio clic sulla parte libera dell'agenda (solo MouseUp con due clic, niente DoubleClick) apre la maschera di un nuovo appuntamento.
                 Rispondi(DialogResult.OK, Compila("Telefonare al commercialista", 5, false));
-                Campo<ListView>(agenda.SchedulerControl, "_elenco").SelectedItems.Clear();
-                Chiama(Campo<ListView>(agenda.SchedulerControl, "_elenco"), "OnDoubleClick", EventArgs.Empty);
+                Chiama(elenco, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 2, 10, elenco.ClientSize.Height - 5, 0));
                 nuovo = ((SchedulerDataSet.AppuntamentoRow)((System.Data.DataRowView)agenda.SchedulerControl.Storage.Appointments.Items.Single(a => a.Subject == "Telefonare al commercialista").GetRow(null)).Row).IDAppuntamento;
             });
 

@@ -597,6 +597,8 @@ namespace DevExpress.XtraScheduler
             _elenco.Columns.Add("Oggetto", 260);
             _elenco.Columns.Add("Luogo", 150);
             _elenco.DoubleClick += (s, e) => ShowEditAppointmentForm(_elenco.SelectedItems.Count > 0 ? (Appointment)_elenco.SelectedItems[0].Tag : NuovoAppuntamento());
+            // Il ListView dà DoubleClick solo su una riga: il doppio clic sulla parte libera crea un nuovo appuntamento.
+            _elenco.MouseUp += (s, e) => { if (e.Clicks == 2 && e.Button == MouseButtons.Left && _elenco.HitTest(e.Location).Item == null) ShowEditAppointmentForm(NuovoAppuntamento()); };
             Controls.Add(_elenco);
             foreach (var v in Views.Tutte) v.Control = this;
             PrintStyles.Control = this;
