@@ -132,8 +132,11 @@ namespace TalviTra.Tests
                 Assert.Equal(1, maschere);
 
                 // Il doppio clic sulla parte libera dell'agenda (solo MouseUp con due clic, niente DoubleClick) apre la maschera di un nuovo appuntamento.
-                Rispondi(DialogResult.OK, Compila("Telefonare al commercialista", 5, false));
+                // La maschera mostra la risorsa dell'utente, non il testo del designer.
+                string risorse = null;
+                Rispondi(DialogResult.OK, f => { risorse = Campo<Control>(f, "appointmentResourcesEdit").Text; Compila("Telefonare al commercialista", 5, false)(f); });
                 Chiama(elenco, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 2, 10, elenco.ClientSize.Height - 5, 0));
+                Assert.Equal("Tina Test", risorse);
                 nuovo = ((SchedulerDataSet.AppuntamentoRow)((System.Data.DataRowView)agenda.SchedulerControl.Storage.Appointments.Items.Single(a => a.Subject == "Telefonare al commercialista").GetRow(null)).Row).IDAppuntamento;
             });
 

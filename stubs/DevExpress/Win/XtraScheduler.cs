@@ -82,8 +82,9 @@ namespace DevExpress.XtraScheduler
 
     public class AppointmentResourceIdCollection : List<object>
     {
+        internal event EventHandler Aggiornata;
         public void BeginUpdate() { }
-        public void EndUpdate() { }
+        public void EndUpdate() { Aggiornata?.Invoke(this, EventArgs.Empty); }
     }
 
     public class Appointment
@@ -918,6 +919,9 @@ namespace DevExpress.XtraScheduler.UI
         public new RepositoryItemAppointmentResourcesEdit Properties => (RepositoryItemAppointmentResourcesEdit)base.Properties;
         public ResourcesCheckedListBoxControl ResourcesCheckedListBoxControl => Properties.ResourcesCheckedListBoxControl;
         public AppointmentResourceIdCollection ResourceIds { get; } = new AppointmentResourceIdCollection();
+
+        // Le risorse scelte si mostrano per nome, "(None)" se non ce n'è nessuna.
+        public AppointmentResourcesEdit() { ResourceIds.Aggiornata += (s, e) => EditValue = ResourceIds.Count == 0 ? "(None)" : string.Join(", ", ResourceIds.Select(id => _schedulerControl?.Storage?.Resources.Items.FirstOrDefault(r => Equals(r.Id, id))?.Caption ?? Convert.ToString(id))); }
 
         public SchedulerControl SchedulerControl
         {
