@@ -263,15 +263,32 @@ namespace MelnoRa.Tests
             });
         }
 
+        /// <summary>
+        /// Cliccato uno dei due documenti nuovi (il secondo della lista), Refresh griglia rilegge la lista ed evidenzia
+        /// la prima riga: senza un nuovo clic Import. manualm. va alla riga evidenziata, non a quella della lista di prima.
+        /// </summary>
         [Fact]
         public void Importato_IlDocumentoSegnatoImportatoManualmente()
         {
             Finestra(async (c, form) =>
             {
                 var d = await Ricevuto(c, Nome());
-                (await Seleziona(form, d)).ImportatoDocumento();
+                var altro = await Ricevuto(c, Nome());
+                var vm = await Seleziona(form, altro);
+                var griglia = form.DocumentoPresenter.View.Grid_View;
+                var cliccato = (HUB_Documento)griglia.GetRow(1);
+                Assert.Contains(cliccato.ID, new[] { d.ID, altro.ID });
+                griglia.FocusedRowHandle = 1;
+                Assert.Equal(new[] { cliccato.ID }, vm.SelectedRows.Cast<HUB_Documento>().Select(x => x.ID));
+                var prima = vm.HUB_DocumentoList;
+                vm.Aggiorna();
+                await Attendi(() => vm.HUB_DocumentoList != prima);
+                var evidenziato = (HUB_Documento)griglia.GetFocusedRow();
+                Assert.NotEqual(cliccato.ID, evidenziato.ID);
+                vm.ImportatoDocumento();
 
-                await Attendi(() => Leggi(d.HubID.Value).IDStatoDocumento == 25);
+                await Attendi(() => Leggi(evidenziato.HubID.Value).IDStatoDocumento == 25);
+                Assert.Equal(9, Leggi(cliccato.HubID.Value).IDStatoDocumento);
             });
         }
 

@@ -100,6 +100,21 @@ namespace SeltaRen.Tests
                     await Prova.Attendi(() => storico.Count == 1 && cronologia.RowCount == 1);
                     Assert.Equal(breve, ((AttivitaPianificataHistory)cronologia.GetRow(0)).IDDocumento);
                     Assert.Same(cronologia.GetRow(0), storico.Current);
+                    // Dopo Refresh griglia EF riempie la lista della cronologia dal suo thread: una riga che arriva mentre la
+                    // griglia (in vista) si aggiorna per la precedente compare anch'essa.
+                    Control scheda = cronologia.GridControl;
+                    while (!(scheda is DevExpress.XtraTab.XtraTabPage)) scheda = scheda.Parent;
+                    ((DevExpress.XtraTab.XtraTabControl)scheda.Parent).SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)scheda;
+                    Action<string> daEF = dettaglio =>
+                    {
+                        var ef = new Thread(() => storico.List.Add(new AttivitaPianificataHistory { IDDocumento = breve, Titolo = "Gestionale", Dettaglio = dettaglio, DataCreazione = DateTime.Now }));
+                        ef.Start();
+                        ef.Join();
+                    };
+                    bool seconda = false;
+                    cronologia.FocusedRowChanged += (s, e) => { if (!seconda) { seconda = true; daEF("Seconda"); } };
+                    daEF("Prima");
+                    await Prova.Attendi(() => storico.Count == 3 && cronologia.RowCount == 3);
                     Assert.NotNull(Registry.CurrentUser.OpenSubKey(gestore).GetValue("hExe"));
                 }
             });

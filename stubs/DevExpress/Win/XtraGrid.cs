@@ -720,7 +720,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private List<object> _righe = new List<object>();
         private int _rigaConFuoco = GridControl.InvalidRowHandle;
         private object _oggettoConFuoco;
-        private bool _colonneDaRifare = true, _aggiornando, _inAttesa;
+        private bool _colonneDaRifare = true, _aggiornando, _inAttesa, _daRifare;
         private DataGridView _griglia;
 
         public GridView() { }
@@ -1093,9 +1093,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         public override void RefreshData()
         {
             var grid = GridControl;
-            if (grid == null || grid.MainView != this || _aggiornando) return;
-            if (grid.InvokeRequired) { if (grid.IsHandleCreated) grid.BeginInvoke((Action)RefreshData); return; }
+            if (grid == null || grid.MainView != this) return;
+            // Da un altro thread (la lista riempita da EF) si aggiorna nel thread della griglia, una volta per le richieste in coda.
+            if (grid.InvokeRequired) { if (grid.IsHandleCreated && !_inAttesa) { _inAttesa = true; grid.BeginInvoke((Action)RefreshData); } return; }
+            // Chiesto mentre la vista si aggiorna (la lista cambiata da un gestore): le righe lette possono essere vecchie, si rifà alla fine.
+            if (_aggiornando) { _daRifare = true; return; }
             _aggiornando = true;
+            _daRifare = _inAttesa = false;
+            var scelte = GetSelectedRows().Select(GetRow).ToList();
             try
             {
                 Collega(grid);
@@ -1130,6 +1135,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 _griglia.Invalidate();
             }
             finally { _aggiornando = false; }
+            // La griglia ha rifatto la selezione mentre si aggiornava: il programma sa delle righe selezionate cambiate.
+            if (!scelte.SequenceEqual(GetSelectedRows().Select(GetRow))) OnSelectionChanged(new SelectionChangedEventArgs());
+            if (_daRifare) RefreshData();
         }
 
         /// <summary>
