@@ -142,6 +142,10 @@ namespace MelnoRa.Tests
                     AllApertura<ConfigurazioniView>(async v =>
                     {
                         await Attendi(() => v.TextEditCredenzialiHubId.Text == CodiceFiscale);
+                        // "Data attivazione", in un elemento più alto, è un editor a una riga come il nome utente.
+                        var data = v.Controls.Find("dateEditCredenzialiHubStartFrom", true).Single();
+                        Assert.True(data.Visible);
+                        Assert.Equal(v.TextEditCredenzialiHubId.Height, data.Height);
                         v.ViewModel.VerificaCredenziali();
                         await Attendi(() => v.LabelMessaggio.Text == "Le credenziali risultano corrette.");
                         v.ViewModel.ConfermaAutomatica = true;

@@ -79,6 +79,10 @@ namespace TalviTra.Tests
             SulThreadUI(() =>
             {
                 var agenda = Agenda(out MainForm form);
+                // "Mostra stato" è una combo a una riga sotto la sua didascalia, come "Mostra stato giornaliero" accanto.
+                Control stato = Campo<Control>(agenda, "imageComboBoxDayViewSettingsEdit1"), giornaliero = Campo<Control>(agenda, "imageComboBoxDayViewSettingsEdit2");
+                Assert.True(stato.Visible);
+                Assert.Equal(new[] { 20, 20, giornaliero.Top }, new[] { stato.Height, giornaliero.Height, stato.Top });
 
                 Assert.Equal(new[] { "Riunione di reparto", "Visita cliente Bergamo" }, Oggetti(agenda));
                 // Le risorse sono gli utenti più l'utente automatico; spuntati l'utente corrente e l'automatico.

@@ -2,9 +2,10 @@
 // elementi secondo le posizioni e le dimensioni date nel designer, adattandole alla larghezza
 // disponibile (in proporzione) e all'altezza (chi sta sotto un elemento che cambia altezza si sposta,
 // l'ultimo elemento di ogni colonna si allunga fino al fondo del gruppo, tranne un editor a una riga,
-// che resta alto quanto è; se gli elementi non entrano nemmeno alla loro altezza minima, il layout
-// scorre). Disegna le didascalie degli elementi, i bordi e i titoli dei gruppi e le intestazioni dei
-// gruppi a schede, dove un clic sceglie la scheda; mostra solo i controlli della scheda scelta.
+// che resta alto quanto è, in cima al suo elemento anche se l'elemento è più alto o più basso; se gli
+// elementi non entrano nemmeno alla loro altezza minima, il layout scorre). Disegna le didascalie degli
+// elementi, i bordi e i titoli dei gruppi e le intestazioni dei gruppi a schede, dove un clic sceglie
+// la scheda; mostra solo i controlli della scheda scelta.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -109,11 +110,16 @@ namespace DevExpress.XtraLayout
     /// <summary>Elemento che contiene un controllo, con la didascalia accanto o sopra.</summary>
     public partial class LayoutControlItem : BaseLayoutItem
     {
+        private Control _control;
+
         public LayoutControlItem() { }
 
         public LayoutControlItem(LayoutControl layoutControl, Control control) { Control = control; layoutControl?.Controls.Add(control); }
 
-        public Control Control { get; set; }
+        public Control Control { get { return _control; } set { _control = value; AltezzaPropria = value?.Height ?? 0; } }
+
+        /// <summary>L'altezza del controllo quando fu dato all'elemento (quella del designer).</summary>
+        internal int AltezzaPropria { get; private set; }
 
         public bool ContentVisible { get; set; } = true;
     }
@@ -482,8 +488,15 @@ namespace DevExpress.XtraLayout
 
         private void DisponiControllo(LayoutControlItem item, Rectangle area, HashSet<Control> visibili)
         {
+            // Lo spazio esterno (Spacing) e poi il margine interno (Padding) dell'elemento.
             var p = item.Padding;
-            var r = new Rectangle(area.X + p.Left, area.Y + p.Top, Math.Max(0, area.Width - p.Left - p.Right), Math.Max(0, area.Height - p.Top - p.Bottom));
+            var s = item.Spacing;
+            var r = new Rectangle(area.X + s.Left + p.Left, area.Y + s.Top + p.Top, Math.Max(0, area.Width - s.Left - s.Right - p.Left - p.Right), Math.Max(0, area.Height - s.Top - s.Bottom - p.Top - p.Bottom));
+            // Un editor a una riga resta alto quanto era quando fu dato all'elemento, in cima all'elemento (sotto la
+            // didascalia o accanto, alta come lui), anche se l'elemento è più alto o più basso.
+            var c = item.Control;
+            var riga = UnaRiga(item) ? item.AltezzaPropria : -1;
+            if (riga >= 0 && item.TextLocation != Locations.Top) r.Height = riga;
             if (item.TextVisible && item.Text.Length > 0)
             {
                 var misura = item.TextSize.Width > 0 ? item.TextSize : TextRenderer.MeasureText(item.Text, Font);
@@ -501,7 +514,7 @@ namespace DevExpress.XtraLayout
                 }
                 AggiungiTesto(item.Text, testo, item.AppearanceItemCaption.TextOptions.HAlignment);
             }
-            var c = item.Control;
+            if (riga >= 0) r.Height = riga;
             if (c == null) return;
             if (c.Parent != this) Controls.Add(c);
             c.Dock = DockStyle.None;
