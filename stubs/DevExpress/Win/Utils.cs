@@ -77,7 +77,7 @@ namespace DevExpress.Utils
         public TextOptions TextOptions { get; } = new TextOptions();
 
         /// <summary>Lanciato quando cambiano il colore o il carattere del testo, perché il controllo si ridisegni.</summary>
-        public event EventHandler Changed;
+        internal event EventHandler Changed;
     }
 
     public partial class ToolTipItem
