@@ -136,11 +136,34 @@ namespace TalviTra.Tests
                 Assert.Equal(1, maschere);
 
                 // Il doppio clic sulla parte libera dell'agenda (solo MouseUp con due clic, niente DoubleClick) apre la maschera di un nuovo appuntamento.
-                // La maschera mostra la risorsa dell'utente, non il testo del designer.
+                // La maschera mostra la risorsa dell'utente, non il testo del designer. Tolto "Privato", il pulsante delle risorse apre
+                // l'elenco delle risorse dell'agenda con spuntata la sua: DMT Professional è rifiutata, tt27b si aggiunge.
                 string risorse = null;
-                Rispondi(DialogResult.OK, f => { risorse = Campo<Control>(f, "appointmentResourcesEdit").Text; Compila("Telefonare al commercialista", 5, false)(f); });
+                var scelte = new List<string>();
+                List<string> messaggi = null;
+                messaggi = Rispondi(DialogResult.OK, f =>
+                {
+                    var editor = Campo<AppointmentResourcesEdit>(f, "appointmentResourcesEdit");
+                    risorse = editor.Text;
+                    Campo<DevExpress.XtraBars.BarCheckItem>(f, "barCheckPrivate").Checked = false;
+                    foreach (var spunte in new[] { new[] { "tt27b", "DMT Professional" }, new[] { "tt27b" } })
+                    {
+                        editor.ShowPopup();
+                        var voci = editor.ResourcesCheckedListBoxControl.Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>().ToList();
+                        scelte.Add(string.Join(", ", voci.Where(i => i.CheckState == CheckState.Checked).Select(i => i.Description)));
+                        foreach (string nome in spunte) editor.ResourcesCheckedListBoxControl.SetItemChecked(voci.FindIndex(i => i.Description == nome), true);
+                        ((ToolStripDropDown)editor.Properties.PopupControl.Parent).Close();
+                        Attendi(() => messaggi.Count > 0, 1000);
+                        scelte.Add(editor.Text);
+                    }
+                    Compila("Telefonare al commercialista", 5, false)(f);
+                });
                 Chiama(elenco, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 2, 10, elenco.ClientSize.Height - 5, 0));
                 Assert.Equal("Tina Test", risorse);
+                Assert.Equal(new[] { "Tina Test", "Tina Test", "Tina Test", "Tina Test, tt27b" }, scelte);
+                Assert.Equal("Non è possibile utilizzare la risorsa DMT Professional.", Assert.Single(messaggi));
+                // Le spunte della scelta non toccano le risorse mostrate dall'agenda: l'appuntamento pubblico di tt27b resta nascosto.
+                Assert.Equal(new[] { "Riunione di reparto spostata", "Telefonare al commercialista" }, Mostrati(agenda));
                 nuovo = ((SchedulerDataSet.AppuntamentoRow)((System.Data.DataRowView)agenda.SchedulerControl.Storage.Appointments.Items.Single(a => a.Subject == "Telefonare al commercialista").GetRow(null)).Row).IDAppuntamento;
             });
 
@@ -150,7 +173,7 @@ namespace TalviTra.Tests
             Assert.Equal(false, Db("Privato", nuovo));
             Assert.Equal(DBNull.Value, Db("IDAzienda", nuovo));
             Assert.Equal(5, Db("Etichetta", nuovo));
-            Assert.Equal("<ResourceIds><ResourceId Type=\"System.Int32\" Value=\"2701\" /></ResourceIds>", Db("Risorse", nuovo));
+            Assert.Equal("<ResourceIds><ResourceId Type=\"System.Int32\" Value=\"2701\" /><ResourceId Type=\"System.Int32\" Value=\"2702\" /></ResourceIds>", Db("Risorse", nuovo));
         }
 
         [Fact]

@@ -6,7 +6,8 @@
 // settimana lavorativa, mese, sequenza temporale); il doppio clic su un appuntamento o su una riga
 // vuota apre la maschera di modifica (EditAppointmentFormShowing). Una serie ricorrente (giornaliera,
 // settimanale o mensile, n volte) mostra le sue ricorrenze; con ResourceSharing le risorse di un
-// appuntamento stanno nel campo come XML; l'elenco delle risorse a spunta nasconde quelle tolte.
+// appuntamento stanno nel campo come XML; l'elenco delle risorse a spunta nasconde quelle tolte, quello
+// della scelta delle risorse di un appuntamento ne spunta le risorse.
 // Promemoria e anteprima dell'agenda disegnata non ci sono.
 using System;
 using System.Collections;
@@ -852,7 +853,7 @@ namespace DevExpress.XtraScheduler.UI
 
     /// <summary>
     /// Elenco a spunta delle risorse del controllo agenda: segue le risorse dell'archivio; togliere la
-    /// spunta nasconde la risorsa e i suoi appuntamenti.
+    /// spunta nasconde la risorsa e i suoi appuntamenti (non in quello di AppointmentResourcesEdit).
     /// </summary>
     public class ResourcesCheckedListBoxControl : CheckedListBoxControl
     {
@@ -903,14 +904,20 @@ namespace DevExpress.XtraScheduler.UI
         public override string ToString() => Resource.Caption;
     }
 
-    public class RepositoryItemAppointmentResourcesEdit : DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit
+    public class RepositoryItemAppointmentResourcesEdit : DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit
     {
         public ResourcesCheckedListBoxControl ResourcesCheckedListBoxControl { get; } = new ResourcesCheckedListBoxControl();
         public event CancelEventHandler Validating;
+        internal void OnValidating(object sender, CancelEventArgs e) { Validating?.Invoke(sender, e); }
     }
 
-    /// <summary>Scelta delle risorse di un appuntamento; EditValue: i nomi delle risorse scelte.</summary>
-    public class AppointmentResourcesEdit : TextEdit
+    /// <summary>
+    /// Scelta delle risorse di un appuntamento: il pulsante apre l'elenco a spunta delle risorse dell'agenda,
+    /// spuntate quelle dell'appuntamento. Alla chiusura Properties.Validating convalida le spunte, che diventano
+    /// ResourceIds; se la convalida è annullata InvalidValue dà il testo dell'errore, che si mostra, e la scelta
+    /// resta quella di prima. EditValue: i nomi delle risorse scelte.
+    /// </summary>
+    public class AppointmentResourcesEdit : PopupContainerEdit
     {
         private SchedulerControl _schedulerControl;
 
@@ -920,16 +927,56 @@ namespace DevExpress.XtraScheduler.UI
         public ResourcesCheckedListBoxControl ResourcesCheckedListBoxControl => Properties.ResourcesCheckedListBoxControl;
         public AppointmentResourceIdCollection ResourceIds { get; } = new AppointmentResourceIdCollection();
 
-        // Le risorse scelte si mostrano per nome, "(None)" se non ce n'è nessuna.
-        public AppointmentResourcesEdit() { ResourceIds.Aggiornata += (s, e) => EditValue = ResourceIds.Count == 0 ? "(None)" : string.Join(", ", ResourceIds.Select(id => _schedulerControl?.Storage?.Resources.Items.FirstOrDefault(r => Equals(r.Id, id))?.Caption ?? Convert.ToString(id))); }
+        public AppointmentResourcesEdit()
+        {
+            // Le risorse scelte si mostrano per nome, "(None)" se non ce n'è nessuna.
+            ResourceIds.Aggiornata += (s, e) => EditValue = ResourceIds.Count == 0 ? "(None)" : string.Join(", ", ResourceIds.Select(id => _schedulerControl?.Storage?.Resources.Items.FirstOrDefault(r => Equals(r.Id, id))?.Caption ?? Convert.ToString(id)));
+            // Qui le spunte sono le risorse dell'appuntamento: non nascondono né mostrano risorse nell'agenda.
+            ResourcesCheckedListBoxControl.Spuntato = null;
+            Properties.PopupControl = new PopupContainerControl();
+            Properties.PopupControl.Controls.Add(ResourcesCheckedListBoxControl);
+            QueryPopUp += (s, e) => Riempi();
+            QueryResultValue += (s, e) => { Scegli(); e.Value = EditValue; };
+        }
 
         public SchedulerControl SchedulerControl
         {
             get { return _schedulerControl; }
-            set { _schedulerControl = value; ResourcesCheckedListBoxControl.SchedulerControl = value; }
+            set { _schedulerControl = value; }
         }
 
         public event InvalidValueExceptionEventHandler InvalidValue;
+
+        // Le risorse si scelgono solo dall'elenco.
+        internal override void OnPropertiesChanged() { base.OnPropertiesChanged(); TextBox.ReadOnly = true; }
+
+        private void Riempi()
+        {
+            ResourcesCheckedListBoxControl.Items.BeginUpdate();
+            ResourcesCheckedListBoxControl.Items.Clear();
+            if (_schedulerControl?.Storage != null)
+                foreach (var r in _schedulerControl.Storage.Resources.Items)
+                    ResourcesCheckedListBoxControl.Items.Add(new CheckedListBoxItem(new ResourceCheckedListBoxItem(r), r.Caption) { CheckState = ResourceIds.Contains(r.Id) ? CheckState.Checked : CheckState.Unchecked });
+            ResourcesCheckedListBoxControl.Items.EndUpdate();
+        }
+
+        private void Scegli()
+        {
+            var convalida = new CancelEventArgs();
+            Properties.OnValidating(this, convalida);
+            if (convalida.Cancel)
+            {
+                var errore = new InvalidValueExceptionEventArgs("Valore non valido.", EditValue);
+                InvalidValue?.Invoke(this, errore);
+                // Il messaggio si mostra a tendina chiusa: mostrato mentre si chiude, il clic seguente andrebbe perso.
+                BeginInvoke((Action)(() => XtraMessageBox.Show(FindForm(), errore.ErrorText)));
+                return;
+            }
+            ResourceIds.BeginUpdate();
+            ResourceIds.Clear();
+            ResourceIds.AddRange(ResourcesCheckedListBoxControl.Items.Where(i => i.CheckState == CheckState.Checked).Select(i => (object)((ResourceCheckedListBoxItem)i.Value).Resource.Id));
+            ResourceIds.EndUpdate();
+        }
     }
 
     public class WeekDaysCheckEdit : System.Windows.Forms.Control, ISupportInitialize
