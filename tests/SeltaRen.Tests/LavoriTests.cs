@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Common;
+using System.Data.Entity;
+using System.Data.Entity.Infrastructure.Interception;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -100,6 +103,21 @@ namespace SeltaRen.Tests
                     await Prova.Attendi(() => storico.Count == 1 && cronologia.RowCount == 1);
                     Assert.Equal(breve, ((AttivitaPianificataHistory)cronologia.GetRow(0)).IDDocumento);
                     Assert.Same(cronologia.GetRow(0), storico.Current);
+                    // Due aggiornamenti che si sovrappongono, come dopo Refresh griglia, col secondo contesto che carica solo
+                    // a primo finito: l'unico Reload porta la riga dell'ultimo (breve), non la lista ancora vuota del suo contesto.
+                    var vm = form.CronologiaDocumentoPresenter.View.ViewModel;
+                    var crea = vm.DbContextUnitOfWorkFactory;
+                    var contesti = new List<DbContext>();
+                    vm.DbContextUnitOfWorkFactory = () => { var f = crea(); contesti.Add(f.DbContext); return f; };
+                    var ricaricate = new List<int>();
+                    vm.Reload += (s, e) => ricaricate.Add(vm.DataList.Count);
+                    Task primo = null;
+                    var trattieni = new Trattieni { Finche = d => contesti.IndexOf(d) == 1 && !primo.IsCompleted };
+                    DbInterception.Add(trattieni);
+                    try { primo = vm.RefreshAsync(Documento); await Task.WhenAll(primo, vm.RefreshAsync(breve)); }
+                    finally { DbInterception.Remove(trattieni); }
+                    Assert.Equal(new[] { 1 }, ricaricate);
+                    Assert.Equal(new object[] { 1, breve }, new object[] { cronologia.RowCount, ((AttivitaPianificataHistory)cronologia.GetRow(0)).IDDocumento });
                     // Dopo Refresh griglia EF riempie la lista della cronologia dal suo thread: una riga che arriva mentre la
                     // griglia (in vista) si aggiorna per la precedente compare anch'essa.
                     Control scheda = cronologia.GridControl;
@@ -120,6 +138,20 @@ namespace SeltaRen.Tests
             });
             // Il contenitore ha chiuso la finestra: la chiave creata all'apertura è quella tolta alla chiusura.
             Assert.Null(Registry.CurrentUser.OpenSubKey(gestore));
+        }
+
+        /// <summary>
+        /// Trattiene il caricamento di un contesto, dopo la lettura del comando, finché la condizione vale; nei caricamenti
+        /// async EF lo chiama dal thread che completa la lettura, non da quello dell'interfaccia, che resta libero.
+        /// </summary>
+        class Trattieni : DbCommandInterceptor
+        {
+            public Func<DbContext, bool> Finche;
+
+            public override void ReaderExecuted(DbCommand command, DbCommandInterceptionContext<DbDataReader> contesto)
+            {
+                foreach (var d in contesto.DbContexts) SpinWait.SpinUntil(() => !Finche(d), 30000);
+            }
         }
 
         [Fact]

@@ -80,15 +80,18 @@ namespace SeltaRen.ViewModel
         public async Task RefreshAsync(Guid id)
         {
             // A new context on every call means Local holds only this document's rows and not the
-            // rows of earlier selections.
-            _dbContextUow = DbContextUnitOfWorkFactory();
+            // rows of earlier selections; the field holds the latest call's context.
+            var dbContextUow = _dbContextUow = DbContextUnitOfWorkFactory();
             // Only ESEGUI_AZIONE rows for this document are loaded; other kinds of activity are
             // left out.
-            await _dbContextUow.DbContext.AttivitaPianificataHistory.Where(x => x.IDDocumento == id
+            await dbContextUow.DbContext.AttivitaPianificataHistory.Where(x => x.IDDocumento == id
                                             && x.TipoAttivita == TipoAttivitaPianificata.ESEGUI_AZIONE).LoadAsync();
+            // A later call has started meanwhile: its rows, not these, are the ones to show.
+            if (_dbContextUow != dbContextUow)
+                return;
             // Local is taken after the load, so it holds only the rows that query loaded into this
             // new context.
-            this.DataList = _dbContextUow.DbContext.AttivitaPianificataHistory.Local.ToBindingList<AttivitaPianificataHistory>();
+            this.DataList = dbContextUow.DbContext.AttivitaPianificataHistory.Local.ToBindingList<AttivitaPianificataHistory>();
 
             this.OnReload(nameof(DataList));
         }
