@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Reflection;
 using System.Globalization;
+using System.Text.RegularExpressions;
 
 namespace Lorbemex.BackupScheduler
 {
@@ -204,8 +205,13 @@ namespace Lorbemex.BackupScheduler
 			//toglie i caratteri di a capo e spazi in testa e in fondo
 			script = script.Replace("\r\n", " ").ToString().Trim();
 
-			//sostituisce i valori dei parametri
-			script = script.Replace("MYDATABASENAME", databaseName);
+			//sostituisce i valori dei parametri; nel nome del database apici e parentesi quadre sono raddoppiati
+			//secondo il punto dello script: tra parentesi quadre o tra apici dentro il comando del passo, tra apici nel resto
+			string name = databaseName ?? string.Empty;
+			script = Regex.Replace(script, @"\[MYDATABASENAME\]|''\\MYDATABASENAME|MYDATABASENAME", m =>
+				m.Value[0] == '[' ? "[" + name.Replace("]", "]]").Replace("'", "''") + "]" :
+				m.Value[0] == '\'' ? @"''\" + name.Replace("'", "''''") :
+				name.Replace("'", "''"));
 			script = script.Replace("MYWEEKS", weeksNumberOldBackup.ToString());
 			script = script.Replace("MYINTERVAL", intervalDaysNumber.ToString());
 			script = script.Replace("MYSTARTTIME", TimeToInt(StartTime).ToString());
