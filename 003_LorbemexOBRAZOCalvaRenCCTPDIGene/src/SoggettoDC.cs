@@ -11,6 +11,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CCTPDIGenerator
     [Guid("04B874F3-818B-4DBA-ADCF-C944CED57659")]
     [ClassInterface(ClassInterfaceType.None)]
     [XmlRoot(Namespace = "http://www.teamsystem.com/CS/2015/03")]
+    [XmlType(Namespace = "http://www.teamsystem.com/CS/2015/03")]
     [ComVisible(true)]
     public class SoggettoDC : ISoggettoDC
     {
