@@ -40,7 +40,7 @@ namespace Lorbemex.OBRAZO.Legacy {
       MenuSettings = string.Format(MENUSETTINGS, productName);
       UserGridSettings = string.Format(USERGRIDSETTINGS, productName);
       _rk = Registry.CurrentUser;
-      _menuSettingsKey = _rk.OpenSubKey(MenuSettings, true);
+      _menuSettingsKey = _rk.CreateSubKey(MenuSettings);
     }
 
 
@@ -254,7 +254,7 @@ namespace Lorbemex.OBRAZO.Legacy {
     public bool TalviTraStarting {
       get {
         if (_menuSettingsKey != null) {
-          _TalviTraStarting = true;
+          _TalviTraStarting = (string)_menuSettingsKey.GetValue("TalviTraStarting", "1") == "1";
           return _TalviTraStarting;
         }
         return false;
