@@ -358,7 +358,8 @@ namespace Lorbemex.OBRAZO.Legacy.ReadOnly
             foreach (AbilitaTipoOggettoUtente abilitaTipoOggettoUtente in new XPCollection<AbilitaTipoOggettoUtente>(this.Session, operatoreCriteriaUtente, new SortProperty[] { }))
             {
                 // A grant counts only if its branch is also in the user's Filiali collection.
-                if ((new XPCollection<UtenteFiliale>(Filiali, new BinaryOperator("Key.Filiale", abilitaTipoOggettoUtente.Key.Filiale))).Count > 0)
+                if ((abilitaTipoOggettoUtente.Key.IDAzione == 1 || abilitaTipoOggettoUtente.Key.IDAzione == 4) &&
+                    (new XPCollection<UtenteFiliale>(Filiali, new BinaryOperator("Key.Filiale", abilitaTipoOggettoUtente.Key.Filiale))).Count > 0)
                 {
                     abilitaPerFiliali.Add(abilitaTipoOggettoUtente.Key.Filiale.OID);
                 }
@@ -383,7 +384,8 @@ namespace Lorbemex.OBRAZO.Legacy.ReadOnly
             {
                 foreach (AbilitaTipoOggettoGruppo abilitaTipoOggettoGruppo in new XPCollection<AbilitaTipoOggettoGruppo>(this.Session, operatoreCriteriaGruppo, new SortProperty[] { }))
                 {
-                    if ((new XPCollection<UtenteFiliale>(Filiali, new BinaryOperator("Key.Filiale", abilitaTipoOggettoGruppo.Key.Filiale))).Count > 0)
+                    if ((abilitaTipoOggettoGruppo.Key.IDAzione == 1 || abilitaTipoOggettoGruppo.Key.IDAzione == 4) &&
+                        (new XPCollection<UtenteFiliale>(Filiali, new BinaryOperator("Key.Filiale", abilitaTipoOggettoGruppo.Key.Filiale))).Count > 0)
                     {
                         abilitaPerFiliali.Add(abilitaTipoOggettoGruppo.Key.Filiale.OID);
                     }
