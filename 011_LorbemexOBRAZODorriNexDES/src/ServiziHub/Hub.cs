@@ -61,24 +61,15 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.ServiziHub
         /// <param name="hubIds">The hubIds.</param>
         public async Task ConfirmDocumentsDownloadedAsync(SvcIdentità identity, IList<Guid> hubIds)
         {
-            // Exceptions from the service pass through to the caller, unlike the synchronous
-            // overload.
+            // Exceptions from the service pass through to the caller.
             await _hubService.ConfirmDocumentsDownloadedAsync(identity, hubIds);
         }
 
         public string ConfirmDocumentsDownloaded(SvcIdentità identity, IList<Guid> hubIds)
         {
-            // Any service exception is swallowed here, and the caller receives an empty string.
-            try
-            {
-                string r = _hubService.ConfirmDocumentsDownloaded(identity, hubIds);
-                return r;
-            }
-            catch (Exception ex)
-            {
-                string stackTrace = ex.Message;
-            }
-            return string.Empty;
+            // Exceptions from the service pass through to the caller.
+            string r = _hubService.ConfirmDocumentsDownloaded(identity, hubIds);
+            return r;
         }
 
         public void Dispose()
