@@ -903,6 +903,7 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapB2BHub
             catch (Exception ex)
             {
                 string message = ex.Message;
+                throw;
             }
 
         }
