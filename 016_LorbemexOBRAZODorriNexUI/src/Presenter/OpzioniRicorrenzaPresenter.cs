@@ -65,10 +65,13 @@ namespace Lorbemex.OBRAZO.DorriNex.UI.Presenter
                     {
                         View.CredenzialiValide = (pc.ValidateCredentials(View.UtenteDominio, View.PasswordDominio));
                 
-                        // If the typed user name fails, retry with the current user's principal
-                        // name and the same password, so entering only the password of the
-                        // logged-on user still counts as valid.
-                        if (!View.CredenzialiValide)
+                        // If the typed user name fails but names the logged-on user, retry with
+                        // the current user's principal name and the same password, so another
+                        // way of writing the logged-on user's name still counts as valid.
+                        string utente = View.UtenteDominio ?? string.Empty;
+                        if (!View.CredenzialiValide &&
+                            (utente.Equals(Environment.UserName, StringComparison.OrdinalIgnoreCase) ||
+                             utente.Equals(Environment.UserDomainName + "\\" + Environment.UserName, StringComparison.OrdinalIgnoreCase)))
                         {
                             View.CredenzialiValide = (pc.ValidateCredentials(UserPrincipal.Current.UserPrincipalName, View.PasswordDominio));
                         }
