@@ -148,6 +148,12 @@ namespace Lorbemex.OBRAZO.DorriNex.UI.Provisioning.Steps
             ex.Message, TipoHistory.Error,
                 AttivitaPianificataPassivo.TipoAttivita);
         }
+        catch (Exception ex)
+        {
+          ActivityHistoryManager.CreateRowHistory(Settings.GetSetting<string>("ConnectionString"), "Errore creazione attività pianificate",
+                            ex.Message, TipoHistory.Error,
+                            AttivitaPianificataPassivo.TipoAttivita);
+        }
         // Reached even after logged errors, so a scheduling failure never marks the step Failed.
         Status = Status.Finished;
       }
