@@ -15,8 +15,8 @@ namespace Lorbemex.OBRAZO.TustenaCRM
 		public CommandType StoredProcedure { get; private set; }
 
 		/// <summary>
-		/// Returns false only for non-SQL exceptions. A SqlException is logged and still returns
-		/// true, so callers cannot tell a failed procedure from a successful one by the result.
+		/// Returns false when the export fails. Every exception, including a SqlException, is
+		/// logged to the activity history.
 		/// </summary>
 		public bool Start(string connectionString)
 		{
@@ -38,6 +38,7 @@ namespace Lorbemex.OBRAZO.TustenaCRM
 				catch (SqlException sqlException)
 				{
 					ActivityHistoryManager.CreateRowHistory(connectionString, "Errore esportazione", string.Format("{0} - Procedure: {1}", sqlException.Message, sqlException.Procedure), TipoHistory.Exception, TipoAttivitaPianificata.Custom);
+                    return false;
 				}
 				catch (System.Exception ex)
 				{
@@ -75,6 +76,7 @@ namespace Lorbemex.OBRAZO.TustenaCRM
 				catch (SqlException sqlException)
 				{
 					await ActivityHistoryManager.CreateRowHistoryAsync(connectionString, "Errore esportazione", string.Format("{0} - Procedure: {1}", sqlException.Message, sqlException.Procedure), TipoHistory.Exception, TipoAttivitaPianificata.Custom);
+                    return false;
 				}
 				catch (System.Exception ex)
 				{
