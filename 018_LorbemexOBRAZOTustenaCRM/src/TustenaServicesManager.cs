@@ -48,6 +48,9 @@ namespace Lorbemex.OBRAZO.TustenaCRM
 
 			try
 			{
+
+			try
+			{
 				// The boolean result is ignored. Export always follows, whether the import
 				// succeeded or not.
 				_IService.Start(_ConnectionString, _UserId);
@@ -72,11 +75,15 @@ namespace Lorbemex.OBRAZO.TustenaCRM
            
 			
 			
-			// Not in a finally block: an exception from the history logging above leaves the task
-			// marked active and skips the ended event.
-			tsManager.DisattivaTask();
+			}
+			finally
+			{
+				// In a finally block: the task is cleared and the ended event raised even if the
+				// history logging above throws.
+				tsManager.DisattivaTask();
 
-			OnServicesEnded(this, EventArgs.Empty);
+				OnServicesEnded(this, EventArgs.Empty);
+			}
 		}
 
         /// <summary>
@@ -88,6 +95,9 @@ namespace Lorbemex.OBRAZO.TustenaCRM
 
 			TaskSchedulerManager tsManager = new TaskSchedulerManager(_ConnectionString, 1, 0);
 			await tsManager.AttivaTaskAsync();
+
+			try
+			{
 
 			try
 			{
@@ -117,9 +127,13 @@ namespace Lorbemex.OBRAZO.TustenaCRM
 			}
 
 			
-			await tsManager.DisattivaTaskAsync();
+			}
+			finally
+			{
+				await tsManager.DisattivaTaskAsync();
 
-			OnServicesEnded(this, EventArgs.Empty);
+				OnServicesEnded(this, EventArgs.Empty);
+			}
 		}
 
 		//Events Invocation
