@@ -88,7 +88,10 @@ namespace Lorbemex.OBRAZO.UI
                 base.OnDoWork(e);
                 // The base work runs before the URL is assigned; a null URL is assigned as is and
                 // CheckUrl later hides the browser.
-                webBrowserRivenditore.Url = (Uri)DashboardContainerControl.SettingsDashboard["UrlRivenditore"];
+                webBrowserRivenditore.Invoke((MethodInvoker)delegate
+                {
+                    webBrowserRivenditore.Url = (Uri)DashboardContainerControl.SettingsDashboard["UrlRivenditore"];
+                });
             }
         }
 
