@@ -205,6 +205,8 @@ namespace Lorbemex.OBRAZO.UI
             // The combo is reset from the stored setting, so it shows the range that the query
             // just used.
             comboBoxDateRange.EditValue = this.DashboardContainerControl.SettingsDashboard["DataRangeScadutoCliente"];
+            if (e.Error != null)
+                return;
             gridControlScaduto.DataSource = ((Hashtable)e.Result)["IncassiScaduti"];
             gridControlInScadenza.DataSource = ((Hashtable)e.Result)["IncassiInScadenza"];
         }
@@ -237,6 +239,8 @@ namespace Lorbemex.OBRAZO.UI
         {
             gridControlScaduto.DataSource = this.DashboardContainerControl.SettingsDashboard["IncassiScadutiCollections"];
             gridControlInScadenza.DataSource = this.DashboardContainerControl.SettingsDashboard["IncassiInScadenzaCollections"];
+            if (this.DashboardContainerControl.SettingsDashboard["DataRangeScadutoCliente"] == null)
+                this.DashboardContainerControl.SettingsDashboard["DataRangeScadutoCliente"] = DateRange;
             comboBoxDateRange.EditValue = this.DashboardContainerControl.SettingsDashboard["DataRangeScadutoCliente"];
         }
 
