@@ -771,7 +771,7 @@ namespace Lorbemex.OBRAZO.UI
                 // Objects are looked up in the caller's UI-thread session, not in the background
                 // worker session. Branch and function come from their keys, and the row supplies
                 // the function id and the instalment header id.
-                VbLegacy.ExecuteFunction(_arguments.ConnectionString, this, _arguments.Utente, (Filiale)_arguments.Session.GetObjectByKey(typeof(Filiale), _arguments.IDFiliale), (Funzione)_arguments.Session.GetObjectByKey(typeof(Funzione), _info.IDFunzione), _info.IDTestataScadenza, TipoAnagrafica.Clienti);
+                VbLegacy.ExecuteFunction(_arguments.ConnectionString, this, _arguments.Utente, (Filiale)_arguments.Session.GetObjectByKey(typeof(Filiale), _arguments.IDFiliale), (Funzione)_arguments.Session.GetObjectByKey(typeof(Funzione), _info.IDFunzione), _info.IDTestataScadenza, TipoAnagrafica.Fornitori);
             }
         }
         #endregion
