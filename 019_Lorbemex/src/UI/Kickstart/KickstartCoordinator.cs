@@ -137,7 +137,11 @@ namespace Lorbemex.UI.Kickstart
 				// Visual styles and text rendering are set per thread here because the splash runs
 				// its own message loop.
 				Application.EnableVisualStyles();
-				Application.SetCompatibleTextRenderingDefault(false);
+				try {
+					Application.SetCompatibleTextRenderingDefault(false);
+				} catch (InvalidOperationException) {
+					// A window already exists, so the text rendering default can no longer be set.
+				}
 				splahForm=((IKickstartFormFactory) kickStartSplashFormFactory).CreateSplashForm();
 				splahForm.ShowInTaskbar=false;
 				Application.ThreadException += new ThreadExceptionEventHandler(Application_ThreadException);
