@@ -63,7 +63,7 @@ namespace Lorbemex.UI.Kickstart
 
 
 			// Stops the init thread if the form closes while loading is still running.
-			if (initThread!=null)
+			if (initThread!=null && !e.Cancel)
 				initThread.Abort();
 		}
 
