@@ -98,7 +98,7 @@ namespace Lorbemex.Provisioning
 				return;
 			// Grant access to the file
 			FileSystemAccessRule rule = new FileSystemAccessRule(
-				"Users",
+				new SecurityIdentifier(WellKnownSidType.BuiltinUsersSid, null),
 				FileSystemRights.FullControl,
 				AccessControlType.Allow);
 			
