@@ -146,6 +146,25 @@ namespace Lorbemex.Rss.Client
                     {
                         continue;
                     }
+                    // The image block's title and link belong to the image, not the channel.
+                    if (reader.Name == "image")
+                    {
+                        if ((reader.NodeType == XmlNodeType.Element) && !reader.IsEmptyElement)
+                        {
+                            int depth = reader.Depth;
+                            while (reader.Read() &&
+                                !((reader.NodeType == XmlNodeType.EndElement) && (reader.Depth == depth)))
+                            {
+                            }
+                        }
+                        continue;
+                    }
+                    // Empty field elements carry no value and have no end tag to read up to.
+                    if ((reader.NodeType == XmlNodeType.Element) && reader.IsEmptyElement &&
+                        ((object)reader.LocalName != (object)item.name))
+                    {
+                        continue;
+                    }
                     // content:encoded is stored as the description; it replaces any description
                     // read earlier, and whichever comes later wins.
                     if (reader.Name == "content:encoded")
@@ -190,8 +209,7 @@ namespace Lorbemex.Rss.Client
 
         IRssObject ReadTitle(XmlTextReader reader, IRssObject rssObject)
         {
-            // Moves onto the text node; for an empty element Value holds no text and the next Read
-            // skips past other content.
+            // Moves onto the text node; empty elements are skipped by Read and never reach here.
             reader.ReadStartElement();
             rssObject.Title = reader.Value;
             reader.Read();
