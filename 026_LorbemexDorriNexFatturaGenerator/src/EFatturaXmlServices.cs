@@ -88,7 +88,7 @@ namespace Lorbemex.DorriNex.FatturaGenerator
 		
 		public FatturaElettronicaType DeserializeFromFile(string percorsoFile)
 		{
-			using (var fileStr = new FileStream(percorsoFile, FileMode.Open))
+			using (var fileStr = new FileStream(percorsoFile, FileMode.Open, FileAccess.Read))
 			{
 				var xs = new XmlSerializer(typeof(FatturaElettronicaType));
 				return (FatturaElettronicaType)xs.Deserialize(fileStr);
