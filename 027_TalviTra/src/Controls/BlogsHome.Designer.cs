@@ -35,11 +35,12 @@ namespace TalviTra.Controls
 		/// </summary>
 		private void InitializeComponent()
 		{            
+			this.components = new System.ComponentModel.Container();
 			this.imageListView = new System.Windows.Forms.ImageList();
 			this.webBrowserFeed = new System.Windows.Forms.WebBrowser();
 			this.smallImageList = new System.Windows.Forms.ImageList();
 			this.webBrowserUrlRivenditore = new System.Windows.Forms.WebBrowser();
-			this.timerRow = new System.Windows.Forms.Timer();
+			this.timerRow = new System.Windows.Forms.Timer(this.components);
 			this.groupControlBlog = new DevExpress.XtraEditors.GroupControl();
 			this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
 			this.blogsHomeGrids = new TalviTra.Controls.BlogsHomeGrids();
