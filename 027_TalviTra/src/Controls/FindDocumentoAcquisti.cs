@@ -287,8 +287,8 @@ namespace TalviTra.Controls
             else if (tipoOggettiList.Contains(1) && filialeCriteria1 != null)
                 criteria14.Operands.Add(filialeCriteria1);
 
-            // This is true whenever filialeCriteria1 is set, even if type 1 is absent and nothing
-            // was added to criteria14.
+            // filialeCriteria1 is set only when type 1 is granted, so tipoOggettiList then holds 1
+            // and a branch restriction was added to criteria14 above.
             return (filialeCriteria2 != null) || (filialeCriteria1 != null);
         }
 
@@ -436,7 +436,8 @@ namespace TalviTra.Controls
 
             if (this.barEditSearchFieldText.EditValue.ToString() == string.Empty)
                 this.DoWork(BuildCriteria(AsyncListControlSearchType.StandardSearch, DMTApplicationGlobals.Instance.Filiale.Attivita.Azienda.OID));
-            this.DoWork(BuildCriteria(AsyncListControlSearchType.CustomSearch, DMTApplicationGlobals.Instance.Filiale.Attivita.Azienda.OID));
+            else
+                this.DoWork(BuildCriteria(AsyncListControlSearchType.CustomSearch, DMTApplicationGlobals.Instance.Filiale.Attivita.Azienda.OID));
         }
 
         /// <summary>
