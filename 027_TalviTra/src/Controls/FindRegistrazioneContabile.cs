@@ -76,6 +76,7 @@ namespace TalviTra.Controls
 
                 if ( idFilialiDocumento != null )
                 {
+                    // Type 1 is the general type: its branches hold for rows of every object type.
                     filialiTipoOggettoCriteria.Operands.Add( idFilialiDocumento );
                 }
             }
@@ -87,7 +88,7 @@ namespace TalviTra.Controls
 
                 if ( idFilialiRegistrazioniContabili != null )
                 {
-                    filialiTipoOggettoCriteria.Operands.Add( idFilialiRegistrazioniContabili );
+                    filialiTipoOggettoCriteria.Operands.Add( new GroupOperator( GroupOperatorType.And, idFilialiRegistrazioniContabili, new BinaryOperator( "IDTipoOggetto", ( int )TipoOggetto.RegistrazioneContabile ) ) );
                 }
             }
 
@@ -98,7 +99,7 @@ namespace TalviTra.Controls
 
                 if ( idFilialiMovimentoC != null )
                 {
-                    filialiTipoOggettoCriteria.Operands.Add( idFilialiMovimentoC );
+                    filialiTipoOggettoCriteria.Operands.Add( new GroupOperator( GroupOperatorType.And, idFilialiMovimentoC, new BinaryOperator( "IDTipoOggetto", ( int )TipoOggetto.MovimentoC ) ) );
                 }
             }
 
