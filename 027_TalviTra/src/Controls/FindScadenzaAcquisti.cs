@@ -361,6 +361,7 @@ namespace TalviTra.Controls
             if (barEditSearchFieldText.EditValue.ToString() == string.Empty)
             {
                 this.DoWork(this.BuildCriteria(AsyncListControlSearchType.NoSearch, DMTApplicationGlobals.Instance.Filiale.Attivita.Azienda.OID));
+                return;
             }
 
             this.DoWork(this.BuildCriteria(AsyncListControlSearchType.SearchByField, DMTApplicationGlobals.Instance.Filiale.Attivita.Azienda.OID));
