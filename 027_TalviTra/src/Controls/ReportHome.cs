@@ -204,8 +204,8 @@ namespace TalviTra.Controls
                 return null;
 
             LoadReportDialog loadReportDialog =
-                new LoadReportDialog(((Task) this.imageListBoxControl1.SelectedItem).Name, (DateTime)this._dtPickerDa.EditValue,
-                    (DateTime)this._dtPickerA.EditValue, _elencoPdc.IDContoPDC);
+                new LoadReportDialog(((Task) this.imageListBoxControl1.SelectedItem).Name, Convert.ToDateTime(this._dtPickerDa.EditValue),
+                    Convert.ToDateTime(this._dtPickerA.EditValue), _elencoPdc.IDContoPDC);
             // ShowDialog blocks until the load dialog closes. Report is read only after that, so a
             // dialog closed without loading a report ends in the "not found" message.
             loadReportDialog.ShowDialog(this);
