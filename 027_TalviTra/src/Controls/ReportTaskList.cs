@@ -102,7 +102,7 @@ namespace TalviTra.Controls
                 {
                     // If the resource is missing or is not an Icon, the cast or the add fails and
                     // the rest of the load stops.
-                    imageListStampe.Images.Add((System.Drawing.Icon)Resources.ResourceManager.GetObject(subCategory.ImageResourceName));
+                    imageListStampe.Images.Add(subCategory.ImageResourceName, (System.Drawing.Icon)Resources.ResourceManager.GetObject(subCategory.ImageResourceName));
                     imageIndex = imageListStampe.Images.IndexOfKey(subCategory.ImageResourceName);
                 }
                 TreeNode node = new TreeNode(subCategory.Description);
@@ -130,7 +130,7 @@ namespace TalviTra.Controls
                     int imageIndex = imageListGrafici.Images.IndexOfKey(task.ImageResourceName);
                     if (imageIndex < 0)
                     {
-                        imageListGrafici.Images.Add((System.Drawing.Icon)Resources.ResourceManager.GetObject(task.ImageResourceName));
+                        imageListGrafici.Images.Add(task.ImageResourceName, (System.Drawing.Icon)Resources.ResourceManager.GetObject(task.ImageResourceName));
                         imageIndex = imageListGrafici.Images.IndexOfKey(task.ImageResourceName);
                     }
                     TreeNode node = new TreeNode(task.Description);
