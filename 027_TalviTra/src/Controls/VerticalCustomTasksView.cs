@@ -133,6 +133,7 @@ namespace TalviTra.Controls
                 if (value == null) return;
                 _DataSource = value;
                 this.SuspendLayout();
+                panelControl1.Controls.Clear();
 
                 // 32 pixels at the top plus 32 more at the end (see the last step) frame the
                 // links' heights; e.g. three items of 41 give 32 + 123 + 32 = 187.
@@ -207,8 +208,8 @@ namespace TalviTra.Controls
                         // Label_Click reads the VoceMenu back from Tag to report its Funzione.
                         imageLabel.Tag = node;
 
-                        // Links from an earlier assignment are not removed, so assigning a new
-                        // list appends to the old links.
+                        // Links from an earlier assignment were removed above, so only the new
+                        // list's links are shown.
                         panelControl1.Controls.Add(imageLabel);
                     }
                 }
