@@ -132,6 +132,9 @@ namespace TalviTra.Controls {
 				_DataSource = value;
 
 				SuspendLayout();
+				while (panelControl1.Controls.Count > 0) {
+					panelControl1.Controls[0].Dispose();
+				}
 				// The height starts with 32 for the top margin and gets another 32 after the loop.
 				// Three tasks give 32 + 3 × 41 + 32 = 187.
 				calculatedHeight = 32;
