@@ -265,7 +265,7 @@ namespace TalviTra
 													"ConfigurazioneVendite.IDAzienda = " + Instance.Filiale.Attivita.Azienda.OID, connection))
                 {
                     object res = command.ExecuteScalar();
-                    if (res != DBNull.Value)
+                    if (res != null && res != DBNull.Value)
                     {
                         tmp = (byte)res;
                     }
@@ -419,6 +419,7 @@ namespace TalviTra
                 group.Operands.Add(new BinaryOperator("Password", XOrConverter(password)));
             }
 
+            bool authenticated = false;
             try
             {
                 // Si fa questa operazione per verificare che la base dati abbia il Release aggiornato
@@ -511,6 +512,7 @@ namespace TalviTra
                     }
                     // 1.6.4.13
                     _currentUtente = utente;
+                    authenticated = true;
                     // 1.6.4.14
                     // 1.6.4.18
                     GroupOperator gr = new GroupOperator();
@@ -533,7 +535,7 @@ namespace TalviTra
                 return DMTCredentialCheckStatus.NotAuthenticated;
             }
 
-            if (_currentUtente != null)
+            if (authenticated && _currentUtente != null)
             {
                 // 1.6.4.17
                 UpdateConnectionStrings(_currentUtente.OID.ToString(), _currentUtente.Nome, XOrConverter(password), false);
@@ -801,18 +803,6 @@ namespace TalviTra
                 string sSql = "INSERT INTO UtenteUltimePassword (IDUtente, Password, DataVariazione)";
                 sSql += " VALUES (@IDUtente, @Password, @DataVariazione)";
 
-                using (SqlCommand insertUtenteUltimaPassword = new SqlCommand())
-                {
-                    insertUtenteUltimaPassword.CommandText = sSql;
-                    insertUtenteUltimaPassword.CommandType = CommandType.Text;
-                    insertUtenteUltimaPassword.Connection = connection;
-                    insertUtenteUltimaPassword.Parameters.Add(new SqlParameter("@IDUtente", _currentUtente.OID));
-                    insertUtenteUltimaPassword.Parameters.Add(new SqlParameter("@Password", CryptString(newPassword)));
-                    insertUtenteUltimaPassword.Parameters.Add(new SqlParameter("@DataVariazione", SqlDbType.DateTime));
-                    insertUtenteUltimaPassword.Parameters["@DataVariazione"].Value = DateTime.Now;
-                    insertUtenteUltimaPassword.ExecuteNonQuery();
-                }
-
 
                 command.Connection = connection;
                 // 1.6.a.3
@@ -840,9 +830,21 @@ namespace TalviTra
                     // 1.6.a.4.1
                     passwordProcedure.ExecuteNonQuery();
                     // 1.6.a.5.1
-                    if (command.ExecuteNonQuery() == 1 &&
-                        (int)passwordProcedure.Parameters["@return_value"].Value == 0)
+                    if ((int)passwordProcedure.Parameters["@return_value"].Value == 0 &&
+                        command.ExecuteNonQuery() == 1)
                     {
+                        using (SqlCommand insertUtenteUltimaPassword = new SqlCommand())
+                        {
+                            insertUtenteUltimaPassword.CommandText = sSql;
+                            insertUtenteUltimaPassword.CommandType = CommandType.Text;
+                            insertUtenteUltimaPassword.Connection = connection;
+                            insertUtenteUltimaPassword.Parameters.Add(new SqlParameter("@IDUtente", _currentUtente.OID));
+                            insertUtenteUltimaPassword.Parameters.Add(new SqlParameter("@Password", CryptString(newPassword)));
+                            insertUtenteUltimaPassword.Parameters.Add(new SqlParameter("@DataVariazione", SqlDbType.DateTime));
+                            insertUtenteUltimaPassword.Parameters["@DataVariazione"].Value = DateTime.Now;
+                            insertUtenteUltimaPassword.ExecuteNonQuery();
+                        }
+
                         // 1.6.a.5.1.1
                         UpdateConnectionString(newPassword);
                         // 1.6.a.5.1.2
@@ -850,6 +852,11 @@ namespace TalviTra
 
                         Instance.Utente.Password = XOrConverter(newPassword);
                         Instance.Utente.AccountObbligoCambioPassword = false;
+                    }
+                    else
+                    {
+                        retVal.Key = false;
+                        retVal.Value = "Attenzione! Non è stato possibile aggiornare la password.";
                     }
                 }
                 catch (Exception exc)
@@ -877,7 +884,7 @@ namespace TalviTra
             }
             // 1.6.c.3
             // 1.6.c.4
-            if (XOrConverter(password).Trim() == Instance.Utente.Password.Trim())
+            if (Instance.Utente.Password != null && XOrConverter(password).Trim() == Instance.Utente.Password.Trim())
             {
                 return true;
             }
