@@ -219,10 +219,10 @@ namespace TalviTra
 
         private void InitializeTimerChannel()
         {
-            // The feed timer runs only when blogs are active and the interval is zero or more; a
-            // negative interval setting disables it. WinForms Timer rejects an interval of 0 when
+            // The feed timer runs only when blogs are active and the interval is greater than zero; a
+            // zero or negative interval setting disables it. WinForms Timer rejects an interval of 0 when
             // it is assigned, which would throw here.
-            if ((!TalviTra.Properties.Settings.Default.BlogActive) || (TalviTra.Properties.Settings.Default.TimerUpdateFeed < 0))
+            if ((!TalviTra.Properties.Settings.Default.BlogActive) || (TalviTra.Properties.Settings.Default.TimerUpdateFeed <= 0))
             {
                 timerChannel.Enabled = false;
             }
