@@ -187,10 +187,12 @@ namespace TalviTra
 							url = "http://" + url;
 						}
 					}
-					// TryCreate writes the parsed address straight into the backing field. On
+					// TryCreate parses into a local, and the backing field is set only on success. On
 					// failure the dialog stays open.
-					if (Uri.TryCreate(url, UriKind.Absolute, out _urlRivenditore))
+					Uri parsed;
+					if (Uri.TryCreate(url, UriKind.Absolute, out parsed))
 					{
+						_urlRivenditore = parsed;
 						DialogResult = DialogResult.OK;
 						Close();
 					}
