@@ -78,8 +78,8 @@ namespace TalviTra.Scheduler
         /// </summary>
         bool IsIntervalValid()
         {
-            DateTime start = dateEditStartDate.DateTime + timeEditStartTime.Time.TimeOfDay;
-            DateTime end = dateEditEndDate.DateTime + timeEditEndTime.Time.TimeOfDay;
+            DateTime start = dateEditStartDate.DateTime.Date + timeEditStartTime.Time.TimeOfDay;
+            DateTime end = dateEditEndDate.DateTime.Date + timeEditEndTime.Time.TimeOfDay;
             return end >= start;
         }
         #endregion
@@ -445,7 +445,7 @@ namespace TalviTra.Scheduler
                 form.LookAndFeel.ParentLookAndFeel = this.LookAndFeel.ParentLookAndFeel;
                 result = form.ShowDialog(this);
             }
-            // Abort removes the recurrence and Cancel reloads the form from the controller. In
+            // Abort removes the recurrence and Cancel restores the recurrence check state. In
             // every case the interval editors are refreshed afterwards.
             if (result == DialogResult.Abort)
             {
@@ -453,7 +453,7 @@ namespace TalviTra.Scheduler
             }
             else if (result == DialogResult.Cancel)
             {
-                UpdateFormControls();
+                barCheckRecurrence.Checked = controller.EditedPattern != null;
             }
             else if (result == DialogResult.OK)
             {
