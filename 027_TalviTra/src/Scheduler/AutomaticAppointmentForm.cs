@@ -179,9 +179,10 @@ namespace TalviTra.Scheduler
             }
 
             // The ribbon page title is the subject text up to the first "del". For example,
-            // "Offerte in scadenza del giorno" gives "Offerte in scadenza ". The subject must
-            // contain "del", because Substring throws when IndexOf returns -1.
-            this.ribbonPage.Text = Convert.ToString(_appointment.Subject.Substring(0, _appointment.Subject.IndexOf("del")));
+            // "Offerte in scadenza del giorno" gives "Offerte in scadenza ". If the subject does
+            // not contain "del", the whole subject is used.
+            int delIndex = _appointment.Subject.IndexOf("del");
+            this.ribbonPage.Text = Convert.ToString(delIndex >= 0 ? _appointment.Subject.Substring(0, delIndex) : _appointment.Subject);
             // The subject box takes the scheduler's color for this label, so it matches the
             // calendar entry.
             this.textEditOggetto.BackColor = this._control.Storage.Appointments.Labels[_appointment.LabelId].Color;
