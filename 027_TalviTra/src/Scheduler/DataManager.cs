@@ -238,14 +238,15 @@ namespace TalviTra.Scheduler
 
                     // Filtri di ricerca oggetti sorgente
                     nuovoItem.IDUtente = (int)itemPadre["IDUtente"];
-                    // Gathers the items of this group: the same four keys the outer view grouped
-                    // on.
+                    // Gathers the unlinked items of this group: the same keys the outer view
+                    // grouped on.
                     GroupOperator criteria = new GroupOperator();
                     criteria.OperatorType = GroupOperatorType.And;
                     criteria.Operands.Add(new BinaryOperator("DataScadenza", itemPadre["DataScadenza"], BinaryOperatorType.Equal));
                     criteria.Operands.Add(new BinaryOperator("IDAppuntamentoEtichetta", itemPadre["IDAppuntamentoEtichetta"], BinaryOperatorType.Equal));
                     criteria.Operands.Add(new BinaryOperator("IDAzienda", itemPadre["IDAzienda"], BinaryOperatorType.Equal));
                     criteria.Operands.Add(new BinaryOperator("IDUtente", itemPadre["IDUtente"], BinaryOperatorType.Equal));
+                    criteria.Operands.Add(new BinaryOperator("IDAppuntamento", System.Guid.Empty, BinaryOperatorType.Equal));
 
 
                     // Troviamo tutti i figli compatibili con questo app.
