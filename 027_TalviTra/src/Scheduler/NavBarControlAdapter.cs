@@ -81,6 +81,9 @@ namespace TalviTra.Scheduler
         public void Deinitialize()
         {
             navBarControl.LinkClicked -= new NavBarLinkEventHandler(LinkClicked);
+            ISchedulerWindow mainWindow = (ISchedulerWindow)ctx.GetObject("ISchedulerWindow");
+            ((MainForm)mainWindow.NativeWindow).SchedulerNavBarLoad -= new EventHandler(this.MainForm_SchedulerNavBarLoad);
+            ((MainForm)mainWindow.NativeWindow).FormClosing -= new FormClosingEventHandler(MainForm_FormClosing);
 
             dateNavigator = null;
             resourcesControl = null;
@@ -193,6 +196,8 @@ namespace TalviTra.Scheduler
             // Hooks the main form's events, so the "ISchedulerWindow" object must already resolve
             // to a MainForm at this point.
             ISchedulerWindow mainWindow = (ISchedulerWindow)ctx.GetObject("ISchedulerWindow");
+            ((MainForm)mainWindow.NativeWindow).SchedulerNavBarLoad -= new EventHandler(this.MainForm_SchedulerNavBarLoad);
+            ((MainForm)mainWindow.NativeWindow).FormClosing -= new FormClosingEventHandler(MainForm_FormClosing);
             ((MainForm)mainWindow.NativeWindow).SchedulerNavBarLoad += new EventHandler(this.MainForm_SchedulerNavBarLoad);
             ((MainForm)mainWindow.NativeWindow).FormClosing += new FormClosingEventHandler(MainForm_FormClosing);
 
