@@ -306,10 +306,10 @@ namespace DMTStoragePanel.Controls
                     DocumentiArchiviati = g.Where(dd => dd.Stato == 8).Count(),
                 }).ToList();
 
-            // Counts the months from January of leftDt's year through rightDt's month. In the
-            // March 2024 example: (2024-2023)*12 + 5 = 17. In December 2024 the range starts in
-            // January 2023 and ends in February 2025: 2*12 + 2 = 26.
-            int numberDay = (((rightDt.Year - leftDt.Year) * 12) + rightDt.Month);
+            // Counts the months from leftDt's month up to, but not including, rightDt's month. In the
+            // March 2024 example: (2024-2023)*12 + 5 - 1 = 16. In December 2024 the range starts in
+            // January 2023 and ends before February 2025: 2*12 + 2 - 1 = 25.
+            int numberDay = (((rightDt.Year - leftDt.Year) * 12) + rightDt.Month - leftDt.Month);
 
             // Adds an all-zero row for every month with no documents, so the strip has no gaps and
             // each month still gets a tile.
@@ -365,7 +365,7 @@ namespace DMTStoragePanel.Controls
                 }).ToList();
 
             // Same month count as in the accounting list. See the example there.
-            int numberDay = (((rightDt.Year - leftDt.Year) * 12) + rightDt.Month);
+            int numberDay = (((rightDt.Year - leftDt.Year) * 12) + rightDt.Month - leftDt.Month);
 
             for (int i = 0; i < numberDay; i++)
             {
