@@ -368,12 +368,11 @@ namespace DMTStoragePanel.Controls
             }
             AttivaElabora(ElaboraCheckEdit.Checked);
             storageSettingsDataMastriniBindingSource.EndEdit();
-            // Checking Elabora always starts with the branch filter. Disabling the account editor
-            // fires its EnabledChanged handler, which clears any selected account.
+            // Checking Elabora applies the filter type selected in the radio group. Disabling the
+            // unused editor fires its EnabledChanged handler, which clears its selection.
             if (ElaboraCheckEdit.Checked)
             {
-                searchLookUpEditRamo.Enabled = true;
-                searchLookUpEditConto.Enabled = false;
+                radioGroupRamoConto_SelectedIndexChanged(radioGroupRamoConto, EventArgs.Empty);
                 AggiornaDataPrevista();
                 layoutControlItemDataPrevista.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             }
