@@ -77,7 +77,7 @@ namespace DMTStoragePanel.Filters
         }
 
         /// <summary>
-        /// A null string always yields a journal filter, whatever type was requested.
+        /// A null string yields a new filter of the type registered for the print type.
         /// </summary>
         public IFilterBase Create(TipoOggetto tipoOggetto, string xml)
         {
@@ -87,8 +87,13 @@ namespace DMTStoragePanel.Filters
                 return this.Create(tipoOggetto, array);
             }
 
-            // The type is not looked up on this path, so even an unmapped type gets a
-            // FilterGiornale here instead of an exception.
+            Type type;
+            if (_FilterTypes.TryGetValue(tipoOggetto, out type))
+            {
+                return (IFilterBase)Activator.CreateInstance(type);
+            }
+
+            // An unmapped type gets a FilterGiornale here instead of an exception.
             return new FilterGiornale();
         }
 
