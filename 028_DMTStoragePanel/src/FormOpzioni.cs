@@ -551,10 +551,11 @@ namespace DMTStoragePanel
                 folderBrowserDialog.SelectedPath = filesFolder;
             }
 
-            folderBrowserDialog.ShowDialog();
-            // The selected path is copied back even when the dialog is cancelled, and in that case
-            // it holds the preset folder.
-            buttonEditPath.Text = folderBrowserDialog.SelectedPath;
+            // The selected path is copied back only when the dialog is confirmed.
+            if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
+            {
+                buttonEditPath.Text = folderBrowserDialog.SelectedPath;
+            }
         }
 
         private void simpleButtonConnettiCCT_Click(object sender, EventArgs e)
@@ -718,7 +719,7 @@ namespace DMTStoragePanel
         private void textEditHostFTP_EditValueChanged(object sender, EventArgs e)
         {
             hostFtp = textEditHostFTP.Text;
-            if (!textEditHostFTP.Text.ToUpper().Contains("FTP"))
+            if (!textEditHostFTP.Text.Contains("://"))
             {
                 hostFtp = "ftp://" + textEditHostFTP.Text;
             }
