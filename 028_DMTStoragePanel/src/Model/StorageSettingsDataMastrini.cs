@@ -125,9 +125,9 @@ namespace DMTStoragePanel.Model
                 filter.CodificaContoDaStampareDa = this.CodificaContoDaStampare;
             }
             
-            // The upper account bound is taken from CodificaContoDaStampare in both modes, so in
-            // branch mode it still carries whatever account code was last set.
-            filter.CodificaContoDaStampareA = this.CodificaContoDaStampare;
+            // The upper account bound is taken from CodificaContoDaStampare in account mode and
+            // emptied in branch mode.
+            filter.CodificaContoDaStampareA = this.TipoCodice == TipoCodiceMastrini.Ramo ? string.Empty : this.CodificaContoDaStampare;
             filter.ConsideraSaldiPrecedenti = this.ConsideraSaldPrecedentiAllaDataSelezionata;
             filter.ConsideraTutteContropartite = this.StampaTutteLeControPartite;
             filter.FiltraContoCliente = this.ContoCliente;
