@@ -47,6 +47,7 @@ namespace DMTStoragePanel.UserSettings
         {
             if (validStream != null)
             {
+                validStream.Position = 0;
                 settingValue.Load(validStream);
                 return settingValue;
             }
