@@ -45,6 +45,7 @@ namespace DMTStoragePanel.UserSettings
         {
             if (validStream != null)
             {
+                validStream.Position = 0;
                 settingValue.Load(validStream);
                 return settingValue;
             }
