@@ -376,6 +376,8 @@ namespace DorriNexAttivo
                         }
 
                         tsm.AttivaTask();
+                        try
+                        {
                         // Jobs run only on the machine the task is scheduled for. On any other
                         // machine warning 10002 is written instead.
                         if (tsm.TaskScheduledFromThisMachine())
@@ -399,7 +401,11 @@ namespace DorriNexAttivo
                             _logger.Debug("Already scheduled");
                             await ActivityHistoryWriter.Value.WriteWarningAsync(10002, options.IDAzienda);
                         }
-                        tsm.DisattivaTask();
+                        }
+                        finally
+                        {
+                            tsm.DisattivaTask();
+                        }
                     }
                 }
                 catch (AttivitaPianificataAssenteException e)
