@@ -140,30 +140,43 @@ namespace SeltaRen.Presenter
                     // column. SingleOrDefault throws if two towns share the ID, and a town missing
                     // from Comuni yields null here.
                     Comune _comune = _viewModel.Comuni.Where(c => c.ID == ufficioCorrente.IDComune).SingleOrDefault();
-                    e.Value = _comune.IDProvincia;
+                    if (_comune != null)
+                        e.Value = _comune.IDProvincia;
                 }
             }
         }
         /// <summary>
         /// Overwrites the local company with the hub data, then closes the form with OK. The form
-        /// only closes if the update completes without throwing; there is no catch here.
+        /// only closes if the update completes without throwing; errors are shown to the user.
         /// </summary>
         private async void _viewModel_AggiornaDatiAzienda(object sender, EventArgs e)
         {
             ILoadingService wService = this._waitingServiceFactory(this.View);
-            int idAzienda = (await this.DmtEnv.Value).Get<Azienda>("AziendaCorrente").ID;
-            IDbContextFactory<DorriNexDbContext> dbContextFactoryAnagrafica;
-            // The DbContext is disposed at the end of this block, so the manager built on it must
-            // finish its awaited work inside it.
-            using (this._serviceFactory.CreateService<IDbContextFactory<DorriNexDbContext>>(out dbContextFactoryAnagrafica))
-            using (wService.Enter("Aggiornamento dati azienda in corso...", true))
+            try
             {
-                IDatiAnagraficaManager datiAnagraficaManager = _datiAnagraficaManagerFactory(dbContextFactoryAnagrafica.DbContext);
-                await datiAnagraficaManager.AggiornaDatiAzienda(_viewModel.AziendaCorrente.ID, _viewModel.AziendaHub);
-            }
+                int idAzienda = (await this.DmtEnv.Value).Get<Azienda>("AziendaCorrente").ID;
+                IDbContextFactory<DorriNexDbContext> dbContextFactoryAnagrafica;
+                // The DbContext is disposed at the end of this block, so the manager built on it must
+                // finish its awaited work inside it.
+                using (this._serviceFactory.CreateService<IDbContextFactory<DorriNexDbContext>>(out dbContextFactoryAnagrafica))
+                using (wService.Enter("Aggiornamento dati azienda in corso...", true))
+                {
+                    IDatiAnagraficaManager datiAnagraficaManager = _datiAnagraficaManagerFactory(dbContextFactoryAnagrafica.DbContext);
+                    await datiAnagraficaManager.AggiornaDatiAzienda(_viewModel.AziendaCorrente.ID, _viewModel.AziendaHub);
+                }
 
-            // Runs after the waiting indicator has been dismissed.
-            OnCloseForm(new ContainerFormCloseFormEventArgs(true, DialogResult.OK));
+                // Runs after the waiting indicator has been dismissed.
+                OnCloseForm(new ContainerFormCloseFormEventArgs(true, DialogResult.OK));
+            }
+            catch (Exception ex)
+            {
+                String message = "Si è verificato un errore in fase di aggiornamento dei dati dell'azienda.";
+                DialogResult dl = DialogResult.None;
+                ShowMessageBoxEventArgs args = new ShowMessageBoxEventArgs(this.View, MessageType.Error, "Errore", message, dl);
+                OnShowMessageBox(args);
+
+                _logger.Error(ex, "Errore in fase di aggiornamento dei dati dell'azienda.");
+            }
         }
         private void _viewModel_Chiudi(object sender, EventArgs e)
         {
@@ -300,7 +313,8 @@ namespace SeltaRen.Presenter
 
             // The province follows the chosen town, so picking a town keeps the province lookup
             // consistent with it. If no data row is selected, rowSelected is null.
-            this.View.LookUpEditProvinciaAziendaLocale.EditValue = rowSelected.IDProvincia;
+            if (rowSelected != null)
+                this.View.LookUpEditProvinciaAziendaLocale.EditValue = rowSelected.IDProvincia;
         }
         private void ReloadComuni()
         {
@@ -330,10 +344,22 @@ namespace SeltaRen.Presenter
         private async void View_Load(object sender, EventArgs e)
         {
             _logger.Trace("Inizio di {0}", "View_Load");
-            await _viewModel.RefreshProvinceAsync();
-            await _viewModel.RefreshComuniAsync();
-            await _viewModel.RefreshNazioniAsync();
-            await _viewModel.RefreshDatiLocaliAziendaAsync();
+            try
+            {
+                await _viewModel.RefreshProvinceAsync();
+                await _viewModel.RefreshComuniAsync();
+                await _viewModel.RefreshNazioniAsync();
+                await _viewModel.RefreshDatiLocaliAziendaAsync();
+            }
+            catch (Exception ex)
+            {
+                String message = "Si è verificato un errore in fase di caricamento dei dati.";
+                DialogResult dl = DialogResult.None;
+                ShowMessageBoxEventArgs args = new ShowMessageBoxEventArgs(this.View, MessageType.Error, "Errore", message, dl);
+                OnShowMessageBox(args);
+
+                _logger.Error(ex, "Errore in fase di caricamento dei dati.");
+            }
             _logger.Trace("Fine di {0}", "View_Load");
         }
         #endregion
