@@ -228,9 +228,10 @@ namespace SeltaRen.Presenter
                 // installation path from settings.
                 Process process = System.Diagnostics.Process.Start(processStartInfo);
 
-                // The wait blocks the UI thread until the launched program exits, and the
-                // DbContext stays open during that time.
-                process.WaitForExit();
+                // The UI thread does not wait for the launched program; its process handle is
+                // released when it exits.
+                process.Exited += (o, a) => process.Dispose();
+                process.EnableRaisingEvents = true;
 
 
             }
@@ -309,7 +310,8 @@ namespace SeltaRen.Presenter
 
                 Process process = System.Diagnostics.Process.Start(processStartInfo);
 
-                process.WaitForExit();
+                process.Exited += (o, a) => process.Dispose();
+                process.EnableRaisingEvents = true;
 
 
             }
@@ -437,8 +439,7 @@ namespace SeltaRen.Presenter
         /// </summary>
         private async void ViewModel_ExecuteAction(object sender, ExecuteActionEventArgs e)
         {
-            // ElaborazioneInCorso is reset only on normal completion. If the service throws, it
-            // stays true.
+            // ElaborazioneInCorso is reset when the service completes or throws.
             _viewModel.ElaborazioneInCorso = true;
             // mostra il controllo di caricamento
             ILoadingService wService = _waitingServiceFactory(View);
@@ -457,18 +458,28 @@ namespace SeltaRen.Presenter
 
             // The service is resolved by action name, so ActionName must match a service
             // registered for IActionService.
-            using (ServiceFactory.CreateService<IActionService>(e.ActionName, out IActionService service))
+            try
             {
-                if (e.Async)
+                using (ServiceFactory.CreateService<IActionService>(e.ActionName, out IActionService service))
                 {
-                    await service.ExecuteAsync(CancellationToken.None);
-                }
-                else
-                {
-                    service.Execute();
+                    if (e.Async)
+                    {
+                        await service.ExecuteAsync(CancellationToken.None);
+                    }
+                    else
+                    {
+                        service.Execute();
+                    }
                 }
             }
-            _viewModel.ElaborazioneInCorso = false;
+            catch (Exception ex)
+            {
+                _logger.Error(ex, "Errore durante l'azione {0}", e.ActionName);
+            }
+            finally
+            {
+                _viewModel.ElaborazioneInCorso = false;
+            }
         }
 
         private async void ViewModel_ExecuteDocumentAction(object sender, ExecuteActionEventArgs<Guid> e)
@@ -487,19 +498,29 @@ namespace SeltaRen.Presenter
                 }
             }
 
-            using (ServiceFactory.CreateService<IActionService<Guid>>(e.ActionName, out IActionService<Guid> service))
+            try
             {
-                if (e.Async)
+                using (ServiceFactory.CreateService<IActionService<Guid>>(e.ActionName, out IActionService<Guid> service))
                 {
-                    // e.Args is the document Guid passed to the service.
-                    await service.ExecuteAsync(e.Args, CancellationToken.None);
-                }
-                else
-                {
-                    service.Execute(e.Args);
+                    if (e.Async)
+                    {
+                        // e.Args is the document Guid passed to the service.
+                        await service.ExecuteAsync(e.Args, CancellationToken.None);
+                    }
+                    else
+                    {
+                        service.Execute(e.Args);
+                    }
                 }
             }
-            _viewModel.ElaborazioneInCorso = false;
+            catch (Exception ex)
+            {
+                _logger.Error(ex, "Errore durante l'azione {0}", e.ActionName);
+            }
+            finally
+            {
+                _viewModel.ElaborazioneInCorso = false;
+            }
         }
 
         private void ViewModel_Reload(object sender, ReloadEventArgs e)
