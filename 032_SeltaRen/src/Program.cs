@@ -44,6 +44,8 @@ namespace SeltaRen
 {
     internal static class Program
     {
+        private static System.Threading.Mutex _applicationMutex;
+
         [System.Runtime.InteropServices.DllImport("user32.dll")]
         public static extern bool SetForegroundWindow(IntPtr hWnd);
 
@@ -83,6 +85,7 @@ namespace SeltaRen
                     }
                     return;
                 }
+                _applicationMutex = ApplicationMutex;
             }
 
             #endregion
