@@ -123,8 +123,14 @@ namespace SeltaRen.Service
                 }
                 catch (Exception ex)
                 {
-                    // Entities added before a failed save stay in the shared context, so later
-                    // saves in the same run may try to write them again.
+                    // Entities left pending by a failed save are detached from the shared context,
+                    // so later saves in the same run do not try to write them again.
+                    foreach (var entry in _dbContextUow.DbContext.ChangeTracker.Entries()
+                        .Where(e => e.State == EntityState.Added || e.State == EntityState.Modified).ToList())
+                    {
+                        entry.State = EntityState.Detached;
+                    }
+
                     documentiConErroreCounter++;
 
                     _logger.Warn("Errore durante l'acquisizione del documento con IdOggetto:{0} - IdTipoOggetto:{1}. Errore:{2}", oggetto.IDOggetto, oggetto.IDTipoOggetto, ex.ToString());
