@@ -35,8 +35,8 @@ namespace SeltaRen.View
         {
             // Matches the item text, so renaming the "Personalizzato" entry in the designer list
             // silently stops the date from being enabled. SelectedItem is null when nothing is
-            // selected, which would throw here.
-            if (comboBoxEditSceltaPeriodo.SelectedItem.ToString() == "Personalizzato")
+            // selected, and then the date is disabled.
+            if (comboBoxEditSceltaPeriodo.SelectedItem?.ToString() == "Personalizzato")
             {
                 dateEditPersonalizzato.Enabled = true;
                 dateEditPersonalizzato.DateTime = DateTime.Now;
