@@ -131,7 +131,7 @@ namespace SeltaRen.ViewModel
             // Verifica se Documenti per filiale
             var hubConfig = _dbContextUowOggetto.DbContext.HUB_Configurazione.Where(c => c.IDAzienda == idAzienda).SingleOrDefault();
 
-            var docsXFiliale = hubConfig.DocsXFiliale;
+            var docsXFiliale = hubConfig != null && hubConfig.DocsXFiliale;
             // The fixed query below runs only when both Periodo and TipoDocumento are blank.
             // Otherwise the built predicate replaces it, and StartFrom is then ignored.
             if (!string.IsNullOrWhiteSpace(Periodo) || !string.IsNullOrWhiteSpace(TipoDocumento))
@@ -413,9 +413,9 @@ namespace SeltaRen.ViewModel
             _logger.Trace("Inizio di {0}", "GetFiltroTutti");
             
             var memberDataCreazione = Expression.Property(pe, "DataEmissione");
-            // The "Tutti i periodi" filter is the "greater than" over Personalizzato's date. It
-            // excludes nothing by period only while Personalizzato is still MinValue.
-            var giornoCorrente = Expression.Constant(new DateTime(Personalizzato.Year, Personalizzato.Month, Personalizzato.Day));
+            // The "Tutti i periodi" filter is the "greater than" over DateTime.MinValue, so it
+            // excludes nothing by period.
+            var giornoCorrente = Expression.Constant(DateTime.MinValue);
 
             Expression condition1 = Expression.GreaterThan(memberDataCreazione, giornoCorrente);
 
