@@ -191,6 +191,7 @@ namespace MelnoRa.Presenter
             _viewModel.EmailBody = configuration.EmailBody;
             _viewModel.ConfermaAutomatica = configuration.ConfermaAutomatica;
             _viewModel.DocsXFiliale = configuration.DocsXFiliale;
+            _viewModel.AttivaDebug = configuration.AttivaDebug;
 
             BindViewControls();
 
