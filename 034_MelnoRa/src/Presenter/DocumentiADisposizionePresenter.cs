@@ -122,10 +122,14 @@ namespace MelnoRa.Presenter
         private async void _viewModel_NavigaDocumenti(object sender, EventArgs e)
         {
             // The current filter is read back from the label text. The label strings set in the
-            // Verifica handlers must match this literal, otherwise paging switches to the RICEVUTO
+            // Verifica handlers must match these literals, otherwise paging switches to the RICEVUTO
             // query.
             if (this.View.LabelDocs.Text == "Nuovi documenti")
                 await vmVerificaDocumenti(sender, e, "A_DISPOSIZIONE");
+            else if (this.View.LabelDocs.Text == "Documenti accettati")
+                await vmVerificaDocumenti(sender, e, "ACCETTATO");
+            else if (this.View.LabelDocs.Text == "Documenti rifiutati")
+                await vmVerificaDocumenti(sender, e, "RIFIUTATO");
             else
                 await vmVerificaDocumenti(sender, e, "RICEVUTO");
         }
