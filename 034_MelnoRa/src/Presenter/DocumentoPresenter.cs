@@ -278,6 +278,7 @@ namespace MelnoRa.Presenter
                 var aziendaDownloader = AziendaDownloaderFactory.Invoke(webService);
                 var partitaIvaAnagraficaAziendaCorrente = (await DmtEnv.Value).Get<Anagrafica>("AnagraficaAziendaCorrente").PartitaIva;
                 IDbContextFactory<DorriNexDbContext> dbContextFactory;
+                _partitaIvaCommercialista = null;
                 using (_serviceFactory.CreateService(out dbContextFactory))
                 {
                     using (wService.Enter("Recupero dati consulente in corso...", true))
