@@ -154,10 +154,10 @@ namespace MelnoRa.Service
                         .Get<Azienda>("AziendaCorrente")
                         .ID;
                 var cts
-                    = new CancellationTokenSource();
+                    = CancellationTokenSource.CreateLinkedTokenSource(token);
                 var hubDocumento
                     = await dbContextFactory.DbContext.HUB_Documento
-                        .FindAsync(args);
+                        .FindAsync(cts.Token, args);
 
                 await job.DoWorkAsync(
                     (await _authenticationInfo.Value).Info,
