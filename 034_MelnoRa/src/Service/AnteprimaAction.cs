@@ -52,9 +52,10 @@ namespace MelnoRa.Service
             using (_serviceFactory.CreateService<IDbContextFactory<DorriNexDbContext>>(out dbContextFactory))
             {
                 var hubDocumento = await dbContextFactory.DbContext.HUB_Documento.FindAsync(args);
-                // Unlike the ASW actions, there is no check for a missing exchange record here. A
-                // document without one fails at this line, and ExecuteCompleted is not raised.
-                _preview.Run(hubDocumento.DocExchange.BinaryData.DocExchange);
+                // A document without an exchange record is not previewed, and ExecuteCompleted is
+                // still raised.
+                if (hubDocumento?.DocExchange?.BinaryData != null)
+                    _preview.Run(hubDocumento.DocExchange.BinaryData.DocExchange);
                 OnExecuteCompleted(new ExecuteActionCompletedEventArgs($"{nameof(AnteprimaAction)}"));
             }
         }
