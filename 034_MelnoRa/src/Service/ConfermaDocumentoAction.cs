@@ -109,6 +109,7 @@ namespace MelnoRa.Service
             catch (Exception ex)
             {
                 string messaggio = ex.Message;
+                _logger.Error(ex, messaggio);
             }
         }
 
