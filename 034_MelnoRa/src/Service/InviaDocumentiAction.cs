@@ -123,6 +123,7 @@ namespace MelnoRa.Service
             catch (Exception ex)
             {
                 var exceptionMessage = ex.Message;
+                _logger.Error(ex, "Execute failed: " + exceptionMessage);
             }
 
         }
