@@ -69,11 +69,15 @@ namespace TustenaCRMUI.Controls
     }
 
     /// <summary>
-    /// This fires when the checkbox editor changes, which may be before the bound Selezionata value
-    /// is updated.
+    /// This fires when the checkbox editor changes; the editor value is posted to the bound
+    /// Selezionata value before subscribers are notified.
     /// </summary>
     private void repositoryItemCheckEditSeleziona_CheckedChanged(object sender, EventArgs e)
     {
+      if (sender is DevExpress.XtraEditors.BaseEdit)
+      {
+        gridViewAziende.PostEditor();
+      }
       OnSelezioneChanged(EventArgs.Empty);
     }
   }
