@@ -58,7 +58,7 @@ namespace TustenaCRMUI.Controls
 
         private void simpleButtonTutti_Click(object sender, EventArgs e)
         {
-            (bindingSourceDocumenti.DataSource as List<DocumentoConfig>).ForEach(d => { d.Selezionato = true; });
+            (bindingSourceDocumenti.DataSource as IList<DocumentoConfig> ?? new List<DocumentoConfig>()).ToList().ForEach(d => { d.Selezionato = true; });
             this.gridViewDocumenti.RefreshData();
         }
 
