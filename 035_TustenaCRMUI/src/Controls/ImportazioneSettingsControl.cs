@@ -48,8 +48,11 @@ namespace TustenaCRMUI.Controls
             // same property. Mono leaves a cleared binding on the editor, still writing its value back
             // to the previous company: it is first told to write nothing.
             foreach (Binding binding in FilialeComboBoxEdit.DataBindings) binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+            var filialePrecedente = FilialeComboBoxEdit.EditValue;
             FilialeComboBoxEdit.DataBindings.Clear();
             FilialeComboBoxEdit.DataBindings.Add(new Binding("EditValue", _AziendaSettings, "Filiale"));
+            if (Equals(filialePrecedente, FilialeComboBoxEdit.EditValue))
+                FilialeComboBoxEdit_EditValueChanged(FilialeComboBoxEdit, EventArgs.Empty);
 
             foreach (Binding binding in ElementoPDCComboBoxEdit.DataBindings) binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
             ElementoPDCComboBoxEdit.DataBindings.Clear();
