@@ -111,7 +111,9 @@ namespace TustenaCRMUI.Controls
                     {
                         CredenzialiValide = pC.ValidateCredentials(textEditUtenteWindows.Text,
                                                                    textEditPassword.Text);
-                        if (!CredenzialiValide)
+                        if (!CredenzialiValide &&
+                            string.Equals(textEditUtenteWindows.Text, WindowsIdentity.GetCurrent().Name,
+                                          StringComparison.OrdinalIgnoreCase))
                         {
                             CredenzialiValide = pC.ValidateCredentials(UserPrincipal.Current.UserPrincipalName, 
                                 textEditPassword.Text);
@@ -122,7 +124,7 @@ namespace TustenaCRMUI.Controls
                    
                 }
             }
-            catch (PrincipalOperationException)
+            catch (PrincipalException)
             {
                 CredenzialiValide = false;
                 XtraMessageBox.Show(this, Resources.PrincipalOperationExceptionMsg,
