@@ -69,11 +69,12 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapB2BHub
             catch (Exception e)
             {
                 string mess = e.Message;
+                throw;
             }
         }
 
         /// <summary>
-        /// Returns the service's response, or an empty string when the call fails.
+        /// Returns the service's response; a failed call throws to the caller.
         /// </summary>
         public string ConfirmDocumentsDownloaded(SvcIdentità identity, IList<Guid> hubIds)
         {
@@ -93,6 +94,7 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapB2BHub
             catch (Exception e)
             {
                 string mess = e.Message;
+                throw;
             }
 
             return response;
