@@ -34,6 +34,19 @@ namespace Lorbemex.BackupScheduler.Tests
         }
 
         [Fact]
+        public void CreaIlJobDiBackup_NomeDelDatabaseConApostrofo()
+        {
+            var job = Job("Archivio d'Esempio");
+            job.Delete();
+
+            Assert.IsType<CreateState>(job.Create());
+            Assert.True(job.JobExist());
+
+            Assert.IsType<DeleteState>(job.Delete());
+            Assert.False(job.JobExist());
+        }
+
+        [Fact]
         public void StatoDelBackup_DallUltimaDataDiBackup()
         {
             var job = Job("ArchivioProva");
