@@ -131,6 +131,9 @@ namespace Lorbemex.OBRAZO.Legacy.Tests
             Assert.Equal(new[] { 7001, 7001 }, Tipi(criteria));
             Assert.True(utente.GetFilialiPermessi(8, out criteria));
             Assert.Equal(new[] { 7002 }, Tipi(criteria));
+            // Tipo 6: negato all'utente (azione 2) nella filiale 7001.
+            Assert.True(utente.GetFilialiPermessi(6, out criteria));
+            Assert.Null(criteria);
             // Tipo 10: concesso al gruppo solo nella filiale 7003, dove l'utente non è.
             Assert.True(utente.GetFilialiPermessi(10, out criteria));
             Assert.Null(criteria);
