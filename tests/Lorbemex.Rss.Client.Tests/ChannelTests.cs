@@ -51,6 +51,22 @@ namespace Lorbemex.Rss.Client.Tests
         }
 
         [Fact]
+        public void Update_ImmagineDelCanaleEDescrizioneVuota_TitoloDelCanaleETutteLeVoci()
+        {
+            var channel = new Channel(0);
+            channel.Update(Serve(@"<?xml version=""1.0"" encoding=""utf-8""?>
+<rss version=""2.0""><channel><title>Novità Lorbemex</title><link>http://localhost/</link><description>Notizie</description>
+<image><url>http://localhost/logo.png</url><title>Logo</title><link>http://localhost/logo</link></image>
+<item><title>Primo</title><link>http://localhost/1</link><description/><guid>1</guid></item>
+<item><title>Secondo</title><link>http://localhost/2</link><guid>2</guid><description>due</description></item>
+</channel></rss>"));
+
+            Assert.Null(channel.LastException);
+            Assert.Equal("Novità Lorbemex", channel.Title);
+            Assert.Equal(2, channel.Items.Count);
+        }
+
+        [Fact]
         public void Update_FeedMalformato_ImpostaLastException()
         {
             var channel = new Channel(0);
