@@ -11,6 +11,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CCTPDIGenerator
     [Guid("751D03F9-0BCB-44C0-BC96-E205C681FAFD")]
     [ClassInterface(ClassInterfaceType.None)]
     [XmlRoot(Namespace = "http://www.teamsystem.com/CS/2015/03")]
+    [XmlType(Namespace = "http://www.teamsystem.com/CS/2015/03")]
     [ComVisible(true)]
     public class NameValueDC : INameValueDC
     {
