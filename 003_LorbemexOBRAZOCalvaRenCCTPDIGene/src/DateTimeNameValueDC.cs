@@ -12,6 +12,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CCTPDIGenerator
     [Guid("DCCDE5BB-DC91-4FDF-A51F-84C36775094D")]
     [ClassInterface(ClassInterfaceType.None)]
     [XmlRoot(Namespace = "http://www.teamsystem.com/CS/2015/03")]
+    [XmlType(Namespace = "http://www.teamsystem.com/CS/2015/03")]
     [ComVisible(true)]
     public class DateTimeNameValueDC : IDateTimeNameValueDC
     {
