@@ -11,6 +11,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CCTPDIGenerator
     [Guid("25AA6EA7-1E23-4B3E-AC1B-DD5FCEBF3E8E")]
     [ClassInterface(ClassInterfaceType.None)]
     [XmlRoot(Namespace = "http://www.teamsystem.com/CS/2015/03")]
+    [XmlType(Namespace = "http://www.teamsystem.com/CS/2015/03")]
     [ComVisible(true)]
     public class DecimalNameValueDC : IDecimalNameValueDC
     {
