@@ -11,6 +11,7 @@ namespace Lorbemex.OBRAZO.CalvaRen.CCTPDIGenerator
     [Guid("D7846BDE-0BD1-4BF7-A1B1-F66E7068A0F7")]
     [ClassInterface(ClassInterfaceType.None)]
     [XmlRoot(Namespace = "http://www.teamsystem.com/CS/2015/03")]
+    [XmlType(Namespace = "http://www.teamsystem.com/CS/2015/03")]
     [ComVisible(true)]
     public class IntegerNameValueDC : IIntegerNameValueDC
     {
