@@ -121,6 +121,25 @@ namespace Lorbemex.OBRAZO.Legacy.Tests
         }
 
         [Fact]
+        public void RegistroDelMenu_PrimoAvvioSenzaChiave_ScriveERilegge()
+        {
+            string prodotto = "Prova " + Guid.NewGuid().ToString("N");
+            try
+            {
+                var registro = new DMTRegistry(prodotto);
+                registro.DMTFirstLaunch = false;
+                registro.TalviTraStarting = false;
+
+                Assert.False(new DMTRegistry(prodotto).DMTFirstLaunch);
+                Assert.False(new DMTRegistry(prodotto).TalviTraStarting);
+            }
+            finally
+            {
+                Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(@"Software\VB and VBA Program Settings\" + prodotto, false);
+            }
+        }
+
+        [Fact]
         public void FilialiPermesse_SoloQuelleDellUtente()
         {
             var utente = Sessione().GetObjectByKey<Utente>(7001);
