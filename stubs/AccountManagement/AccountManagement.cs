@@ -34,5 +34,10 @@ namespace System.DirectoryServices.AccountManagement
         public string UserPrincipalName { get; private set; }
     }
 
-    public class PrincipalOperationException : Exception { }
+    public abstract class PrincipalException : SystemException
+    {
+        protected PrincipalException() { }
+    }
+
+    public class PrincipalOperationException : PrincipalException { }
 }
