@@ -79,7 +79,7 @@ namespace Lorbemex.OBRAZO.DorriNex.UI.Presenter
 
                 }
             }
-            catch (PrincipalOperationException principalEx) 
+            catch (PrincipalException principalEx) 
             {
                 View.CredenzialiValide = false;
                 string messaggio = "Non è possibile verificare l'utente corrente perchè è privo di password.Per poter pianificare l'attività è necessario aver effettuato l'accesso al computer con un utente provvisto di password.";
