@@ -64,7 +64,7 @@ namespace TustenaCRMUI.Controls
 
         private void simpleButtonNessuno_Click(object sender, EventArgs e)
         {
-            (bindingSourceDocumenti.DataSource as List<DocumentoConfig>).ForEach(d => { d.Selezionato = false; });
+            (bindingSourceDocumenti.DataSource as IList<DocumentoConfig> ?? new List<DocumentoConfig>()).ToList().ForEach(d => { d.Selezionato = false; });
             this.gridViewDocumenti.RefreshData();
         }
 
