@@ -232,6 +232,25 @@ namespace TustenaCRMUI.Tests
         }
 
         [Fact]
+        public void ConfiguraDocumenti_TuttiENessuno_AncheSenzaElencoOConUnArray()
+        {
+            SulThreadUI(() =>
+            {
+                using (var documenti = new ConfigurazioneDocumentiControl())
+                {
+                    Chiama(documenti, "simpleButtonTutti_Click", null, EventArgs.Empty);
+                    Chiama(documenti, "simpleButtonNessuno_Click", null, EventArgs.Empty);
+                    var elenco = new[] { new DocumentoConfig { IDTipoOggetto = 15 }, new DocumentoConfig { IDTipoOggetto = 294 } };
+                    documenti.BindDocumenti(elenco);
+                    Chiama(documenti, "simpleButtonTutti_Click", null, EventArgs.Empty);
+                    Assert.All(elenco, d => Assert.True(d.Selezionato));
+                    Chiama(documenti, "simpleButtonNessuno_Click", null, EventArgs.Empty);
+                    Assert.All(elenco, d => Assert.False(d.Selezionato));
+                }
+            });
+        }
+
+        [Fact]
         public void PrimoAvvio_SalvaLaConfigurazioneEPianifica_PoiNonRiparte()
         {
             var provisioning = new ThisProvisioning();
