@@ -137,6 +137,8 @@ namespace Lorbemex.OBRAZO.UI
             // The range combo is set again from the saved setting, so it shows the range the query
             // just used.
             this.comboBoxDateRange.EditValue = this.DashboardContainerControl.SettingsDashboard["DataRangeScadutoFornitore"];
+            if (e.Error != null)
+                return;
             gridControlScaduto.DataSource = ((Hashtable)e.Result)["PagamentiScaduti"];
             gridControlInScadenza.DataSource = ((Hashtable)e.Result)["PagamentiInScadenza"];
         }
