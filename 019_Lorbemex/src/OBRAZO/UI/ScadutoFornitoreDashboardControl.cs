@@ -159,6 +159,8 @@ namespace Lorbemex.OBRAZO.UI
         {
             gridControlScaduto.DataSource = this.DashboardContainerControl.SettingsDashboard["PagamentiScadutiCollections"];
             gridControlInScadenza.DataSource = this.DashboardContainerControl.SettingsDashboard["PagamentiInScadenzaCollections"];
+            if (this.DashboardContainerControl.SettingsDashboard["DataRangeScadutoFornitore"] == null)
+                this.DashboardContainerControl.SettingsDashboard["DataRangeScadutoFornitore"] = this.DataRange;
             this.comboBoxDateRange.EditValue = this.DashboardContainerControl.SettingsDashboard["DataRangeScadutoFornitore"];
         }
         /// <summary>
