@@ -321,8 +321,8 @@ namespace TalviTra.Controls {
 
             if ((string)barEditSearchFieldText.EditValue == string.Empty)
                 DoWork(BuildCriteria(AsyncListControlSearchType.All, DMTApplicationGlobals.Instance.Filiale.Attivita.Azienda.OID));
-
-            DoWork(BuildCriteria(AsyncListControlSearchType.SearchFieldSearch, DMTApplicationGlobals.Instance.Filiale.Attivita.Azienda.OID));
+            else
+                DoWork(BuildCriteria(AsyncListControlSearchType.SearchFieldSearch, DMTApplicationGlobals.Instance.Filiale.Attivita.Azienda.OID));
         }
 
         /// <summary>
