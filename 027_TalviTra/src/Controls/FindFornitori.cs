@@ -245,6 +245,7 @@ namespace TalviTra.Controls {
       }
       if ((string)this.barEditItemTextSearch.EditValue == string.Empty) {
         this.DoWork(this.BuildCriteria(AsyncListControlSearchType.None, DMTApplicationGlobals.Instance.Filiale.Attivita.Azienda.OID));
+        return;
       }
       this.DoWork(this.BuildCriteria(AsyncListControlSearchType.SearchField, DMTApplicationGlobals.Instance.Filiale.Attivita.Azienda.OID));
     }
