@@ -59,6 +59,39 @@ namespace TalviTra.Tests
         }
 
         [Fact]
+        public void ScadenzeClienti_PrimoUsoSenzaPeriodoSalvato_InScadenzaNeiSetteGiorni()
+        {
+            string[] pulizia = { "DELETE FROM DettaglioScadenza WHERE IDTestataScadenza = 27071", "DELETE FROM TestataScadenza WHERE IDTestataScadenza = 27071",
+                "DELETE FROM AbilitaPerTipoOggettoPerUtente WHERE IDUtente = @I" };
+            Sql(pulizia);
+            Sql("INSERT INTO AbilitaPerTipoOggettoPerUtente (IDUtente, IDFiliale, IDAzione, IDTipoOggetto) VALUES (@I, @I, 1, 1)",
+                "INSERT INTO TestataScadenza (IDTestataScadenza, IDAzienda, IDFiliale, IDAnagrafica_CF, IDTipoAnagrafica_CF, NumeroDocumento) VALUES (27071, @I, @I, @I, 2, '71')");
+            // Una rata fra tre giorni, una fra sessanta.
+            foreach (var (rata, giorni, importo) in new[] { (1, 3, 30m), (2, 60, 600m) })
+                Enterprise.Tests.TestDatabase.Execute("INSERT INTO DettaglioScadenza (IDDettaglioScadenza, IDTestataScadenza, NumeroRata, DataScadenza, ImportoScadenza) VALUES (@id, 27071, @n, @d, @i)",
+                    "@id", 27070 + rata, "@n", rata, "@d", DateTime.Today.AddDays(giorni), "@i", importo);
+            try
+            {
+                // Primo uso: nessun periodo salvato per le scadenze dei clienti.
+                Imposta("DataRangeScadutoCliente", null);
+                SulThreadUI(() =>
+                {
+                    var form = Principale();
+                    Clic(form, "barButtonHomeAzienda");
+                    var cruscotto = Campo<DashboardContainerControl>(form, "dashboardContainerControl");
+                    var riquadro = Discendenti<ScadutoClienteDashboardControl>(cruscotto).Single();
+                    Assert.True(Attendi(() => riquadro.Enabled && riquadro.IncassiInScadenzaCollections != null));
+                    Assert.Equal(new[] { 30m }, riquadro.IncassiInScadenzaCollections.Select(r => r.ImportoRata));
+                    Assert.Equal("7 Giorni", cruscotto.SettingsDashboard["DataRangeScadutoCliente"]);
+                });
+            }
+            finally
+            {
+                Sql(pulizia);
+            }
+        }
+
+        [Fact]
         public void SaldoConto_ContiScelti_SaldoDelleRigheNellEsercizioCorrente()
         {
             string[] pulizia = { "DELETE FROM RigaMovimentoContabile WHERE IDElementoPDC IN (@I, @L)", "DELETE FROM ElementoPDC WHERE IDElementoPDC IN (@I, @L)",
