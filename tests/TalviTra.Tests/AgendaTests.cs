@@ -298,6 +298,25 @@ namespace TalviTra.Tests
         }
 
         [Fact]
+        public void Modifica_AppuntamentoNotturno_OraDiFineSpostataESalvata()
+        {
+            DateTime inizio = Oggi.AddHours(22), fine = Oggi.AddDays(1).AddHours(6);
+            TestDatabase.Execute("UPDATE Appuntamento SET DataInizio = @inizio, DataFine = @fine WHERE IDAppuntamento = @id", "@inizio", inizio, "@fine", fine, "@id", Mio);
+            SulThreadUI(() =>
+            {
+                var agenda = Agenda(out MainForm form);
+                Rispondi(DialogResult.OK, f =>
+                {
+                    Campo<DevExpress.XtraEditors.TimeEdit>(f, "timeEditEndTime").Time = fine.AddHours(1);
+                    Compila("Riunione di reparto", 0, true)(f);
+                });
+                agenda.EditAppointment(agenda.SchedulerControl.Storage.Appointments.Items.Single(a => a.Subject == "Riunione di reparto"));
+            });
+            Assert.Equal(inizio, Db("DataInizio", Mio));
+            Assert.Equal(fine.AddHours(1), Db("DataFine", Mio));
+        }
+
+        [Fact]
         public void Ricorrenza_OgniGiornoTreVolte_SerieSalvataERicorrenzeMostrate()
         {
             Guid serie = Guid.Empty;
