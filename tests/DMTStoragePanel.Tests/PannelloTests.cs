@@ -110,6 +110,9 @@ namespace Enterprise.Tests
                 Func<string, string[]> testi = gruppo => Campo<TileGroup>(home, gruppo).Items.Single(t => (DateTime)t.Tag == mese).Elements.Select(e => e.Text).ToArray();
                 Assert.Equal(new[] { ModelHelper.GetNomeMeseLocalizzato(mese.Month) + " " + mese.Year, "Attività eseguite: 2", "Attività interrotte: 1", "Documenti archiviati: 1" }, testi("tileGroupContabili"));
                 Assert.Contains("Attività programmate: 1", testi("tileGroupVendite"));
+                // L'ultima mattonella è il mese prossimo, l'ultimo che la ricerca comprende.
+                foreach (var gruppo in new[] { "tileGroupContabili", "tileGroupVendite" })
+                    Assert.Equal(mese.AddMonths(1), Campo<TileGroup>(home, gruppo).Items.Max(t => (DateTime)t.Tag));
             });
         }
 
@@ -318,6 +321,9 @@ namespace Enterprise.Tests
                     casella.Focus();
                     casella.Text = "3";
                     Assert.True(Campo<CalcEdit>(form, "calcEditRitardo").Enabled);
+                    // Un nome di host senza schema prende "ftp://", anche se contiene "ftp".
+                    Campo<TextEdit>(form, "textEditHostFTP").Text = "ftpserver";
+                    Assert.Equal("ftp://ftpserver", Campo<string>(form, "hostFtp"));
                     Campo<TextEdit>(form, "textEditHostFTP").Text = Environment.GetEnvironmentVariable("ENTERPRISE_FTP") ?? "ftp://127.0.0.1:2121";
                     Campo<TextEdit>(form, "textEditUserFTP").Text = "anonymous";
                     Campo<TextEdit>(form, "textEditUrlCCT").Text = Environment.GetEnvironmentVariable("ENTERPRISE_CCT") ?? "https://127.0.0.1:8443/cct";
@@ -348,6 +354,23 @@ namespace Enterprise.Tests
             Assert.Equal(new[] { Resources.MessageDataInizioSuperiore }, esiti.Select(e => e.Descrizione));
             filtro.DataInizio = new DateTime(Anno, 1, 1);
             Assert.True(filtro.ValidateFilter(esiti));
+        }
+
+        [Fact]
+        public void MastriniPerRamoSenzaLimiteDiConto()
+        {
+            var settings = new StorageSettingsDataMastrini(TipoOggetto.StampaMastrini) { TipoCodice = TipoCodiceMastrini.Ramo, CodificaRamoDaStampare = "01", CodificaContoDaStampare = "01.001" };
+            var filtro = (FilterMastrini)settings.ConvertToDocumentBase().Filtri;
+            Assert.Equal("01", filtro.CodificaRamoDaStampare);
+            Assert.Equal(string.Empty, filtro.CodificaContoDaStampareDa);
+            Assert.Equal(string.Empty, filtro.CodificaContoDaStampareA);
+        }
+
+        [Fact]
+        public void FiltroSenzaXmlDelTipoDellAttivita()
+        {
+            Assert.IsType<FilterRegistroIva>(new FilterFactory().Create(TipoOggetto.RegistroIvaVendite, (string)null));
+            Assert.IsType<FilterDocumentiVendite>(new FilterFactory().Create(TipoOggetto.FatturaImmediata, (string)null));
         }
 
         [Fact]
