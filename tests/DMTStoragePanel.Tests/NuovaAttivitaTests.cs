@@ -121,6 +121,34 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void MastriniPerContoRestanoPerContoRispuntandoElabora()
+        {
+            SulThreadUI(() =>
+            {
+                using (var form = new NuovaAttivitaForm())
+                {
+                    form.Show();
+                    Attendi(() => false, 500);
+                    var mastrini = Campo<NuovoMastriniControl>(form, "nuovoMastriniControl");
+                    Clic(form, Campo<NavBarItem>(form, "navBarItemStampaMastrini"));
+                    var elabora = Campo<CheckEdit>(mastrini, "ElaboraCheckEdit");
+                    Spunta(elabora, true);
+                    Attendi(() => false, 500);
+                    var tipo = Campo<RadioGroup>(mastrini, "radioGroupRamoConto");
+                    tipo.SelectedIndex = 1;
+                    Attendi(() => false, 100);
+                    Assert.True(Campo<SearchLookUpEdit>(mastrini, "searchLookUpEditConto").Enabled);
+                    Spunta(elabora, false);
+                    Spunta(elabora, true);
+                    Attendi(() => false, 300);
+                    Assert.Equal(1, tipo.SelectedIndex);
+                    Assert.True(Campo<SearchLookUpEdit>(mastrini, "searchLookUpEditConto").Enabled);
+                    Assert.False(Campo<SearchLookUpEdit>(mastrini, "searchLookUpEditRamo").Enabled);
+                }
+            });
+        }
+
+        [Fact]
         public void RiepilogoDelMeseDellaMattonellaEStoricoDellAttivitaScelta()
         {
             var mese = new DateTime(Anno, DateTime.Today.Month, 1);
