@@ -213,7 +213,19 @@ namespace SeltaRen.Presenter
         private async void View_Load(object sender, EventArgs e)
         {
             _logger.Trace("Inizio di {0}", nameof(View_Load));
-            await _viewModel.RefreshMappaturaCodiciIva();
+            try
+            {
+                await _viewModel.RefreshMappaturaCodiciIva();
+            }
+            catch (Exception ex)
+            {
+                string message = "Si è verificato un errore in fase di caricamento dei dati.";
+                DialogResult dl = DialogResult.None;
+                ShowMessageBoxEventArgs args = new ShowMessageBoxEventArgs(View, MessageType.Error, "Errore", message, dl);
+                OnShowMessageBox(args);
+
+                _logger.Error(ex, "Errore in fase di caricamento dei dati.");
+            }
             _logger.Trace("Fine di {0}", nameof(View_Load));
         }
 
