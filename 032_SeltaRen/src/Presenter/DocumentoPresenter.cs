@@ -357,10 +357,17 @@ namespace SeltaRen.Presenter
         /// </summary>
         private async void gridControl_Load(object sender, EventArgs e)
         {
-            await _viewModel.RefreshHUBStatoDocumentoListAsync();
-            await _viewModel.RefreshTipoOggettoListAsync();
-            await _viewModel.RefreshSezionaleListAsync();
-            await _viewModel.RefreshAsync();
+            try
+            {
+                await _viewModel.RefreshHUBStatoDocumentoListAsync();
+                await _viewModel.RefreshTipoOggettoListAsync();
+                await _viewModel.RefreshSezionaleListAsync();
+                await _viewModel.RefreshAsync();
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(ex, "Errore in fase di caricamento dei dati.");
+            }
         }
 
         /// <summary>
