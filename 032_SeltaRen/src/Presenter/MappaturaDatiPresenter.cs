@@ -99,29 +99,41 @@ namespace SeltaRen.Presenter
         }
         
         /// <summary>
-        /// Async void: an exception from SaveChangesAsync is not caught here and skips closing the
-        /// form.
+        /// Async void: an exception from SaveChangesAsync is shown to the user and the form stays
+        /// open.
         /// </summary>
         private async void _viewModel_SalvaMappatura(object sender, EventArgs e)
         {
-            using (_serviceFactory.CreateService(out IDbContextFactory<DorriNexDbContext> _dbContextUow))
+            try
             {
-                // Rows with ID 0 are new; they are inserted only when a code value is set, so
-                // unmapped blank rows are not stored.
-                _dbContextUow.DbContext.HUB_Mappatura.AddRange(_viewModel.HubMappaturaCodiciIva.Where(m => m.ID == 0 && !string.IsNullOrEmpty(m.ValoreCodice)).ToList());
-
-                // A non-zero ID marks a stored row, and the whole row is written back with
-                // Modified.
-                _viewModel.HubMappaturaCodiciIva.Where(m => m.ID != 0).ToList().ForEach(m =>
+                using (_serviceFactory.CreateService(out IDbContextFactory<DorriNexDbContext> _dbContextUow))
                 {
-                    _dbContextUow.DbContext.HUB_Mappatura.Attach(m);
-                    _dbContextUow.DbContext.Entry(m).State = System.Data.Entity.EntityState.Modified;
-                });
+                    // Rows with ID 0 are new; they are inserted only when a code value is set, so
+                    // unmapped blank rows are not stored.
+                    _dbContextUow.DbContext.HUB_Mappatura.AddRange(_viewModel.HubMappaturaCodiciIva.Where(m => m.ID == 0 && !string.IsNullOrEmpty(m.ValoreCodice)).ToList());
 
-                await _dbContextUow.DbContext.SaveChangesAsync();
+                    // A non-zero ID marks a stored row, and the whole row is written back with
+                    // Modified.
+                    _viewModel.HubMappaturaCodiciIva.Where(m => m.ID != 0).ToList().ForEach(m =>
+                    {
+                        _dbContextUow.DbContext.HUB_Mappatura.Attach(m);
+                        _dbContextUow.DbContext.Entry(m).State = System.Data.Entity.EntityState.Modified;
+                    });
+
+                    await _dbContextUow.DbContext.SaveChangesAsync();
+                }
+
+                OnCloseForm(new ContainerFormCloseFormEventArgs(true, DialogResult.OK));
             }
+            catch (Exception ex)
+            {
+                string message = "Si è verificato un errore in fase di salvataggio della mappatura.";
+                DialogResult dl = DialogResult.None;
+                ShowMessageBoxEventArgs args = new ShowMessageBoxEventArgs(View, MessageType.Error, "Errore", message, dl);
+                OnShowMessageBox(args);
 
-            OnCloseForm(new ContainerFormCloseFormEventArgs(true, DialogResult.OK));
+                _logger.Error(ex, "Errore in fase di salvataggio della mappatura.");
+            }
         }
 
         private void ReloadHubMappaturaCodiciIva()
