@@ -94,30 +94,41 @@ namespace SeltaRen.Presenter
         }
 
         /// <summary>
-        /// Async void event handler: an exception from SaveChangesAsync is not caught here and
-        /// reaches the UI synchronization context.
+        /// Async void event handler: an exception from SaveChangesAsync is shown to the user and
+        /// the form stays open.
         /// </summary>
         private async void _viewModel_SalvaMappatura(object sender, EventArgs e)
         {
-            using (_serviceFactory.CreateService(out IDbContextFactory<DorriNexDbContext> _dbContextUow))
+            try
             {
-                // Only rows with IDAswIva > 0 are written, so a row whose mapping is 0 is left
-                // unchanged in the database.
-                _viewModel.CodiciIva.Where(m => m.IDAswIva > 0).ToList().ForEach(m =>
+                using (_serviceFactory.CreateService(out IDbContextFactory<DorriNexDbContext> _dbContextUow))
                 {
-                    // Attach then Modified marks every column as changed, so the whole row is
-                    // written back as the view model holds it.
-                    _dbContextUow.DbContext.Iva.Attach(m);
+                    // Only rows with IDAswIva > 0 are written, so a row whose mapping is 0 is left
+                    // unchanged in the database.
+                    _viewModel.CodiciIva.Where(m => m.IDAswIva > 0).ToList().ForEach(m =>
+                    {
+                        // Attach then Modified marks every column as changed, so the whole row is
+                        // written back as the view model holds it.
+                        _dbContextUow.DbContext.Iva.Attach(m);
                     
-                    _dbContextUow.DbContext.Entry(m).State = System.Data.Entity.EntityState.Modified;
-                });
+                        _dbContextUow.DbContext.Entry(m).State = System.Data.Entity.EntityState.Modified;
+                    });
 
-                await _dbContextUow.DbContext.SaveChangesAsync();
+                    await _dbContextUow.DbContext.SaveChangesAsync();
+                }
+
+                // The form closes with OK only after the save completes.
+                OnCloseForm(new ContainerFormCloseFormEventArgs(true, DialogResult.OK));
             }
+            catch (Exception ex)
+            {
+                string message = "Si è verificato un errore in fase di salvataggio della mappatura.";
+                DialogResult dl = DialogResult.None;
+                ShowMessageBoxEventArgs args = new ShowMessageBoxEventArgs(View, MessageType.Error, "Errore", message, dl);
+                OnShowMessageBox(args);
 
-            // The form closes with OK only after the save completes; if the save throws, this line
-            // is never reached.
-            OnCloseForm(new ContainerFormCloseFormEventArgs(true, DialogResult.OK));
+                _logger.Error(ex, "Errore in fase di salvataggio della mappatura.");
+            }
         }
 
         private void ReloadHubMappaturaCodiciIva()
