@@ -175,6 +175,54 @@ namespace SeltaRen.Tests
         }
 
         [Fact]
+        public void Acquisisci_TuttiIPeriodiDopoUnaDataPersonalizzata()
+        {
+            Prova.Oggetto(5);
+            Finestra<AcquisisciDocumentiView>("AcquisisciDocumenti", async v =>
+            {
+                // Scelto prima "Personalizzato" (la vista vi mette la data di oggi), "Tutti i periodi" non filtra per data.
+                v.ViewModel.Personalizzato = DateTime.Now;
+                v.ViewModel.Periodo = "Tutti i periodi";
+                v.ViewModel.TrovaDocumenti();
+                var view = (GridView)v.GridControl.MainView;
+                await Prova.Attendi(() => Enumerable.Range(0, view.RowCount).Any(i => ((Oggetto)view.GetRow(i)).IDOggetto == 32005));
+                v.ViewModel.Annulla();
+            });
+        }
+
+        [Fact]
+        public void SenzaConfigurazioneDellHub_RicercaDocumentiESalvataggioCredenziali()
+        {
+            Prova.Sql("DELETE FROM HUB_Configurazione WHERE IDAzienda = 32");
+            try
+            {
+                Finestra<AcquisisciDocumentiView>("AcquisisciDocumenti", async v =>
+                {
+                    v.ViewModel.Periodo = "Oggi";
+                    v.ViewModel.TrovaDocumenti();
+                    await Prova.Attendi(() => v.ViewModel.OggettoList != null);
+                    v.ViewModel.Annulla();
+                });
+                Finestra<ConfigurazioniView>("VerificaCredenziali", async v =>
+                {
+                    await Prova.Attendi(() => v.TextEditCredenzialiHubId.DataBindings.Count > 0);
+                    v.TextEditCredenzialiHubId.Text = Prova.CodiceFiscale;
+                    v.TextEditCredenzialiHubSecret.Text = "Brianza-2024";
+                    v.ViewModel.VerificaCredenziali();
+                    await Prova.Attendi(() => v.LabelMessaggio.Text == "Le credenziali risultano corrette.");
+                    v.ViewModel.SalvaCredenziali();
+                });
+                var xml = XElement.Parse((string)TestDatabase.Execute("SELECT Configurazioni FROM HUB_Configurazione WHERE IDAzienda = 32"));
+                Assert.Equal(Prova.CodiceFiscale, (string)xml.Element("Id"));
+            }
+            finally
+            {
+                Prova.Sql("DELETE FROM HUB_Configurazione WHERE IDAzienda = 32");
+                Prova.Sql("INSERT INTO HUB_Configurazione (IDConfigurazione, Descrizione, IDAzienda, Predefinita, ConfermaAutomatica, AttivaDebug, FlussoStore, DocsXFiliale) VALUES (32, 'DorriNex', 32, 1, 0, 0, 0, 0)");
+            }
+        }
+
+        [Fact]
         public void Sincronizza_TuttiEUnDocumento_AvvianoDorriNexAttivo()
         {
             File.Delete(Prova.Log);
@@ -212,6 +260,20 @@ namespace SeltaRen.Tests
                 var uffici = (GridView)v.GridControlUfficiLocali.MainView;
                 await Prova.Attendi(() => uffici.RowCount == 2);
                 Assert.Equal("Monza|MB|Agrate Brianza|MB", string.Join("|", Enumerable.Range(0, 2).SelectMany(i => new[] { "IDComune", "Provincia" }.Select(c => uffici.GetRowCellDisplayText(i, uffici.Columns[c])))));
+                v.ViewModel.Annulla();
+            });
+        }
+
+        [Fact]
+        public void DatiAzienda_UfficioInUnaCittaSenzaComune()
+        {
+            // Un ufficio riportato dall'hub in una città che non è fra i comuni non ha IDComune.
+            Prova.Sql("DELETE FROM SitoPerAnagrafica WHERE IDAnagrafica = 32; INSERT INTO SitoPerAnagrafica (IDSitoPerAnagrafica, IDTipoSito, IDAnagrafica, IDComune, DataUltimaVariazione, IDUtenteUltimaVariazione, VirtualDelete, HubID) VALUES (3201, 1, 32, NULL, @d, 32, 0, '04815230158-AMM')", "@d", DateTime.Today);
+            Finestra<AnagraficaView>("LeggiDatiAzienda", async v =>
+            {
+                var uffici = (GridView)v.GridControlUfficiLocali.MainView;
+                await Prova.Attendi(() => uffici.RowCount == 1);
+                Assert.Equal("", uffici.GetRowCellDisplayText(0, uffici.Columns["Provincia"]));
                 v.ViewModel.Annulla();
             });
         }
