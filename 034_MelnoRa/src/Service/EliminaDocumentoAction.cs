@@ -144,10 +144,10 @@ namespace MelnoRa.Service
                 // otteninamo l'idazienda
                 int idAzienda = (await _dmtEnv.Value).Get<Azienda>("AziendaCorrente").ID;
 
-                CancellationTokenSource cts = new CancellationTokenSource();
+                CancellationTokenSource cts = CancellationTokenSource.CreateLinkedTokenSource(token);
 
                 // ricavo il documento da eliminare
-                HUB_Documento hubDocumento = await dbContextFactory.DbContext.HUB_Documento.FindAsync(args);
+                HUB_Documento hubDocumento = await dbContextFactory.DbContext.HUB_Documento.FindAsync(cts.Token, args);
 
                 // elimino il documento
                 await job.DoWorkAsync(
