@@ -108,11 +108,11 @@ namespace MelnoRa.Service
                 // the hub together with the document.
                 int idAzienda = dmtEnv.Get<Azienda>("AziendaCorrente").ID;
 
-                CancellationTokenSource cts = new CancellationTokenSource();
+                CancellationTokenSource cts = CancellationTokenSource.CreateLinkedTokenSource(token);
 
                 // FindAsync looks up by primary key, so args must be the HUB_Documento key. The
                 // job receives the hub-side HubID instead.
-                HUB_Documento hubDocumento = await dbContextFactory.DbContext.HUB_Documento.FindAsync(args);
+                HUB_Documento hubDocumento = await dbContextFactory.DbContext.HUB_Documento.FindAsync(cts.Token, args);
 
                 RifiutoForm form = new RifiutoForm();
                 // The form is modal. When it closes without OK, nothing is sent, authentication is
