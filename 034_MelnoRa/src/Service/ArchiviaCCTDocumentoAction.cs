@@ -122,10 +122,10 @@ namespace MelnoRa.Service
                         .Get<Azienda>("AziendaCorrente")
                         .ID;
                 var cts
-                    = new CancellationTokenSource();
+                    = CancellationTokenSource.CreateLinkedTokenSource(token);
                 var hubDocumento
                     = await dbContextFactory.DbContext.HUB_Documento
-                        .FindAsync(args);
+                        .FindAsync(cts.Token, args);
 
                 // The archive job takes a list of hub ids; a one-element list carries the single
                 // document.
