@@ -138,10 +138,10 @@ namespace MelnoRa.Service
                 // otteninamo l'idazienda
                 int idAzienda = (await _dmtEnv.Value).Get<Azienda>("AziendaCorrente").ID;
 
-                CancellationTokenSource cts = new CancellationTokenSource();
+                CancellationTokenSource cts = CancellationTokenSource.CreateLinkedTokenSource(token);
 
                 // ricavo il documento
-                HUB_Documento hubDocumento = await dbContextFactory.DbContext.HUB_Documento.FindAsync(args);
+                HUB_Documento hubDocumento = await dbContextFactory.DbContext.HUB_Documento.FindAsync(cts.Token, args);
 
                 // azzero lo stato del documento
                 await job.DoWorkAsync(
