@@ -136,11 +136,11 @@ namespace MelnoRa.Service
                 var dmtEnv = await this._dmtEnv.Value;
                 int idAzienda = dmtEnv.Get<Azienda>("AziendaCorrente").ID;
                 
-                CancellationTokenSource cts = new CancellationTokenSource();
+                CancellationTokenSource cts = CancellationTokenSource.CreateLinkedTokenSource(token);
 
                 // The key lookup happens after configuration and environment are loaded. The
                 // document's HubID is the only value taken from it.
-                HUB_Documento hubDocumento = await dbContextFactory.DbContext.HUB_Documento.FindAsync(args);
+                HUB_Documento hubDocumento = await dbContextFactory.DbContext.HUB_Documento.FindAsync(cts.Token, args);
 
                 var authenticationInfoProvider = await this._authenticationInfo.Value;
                 // One-item list holding the HubID. For example, one document with HubID "A" gives
