@@ -98,7 +98,7 @@ namespace MelnoRa.Service
                 // The company id must be known before the query, because the filter depends on it.
                 int idAzienda = dmtEnv.Get<Azienda>("AziendaCorrente").ID;
 
-                CancellationTokenSource cts = new CancellationTokenSource();
+                CancellationTokenSource cts = CancellationTokenSource.CreateLinkedTokenSource(token);
 
                 // The query runs in the database at ToList and fetches only HubID strings. For
                 // example, three matching documents for company 5 and two for company 7 give three
