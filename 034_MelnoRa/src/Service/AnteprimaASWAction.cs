@@ -54,7 +54,7 @@ namespace MelnoRa.Service
             {
                 var hubDocumento = await dbContextFactory.DbContext.HUB_Documento.FindAsync(args);
                 // With no exchange record, nothing runs and no completion event is raised.
-                if(hubDocumento.DocExchange != null)
+                if(hubDocumento?.DocExchange != null)
                 {
                     // The document's exchange payload goes to the remote preview service at this
                     // fixed address.
