@@ -57,7 +57,7 @@ namespace MelnoRa.Service
                 var hubDocumento = await dbContextFactory.DbContext.HUB_Documento.FindAsync(args);
                 // A document with no exchange record is skipped: nothing is previewed and
                 // ExecuteCompleted is not raised, so listeners hear nothing for such documents.
-                if(hubDocumento.DocExchange != null)
+                if(hubDocumento?.DocExchange != null)
                 {
                     // The third argument is 2 here and 1 in AnteprimaASWAction; that value is the
                     // only difference between the two actions.
