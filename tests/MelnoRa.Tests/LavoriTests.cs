@@ -135,6 +135,7 @@ namespace MelnoRa.Tests
         public void Configurazioni_VerificaESalvataggioDellaConfermaAutomatica()
         {
             var prima = (string)TestDatabase.Execute("SELECT Configurazioni FROM HUB_Configurazione WHERE IDAzienda = 34");
+            TestDatabase.Execute("UPDATE HUB_Configurazione SET AttivaDebug = 1 WHERE IDAzienda = 34");
             try
             {
                 Finestra(async (c, form) =>
@@ -154,10 +155,12 @@ namespace MelnoRa.Tests
                     form.DocumentoPresenter.View.ViewModel.VerificaCredenziali();
                 });
                 Assert.Equal(true, TestDatabase.Execute("SELECT ConfermaAutomatica FROM HUB_Configurazione WHERE IDAzienda = 34"));
+                // Il debug, che la finestra non mostra, resta com'era.
+                Assert.Equal(true, TestDatabase.Execute("SELECT AttivaDebug FROM HUB_Configurazione WHERE IDAzienda = 34"));
                 var xml = System.Xml.Linq.XElement.Parse((string)TestDatabase.Execute("SELECT Configurazioni FROM HUB_Configurazione WHERE IDAzienda = 34"));
                 Assert.Equal(new[] { CodiceFiscale, "PA", Servizi + "/anagrafica/v3" }, new[] { (string)xml.Element("Id"), (string)xml.Element("FirmType"), (string)xml.Element("AnagraficaServiceUri") });
             }
-            finally { TestDatabase.Execute("UPDATE HUB_Configurazione SET ConfermaAutomatica = 0, Configurazioni = @x WHERE IDAzienda = 34", "@x", prima); }
+            finally { TestDatabase.Execute("UPDATE HUB_Configurazione SET ConfermaAutomatica = 0, AttivaDebug = 0, Configurazioni = @x WHERE IDAzienda = 34", "@x", prima); }
         }
 
         /// <summary>Il documento confermato è ricevuto e compare fra i confermati della finestra di acquisizione.</summary>
@@ -176,6 +179,33 @@ namespace MelnoRa.Tests
                     v.ViewModel.Confermati();
                     var grid = (GridView)v.GridControl.MainView;
                     await Attendi(() => v.LabelDocs.Text == "Documenti confermati" && Enumerable.Range(0, grid.RowCount).Any(i => ((IQueryResultItem)grid.GetRow(i)).HubId == d.HubID));
+                    v.ViewModel.Annulla();
+                });
+                vm.AcquisisciDocumenti();
+            });
+        }
+
+        /// <summary>Il documento accettato compare fra gli accettati della finestra di acquisizione, anche ricaricando la pagina.</summary>
+        [Fact]
+        public void Accetta_IlDocumentoFraGliAccettatiDiAcquisisci_AncheCambiandoPagina()
+        {
+            Finestra(async (c, form) =>
+            {
+                var d = await Ricevuto(c, Nome());
+                var vm = await Seleziona(form, d);
+                vm.AccettaDocumento();
+
+                await Attendi(() => Leggi(d.HubID.Value).IDStatoDocumento == 18);
+                AllApertura<DocumentiADisposizioneView>(async v =>
+                {
+                    v.ViewModel.Accettati();
+                    var grid = (GridView)v.GridControl.MainView;
+                    var righe = (BindingSource)v.GridControl.DataSource;
+                    await Attendi(() => v.LabelDocs.Text == "Documenti accettati" && Enumerable.Range(0, grid.RowCount).Any(i => ((IQueryResultItem)grid.GetRow(i)).HubId == d.HubID));
+                    var pagina = righe.DataSource;
+                    v.ViewModel.Naviga();
+                    await Attendi(() => righe.DataSource != pagina);
+                    Assert.Contains(Enumerable.Range(0, grid.RowCount), i => ((IQueryResultItem)grid.GetRow(i)).HubId == d.HubID);
                     v.ViewModel.Annulla();
                 });
                 vm.AcquisisciDocumenti();
@@ -351,6 +381,19 @@ namespace MelnoRa.Tests
                 Assert.Contains("<Numero>" + nome + "</Numero>", await Anteprima(vm.Anteprima, "xml"));
                 Assert.Contains("Fonderia Valtrompia", await Anteprima(vm.AnteprimaASW, "html"));
                 Assert.StartsWith("%PDF-", await Anteprima(vm.AnteprimaASWPDF, "pdf"));
+            });
+        }
+
+        /// <summary>Il documento senza file di scambio non ha anteprima: il comando finisce senza errori.</summary>
+        [Fact]
+        public void Anteprima_DelDocumentoSenzaFileDiScambio()
+        {
+            Finestra(async (c, form) =>
+            {
+                var d = await Ricevuto(c, Nome());
+                TestDatabase.Execute("UPDATE HUB_Documento SET IDDocExchange = NULL WHERE IDDocumento = @id", "@id", d.ID);
+                using (var scope = c.BeginLifetimeScope())
+                    await scope.ResolveNamed<Lorbemex.OBRAZO.DorriNex.UI.Service.IActionService<Guid>>("Anteprima").ExecuteAsync(d.ID, default);
             });
         }
 
