@@ -1,158 +1,110 @@
+using System;
 using DevExpress.Xpo;
+using DevExpress.Data.Filtering;
+using DevExpress.Xpo.DB;
+using System.ComponentModel;
+
 
 namespace Lorbemex.OBRAZO.Legacy.ReadOnly
 {
-    [Persistent("XpoAvvioVistaDocumenti340")]
-    [OptimisticLocking(false)]
-    public class ElencoDocumentoAcquisti340 : ElencoDocumentoAcquisti
-    {
-        public ElencoDocumentoAcquisti340(Session session)
-            : base(session)
-        { }
-    }
 
-    [Persistent("XpoAvvioVistaDocumenti339")]
-    [OptimisticLocking(false)]
-    public class ElencoDocumento339 : ElencoDocumento
-    {
-        public ElencoDocumento339(Session session)
-            : base(session)
-        { }
-    }
 
-    [Persistent("XpoAvvioVistaDocumenti331")]
-    [OptimisticLocking(false)]
-    public class ElencoDocumento331 : ElencoDocumento
+    /// <summary>
+    /// Marked NonPersistent, so XPO maps no table. Rows are filled from code, and the Persistent
+    /// and Key attributes below take effect only if the class is mapped elsewhere.
+    /// </summary>
+    [NonPersistent]
+    public class ElencoDocumento : XPBaseObjectReadOnly
     {
-        public ElencoDocumento331(Session session)
-            : base(session)
-        { }
-    }
+        private Funzione _funzione;
+        /// <summary>
+        /// -1 means no explicit function; the getter then falls back to the object type.
+        /// </summary>
+        [Persistent("IDFunzione")]
+        private int _IDFunzione = -1;
 
-    [Persistent("XpoAvvioVistaDocumenti326")]
-    [OptimisticLocking(false)]
-    public class ElencoDocumentoAcquisti326 : ElencoDocumentoAcquisti
-    {
-        public ElencoDocumentoAcquisti326(Session session)
-            : base(session)
-        { }
-    }
+        public string Prefisso { get; set; } = string.Empty;
+        public string Codice { get; set; } = string.Empty;
+        public string Cliente { get; set; } = string.Empty;
 
-    [Persistent("XpoAvvioVistaDocumenti321")]
-    [OptimisticLocking(false)]
-    public class ElencoDocumentoAcquisti321 : ElencoDocumentoAcquisti
-    {
-        public ElencoDocumentoAcquisti321(Session session)
-            : base(session)
-        { }
-    }
+        public ElencoDocumento() : base() { }
 
-    [Persistent("XpoAvvioVistaDocumenti315")]
-    [OptimisticLocking(false)]
-    public class ElencoDocumento315 : ElencoDocumento
-    {
-        public ElencoDocumento315(Session session)
-            : base(session)
-        { }
-    }
+        public ElencoDocumento(Session session) : base(session) { }
+        [Key(false)]
+        [Persistent("IDOggetto")]
+        public int OID { get; set; }
+        public string Oggetto { get; set; }
+        public int IDTipoOggetto { get; set; }
+        public int IDAzienda { get; set; }
+        public int IDSezionale { get; set; }
+        public int IDFiliale { get; set; }
+        public DateTime Data { get; set; }
+        public int Numero { get; set; }
+        public string Sezionale { get; set; }
+        public decimal Imponibile { get; set; }
+        public decimal Imposta { get; set; }
+        public decimal Totale { get; set; }
+        public decimal NettoAPagare { get; set; }
+        public string Pagamento { get; set; }
 
-    [Persistent("XpoAvvioVistaDocumenti107")]
-    [OptimisticLocking(false)]
-    public class ElencoDocumento107 : ElencoDocumento
-    {
-        public ElencoDocumento107(Session session)
-            : base(session)
-        { }
-    }
+        [NonPersistent]
+        public Funzione Funzione
+        {
+            // When _IDFunzione is set and nothing is cached, loads that function. Every other
+            // call, including calls after a function is cached, runs the fallback query again,
+            // which can replace the cached value.
+            get
+            {
+                if (_funzione == null && _IDFunzione != -1)
+                {
+                    _funzione = Session.GetObjectByKey<Funzione>(_IDFunzione);
+                }
+                else
+                {
+                    // Fallback: picks the function with the lowest OID among those linked to this
+                    // document's object type. If none match, the previous value or null is kept.
+                    TipoOggetto tipoocc = Session.GetObjectByKey<TipoOggetto>(IDTipoOggetto);
+                    XPCollection<Funzione> fCollection = new XPCollection<Funzione>(Session, new BinaryOperator("TipoOggetto", tipoocc), new SortProperty("OID", SortingDirection.Ascending));
+                    if (fCollection != null && fCollection.Count > 0)
+                    {
+                        _funzione = fCollection[0];
+                    }
+                }
+                return _funzione;
+            }
+        }
+        public string Nom_codice_fiscale { get; set; }
+        public string Nom_partita_IVA { get; set; }
+        public string Nazione { get; set; }
 
-    [Persistent("XpoAvvioVistaDocumenti11")]
-    [OptimisticLocking(false)]
-    public class ElencoDocumento11 : ElencoDocumento
-    {
-        public ElencoDocumento11(Session session)
-            : base(session)
-        { }
-    }
+        public DateTime DataTrasporto { get; set; }
+        public string Vettore { get; set; }
+        public string DestinazioneMerce { get; set; }
+        public DateTime Doc_data_ns_ordine_di_rifer { get; set; }
+        public string Doc_numero_ns_ordine_di_rifer { get; set; }
+        public DateTime Doc_data_vs_ordine_di_rifer { get; set; }
+        public string Doc_numero_vs_ordine_di_rifer { get; set; }
 
-    [Persistent("XpoAvvioVistaDocumenti114")]
-    [OptimisticLocking(false)]
-    public class ElencoDocumento114 : ElencoDocumento
-    {
-        public ElencoDocumento114(Session session)
-            : base(session)
-        { }
-    }
+        public string CategoriaAnagrafica { get; set; }
+        public string RaggruppamentoFatturato { get; set; }
+        public string DescrizioneAccordiCommerciali { get; set; }
+        public string Filiale { get; set; }
+        public string AttivitaAzienda { get; set; }
+        public string Magazzino { get; set; }
+        public string Agente { get; set; }
+        public string Commesso { get; set; }
+        public string DescrizioneLetteraIntento { get; set; }
+        public string Zona { get; set; }
+        public bool Doc_intra_cessione { get; set; }
+        public string CodiceSito { get; set; }
+        public string DescrizioneStato { get; set; }
+        public string DescrizioneFunzione { get; set; }
+        public string StatoAgyo { get; set; }
+        public string Doc_annotazioni_variazio { get; set; }
+        public bool Allegati { get; set; }
+        public string Doc_causale_trasporto { get; set; }
 
-    [Persistent("XpoAvvioVistaDocumenti127")]
-    [OptimisticLocking(false)]
-    public class ElencoDocumento127 : ElencoDocumento
-    {
-        public ElencoDocumento127(Session session)
-            : base(session)
-        { }
-    }
 
-    [Persistent("XpoAvvioVistaDocumenti14")]
-    [OptimisticLocking(false)]
-    public class ElencoDocumento14 : ElencoDocumento
-    {
-        public ElencoDocumento14(Session session)
-            : base(session)
-        { }
-    }
-
-    [Persistent("XpoAvvioVistaDocumenti15")]
-    [OptimisticLocking(false)]
-    public class ElencoDocumento15 : ElencoDocumento
-    {
-        public ElencoDocumento15(Session session)
-            : base(session)
-        { }
-    }
-
-    [Persistent("XpoAvvioVistaDocumenti189")]
-    [OptimisticLocking(false)]
-    public class ElencoDocumento189 : ElencoDocumento
-    {
-        public ElencoDocumento189(Session session)
-            : base(session)
-        { }
-    }
-
-    [Persistent("XpoAvvioVistaDocumenti2")]
-    [OptimisticLocking(false)]
-    public class ElencoDocumento2 : ElencoDocumento
-    {
-        public ElencoDocumento2(Session session)
-            : base(session)
-        { }
-    }
-
-    [Persistent("XpoAvvioVistaDocumenti294")]
-    [OptimisticLocking(false)]
-    public class ElencoDocumento294 : ElencoDocumento
-    {
-        public ElencoDocumento294(Session session)
-            : base(session)
-        { }
-    }
-
-    [Persistent("XpoAvvioVistaDocumenti4")]
-    [OptimisticLocking(false)]
-    public class ElencoDocumento4 : ElencoDocumento
-    {
-        public ElencoDocumento4(Session session)
-            : base(session)
-        { }
-    }
-
-    [Persistent("XpoAvvioVistaDocumenti6")]
-    [OptimisticLocking(false)]
-    public class ElencoDocumento6 : ElencoDocumento
-    {
-        public ElencoDocumento6(Session session)
-            : base(session)
-        { }
     }
 
 }
