@@ -87,7 +87,6 @@ namespace TalviTra.Scheduler
             }
 
             view.UtenteTableAdapter.Connection = (SqlConnection)DMTApplicationGlobals.Instance.GetSession().Connection;
-            // Issue 5048
             // In questo modo l'oggetto non viene svuotato prima di ogni nuova query
             view.UtenteTableAdapter.ClearBeforeFill = false;
 
