@@ -69,7 +69,7 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
         }
 
         /// <summary>
-        /// Synchronous version; the service call swallows its errors and the history writes are
+        /// Synchronous version; a service error is logged per document and the history writes are
         /// started without being awaited.
         /// </summary>
         public void DoWork(IAuthenticationInfo authInfo, IList<Guid> hubIds, int firmId, CancellationToken token)
