@@ -106,8 +106,7 @@ namespace TustenaCRMUI
             var aziende = e.AziendeSelezionate;
             var source = selezioneAziendaControl.DataSource;
             List<AziendaSettings> aziendeSetting = new List<AziendaSettings>();
-            // Each event replaces the whole list, so only the most recent deselection is removed
-            // on save.
+            // Each event carries every configured company that is not selected, so it replaces the whole list.
             _IdAziendeDeselezionate = e.IDAziendeDeselezionate;
             using (TustenaCRMUIDBContext dbContext = new TustenaCRMUIDBContext(TCApplicationGlobals.Instance.ApplicationGlobals.GetConnectionString()))
             {
