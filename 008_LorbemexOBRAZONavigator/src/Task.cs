@@ -101,7 +101,7 @@ namespace Lorbemex.OBRAZO.Navigator
         public Menu Menu
         {
             get { return _menu; }
-            set { _menu = value; }
+            set { SetPropertyValue("Menu", ref _menu, value); }
         }
 
         /// <summary>

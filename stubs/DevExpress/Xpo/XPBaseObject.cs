@@ -74,6 +74,15 @@ namespace DevExpress.Xpo
             return true;
         }
 
+        protected bool SetPropertyValue<T>(string propertyName, ref T propertyValueHolder, T newValue)
+        {
+            if (Equals(propertyValueHolder, newValue)) return false;
+            T old = propertyValueHolder;
+            propertyValueHolder = newValue;
+            if (!IsLoading) OnChanged(propertyName, old, newValue);
+            return true;
+        }
+
         protected XPCollection GetCollection(string propertyName)
         {
             return (XPCollection)Collection(propertyName, () => new XPCollection(session, ClassMap.Get(GetType()).GetAssociation(propertyName).ElementType));
