@@ -121,6 +121,25 @@ namespace Lorbemex.OBRAZO.Legacy.Tests
         }
 
         [Fact]
+        public void RegistroDelMenu_PrimoAvvioSenzaChiave_ScriveERilegge()
+        {
+            string prodotto = "Prova " + Guid.NewGuid().ToString("N");
+            try
+            {
+                var registro = new DMTRegistry(prodotto);
+                registro.DMTFirstLaunch = false;
+                registro.TalviTraStarting = false;
+
+                Assert.False(new DMTRegistry(prodotto).DMTFirstLaunch);
+                Assert.False(new DMTRegistry(prodotto).TalviTraStarting);
+            }
+            finally
+            {
+                Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(@"Software\VB and VBA Program Settings\" + prodotto, false);
+            }
+        }
+
+        [Fact]
         public void FilialiPermesse_SoloQuelleDellUtente()
         {
             var utente = Sessione().GetObjectByKey<Utente>(7001);
@@ -131,6 +150,9 @@ namespace Lorbemex.OBRAZO.Legacy.Tests
             Assert.Equal(new[] { 7001, 7001 }, Tipi(criteria));
             Assert.True(utente.GetFilialiPermessi(8, out criteria));
             Assert.Equal(new[] { 7002 }, Tipi(criteria));
+            // Tipo 6: negato all'utente (azione 2) nella filiale 7001.
+            Assert.True(utente.GetFilialiPermessi(6, out criteria));
+            Assert.Null(criteria);
             // Tipo 10: concesso al gruppo solo nella filiale 7003, dove l'utente non è.
             Assert.True(utente.GetFilialiPermessi(10, out criteria));
             Assert.Null(criteria);

@@ -137,6 +137,8 @@ namespace Lorbemex.OBRAZO.UI
             // The range combo is set again from the saved setting, so it shows the range the query
             // just used.
             this.comboBoxDateRange.EditValue = this.DashboardContainerControl.SettingsDashboard["DataRangeScadutoFornitore"];
+            if (e.Error != null)
+                return;
             gridControlScaduto.DataSource = ((Hashtable)e.Result)["PagamentiScaduti"];
             gridControlInScadenza.DataSource = ((Hashtable)e.Result)["PagamentiInScadenza"];
         }
@@ -157,6 +159,8 @@ namespace Lorbemex.OBRAZO.UI
         {
             gridControlScaduto.DataSource = this.DashboardContainerControl.SettingsDashboard["PagamentiScadutiCollections"];
             gridControlInScadenza.DataSource = this.DashboardContainerControl.SettingsDashboard["PagamentiInScadenzaCollections"];
+            if (this.DashboardContainerControl.SettingsDashboard["DataRangeScadutoFornitore"] == null)
+                this.DashboardContainerControl.SettingsDashboard["DataRangeScadutoFornitore"] = this.DataRange;
             this.comboBoxDateRange.EditValue = this.DashboardContainerControl.SettingsDashboard["DataRangeScadutoFornitore"];
         }
         /// <summary>
@@ -771,7 +775,7 @@ namespace Lorbemex.OBRAZO.UI
                 // Objects are looked up in the caller's UI-thread session, not in the background
                 // worker session. Branch and function come from their keys, and the row supplies
                 // the function id and the instalment header id.
-                VbLegacy.ExecuteFunction(_arguments.ConnectionString, this, _arguments.Utente, (Filiale)_arguments.Session.GetObjectByKey(typeof(Filiale), _arguments.IDFiliale), (Funzione)_arguments.Session.GetObjectByKey(typeof(Funzione), _info.IDFunzione), _info.IDTestataScadenza, TipoAnagrafica.Clienti);
+                VbLegacy.ExecuteFunction(_arguments.ConnectionString, this, _arguments.Utente, (Filiale)_arguments.Session.GetObjectByKey(typeof(Filiale), _arguments.IDFiliale), (Funzione)_arguments.Session.GetObjectByKey(typeof(Funzione), _info.IDFunzione), _info.IDTestataScadenza, TipoAnagrafica.Fornitori);
             }
         }
         #endregion
