@@ -34,10 +34,7 @@ namespace System.DirectoryServices.AccountManagement
         public string UserPrincipalName { get; private set; }
     }
 
-    public abstract class PrincipalException : SystemException
-    {
-        protected PrincipalException() { }
-    }
+    public abstract class PrincipalException : SystemException { }
 
     public class PrincipalOperationException : PrincipalException { }
 }
