@@ -276,6 +276,10 @@ namespace TalviTra.Tests
         {
             Tutti(f).OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("*")).Text = file;
             Tutti(f).OfType<Button>().Single(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            // Sotto Mono la finestra appena aperta può perdere il clic: se è ancora aperta, si riprova.
+            var riprova = new Timer { Interval = 1000 };
+            riprova.Tick += (s, e) => { riprova.Dispose(); if (!f.IsDisposed && f.Visible) NomeFile(file)(f); };
+            riprova.Start();
         };
 
         static IEnumerable<Control> Tutti(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Tutti(x)));
