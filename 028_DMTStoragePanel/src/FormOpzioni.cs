@@ -456,9 +456,8 @@ namespace DMTStoragePanel
 
         private void popupContainerEditServiceType_QueryCloseUp(object sender, CancelEventArgs e)
         {
-            // Cancelling every close request keeps the checklist open while several items are
-            // ticked.
-            e.Cancel = true;
+            // Ticking items does not close the checklist, so several can be ticked; every close
+            // request is let through, and QueryResultValue then commits the ticked items.
         }
 
         private void popupContainerEditServiceType_QueryResultValue(object sender, QueryResultValueEventArgs e)

@@ -343,6 +343,33 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void OpzioniPostelTipiDiDeliverySpuntatiNellaTendinaESalvati()
+        {
+            SulThreadUI(() =>
+            {
+                using (var form = new FormOpzioni())
+                {
+                    form.Show();
+                    Campo<RadioGroup>(form, "radioGroupStorageModality").EditValue = StorageModality.Postel;
+                    var tipi = Campo<PopupContainerEdit>(form, "popupContainerEditServiceType");
+                    tipi.Controls.OfType<Button>().Single().PerformClick();
+                    var tendina = (ToolStripDropDown)Campo<PopupContainerControl>(form, "popupContainerControlServiceType").Parent;
+                    Assert.True(tendina.Visible);
+                    var elenco = Campo<CheckedListBoxControl>(form, "checkedListBoxControlServiceType").Controls.OfType<CheckedListBox>().Single();
+                    elenco.SetItemChecked(0, true);
+                    elenco.SetItemChecked(2, true);
+                    tendina.Close();
+                    Attendi(() => !tendina.Visible, 1000);
+                    Assert.False(tendina.Visible);
+                    Assert.Equal("WEB,PEC", tipi.Text);
+                    Chiama(form, "simpleButtonSalva_Click", null, EventArgs.Empty);
+                }
+            });
+            var configurazione = ConfigurationDMS.Create((string)Valore("SELECT Configurazioni FROM DMS_Configurazione WHERE IDAzienda = @A", "@A", Azienda));
+            Assert.Equal("WEB,PEC", configurazione.ServiceType);
+        }
+
+        [Fact]
         public void FiltroDelGiornaleValidatoSullEsercizio()
         {
             var filtro = new FilterGiornale { IDEsercizio = Azienda, DataInizio = new DateTime(Anno - 1, 12, 1), DataFine = new DateTime(Anno, 1, 31) };
