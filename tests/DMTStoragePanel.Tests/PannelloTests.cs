@@ -370,6 +370,15 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void RegistroIvaConIlSezionaleDellaNumerazioneScelto()
+        {
+            var settings = new StorageSettingsDataRegistroIva(TipoOggetto.RegistroIvaVendite) { IDSezionaleNumerazioneRegistro = 7, AnnoNumerazioneRegistro = Anno, PaginaInizialeNumerazioneRegistro = 3 };
+            var filtro = (FilterRegistroIva)settings.ConvertToDocumentBase().Filtri;
+            Assert.Equal(7, filtro.IDSezionaleNumerazioneRegistro);
+            Assert.Equal(3, filtro.PaginaInizialeNumerazioneRegistro);
+        }
+
+        [Fact]
         public void FiltroDelGiornaleValidatoSullEsercizio()
         {
             var filtro = new FilterGiornale { IDEsercizio = Azienda, DataInizio = new DateTime(Anno - 1, 12, 1), DataFine = new DateTime(Anno, 1, 31) };

@@ -159,6 +159,7 @@ namespace DMTStoragePanel.Model
             filter.DataFiniIva = this.DataFiniIva;
             filter.DataUltimaStampa = this.DataUltimaStampa;
 
+            filter.IDSezionaleNumerazioneRegistro = this.IDSezionaleNumerazioneRegistro;
             filter.AnnoNumerazioneRegistro = this.AnnoNumerazioneRegistro;
             filter.PaginaInizialeNumerazioneRegistro = this.PaginaInizialeNumerazioneRegistro;
 
