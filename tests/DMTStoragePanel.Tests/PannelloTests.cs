@@ -379,6 +379,19 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void GiornaleSenzaEsercizioInCorsoConProgressiviAZero()
+        {
+            Sql("UPDATE Esercizio SET IDTipoEsercizio = 2 WHERE IDAzienda = @A");
+            var settings = new StorageSettingsDataGiornale(TipoOggetto.GiornaleDiContabilità);
+            using (var context = new StorageDbContext(DMTApplicationGlobals.Instance.ConnectionString))
+                settings.ApplyDefault(context);
+            // La finestra propone il primo esercizio dell'elenco.
+            settings.IDEsercizio = Azienda;
+            var filtro = (FilterGiornale)settings.ConvertToDocumentBase().Filtri;
+            Assert.Equal((0, 0, 0m, 0m), (filtro.PaginaUltimaStampa, filtro.RigaUltimaStampa, filtro.TotaleDare, filtro.TotaleAvere));
+        }
+
+        [Fact]
         public void FiltroDelGiornaleValidatoSullEsercizio()
         {
             var filtro = new FilterGiornale { IDEsercizio = Azienda, DataInizio = new DateTime(Anno - 1, 12, 1), DataFine = new DateTime(Anno, 1, 31) };

@@ -89,9 +89,7 @@ namespace DMTStoragePanel.Model
             if (idEsercizio > 0)
             {
                 IDEsercizio = idEsercizio;
-                // The progressives start at zero so that a fiscal year with no previous print
-                // still converts. ConvertToDocumentBase reads their Value without checking for
-                // null.
+                // The progressives start at zero for a fiscal year with no previous print.
                 PaginaUltimaStampa = 0;
                 RigaUltimaStampa = 0;
                 DataProgressiviUltimaStampa = null;
@@ -190,8 +188,8 @@ namespace DMTStoragePanel.Model
 
         /// <summary>
         /// Copies the settings into a new Document whose Filtri must be a FilterGiornale. The cast
-        /// throws otherwise. DataOrdinamento and the progressives must be non-null here, because
-        /// .Value throws on null.
+        /// throws otherwise. DataOrdinamento must be non-null here, because .Value throws on null;
+        /// progressives left unset (no fiscal year in progress) are passed as zero.
         /// </summary>
         public IDocumentBase ConvertToDocumentBase()
         {
@@ -213,10 +211,10 @@ namespace DMTStoragePanel.Model
             filtri.PaginePerMarcaDaBollo = NPaginaPerBollo;
             filtri.AnnoNumerazioneRegistro = AnnoNumerazioneRegistri;
             filtri.PaginaInizialeNumerazioneRegistro = NumeroPaginaInizialeNumerazioneRegistro;
-            filtri.PaginaUltimaStampa = PaginaUltimaStampa.Value;
-            filtri.RigaUltimaStampa = RigaUltimaStampa.Value;
-            filtri.TotaleAvere = TotaleAvereUltimaStampa.Value;
-            filtri.TotaleDare = TotaleDareUltimaStampa.Value;
+            filtri.PaginaUltimaStampa = PaginaUltimaStampa == null ? 0 : PaginaUltimaStampa.Value;
+            filtri.RigaUltimaStampa = RigaUltimaStampa == null ? 0 : RigaUltimaStampa.Value;
+            filtri.TotaleAvere = TotaleAvereUltimaStampa == null ? 0 : TotaleAvereUltimaStampa.Value;
+            filtri.TotaleDare = TotaleDareUltimaStampa == null ? 0 : TotaleDareUltimaStampa.Value;
             filtri.AnnullamentoRighe = AnnullamentoRighePagineGiornale;
             filtri.RistampaBollato = RistampaBollato;
             filtri.StampaDefinitiva = StampDefinitiva;
