@@ -8,6 +8,7 @@ using Enterprise.Tests;
 using Lorbemex.OBRAZO.Legacy.ReadOnly;
 using Lorbemex.OBRAZO.UI;
 using Lorbemex.UI.Kickstart;
+using DevExpress.Xpo;
 using Xunit;
 
 namespace Lorbemex.UI.Tests
@@ -83,6 +84,43 @@ namespace Lorbemex.UI.Tests
             Assert.IsAssignableFrom<KickstartLogonForm>(annullato);
             Assert.Equal(0, fabbrica.Principale);
             Assert.Equal(0, fabbrica.Splash);
+        }
+
+        class SaldoConto : SelectSaldoContoDialog
+        {
+            readonly string pulsante;
+            public SaldoConto(Session session, List<int> conti, string pulsante) : base(session, 19397, conti, 0) { this.pulsante = pulsante; }
+            protected override void OnShown(EventArgs e)
+            {
+                base.OnShown(e);
+                foreach (var nome in new[] { "simpleButtonAdd", pulsante })
+                    ((Button)Controls.Find(nome, true).Single()).PerformClick();
+            }
+        }
+
+        [Theory]
+        [InlineData("simpleButtonCancel", DialogResult.Cancel, new[] { 19301 })]
+        [InlineData("simpleButtonOK", DialogResult.OK, new[] { 19301, 19302 })]
+        public void SelectSaldoConto_AnnullaLasciaIContiDelChiamante(string pulsante, DialogResult esito, int[] scelti)
+        {
+            foreach (var tabella in new[] { "ElementoPDC WHERE IDElementoPDC", "ContoPDC WHERE IDContoPDC", "PianoDeiConti WHERE IDPianoDeiConti", "Esercizio WHERE IDEsercizio" })
+                TestDatabase.Execute("DELETE FROM " + tabella + " BETWEEN @a AND @b", "@a", 19301, "@b", 19302);
+            TestDatabase.Execute("INSERT INTO Esercizio (IDEsercizio, IDAzienda, IDTipoEsercizio, Esercizio) VALUES (19301, 19397, 1, '2026')");
+            TestDatabase.Execute("INSERT INTO PianoDeiConti (IDPianoDeiConti, IDEsercizio, TipoPDC, IDAzienda) VALUES (19301, 19301, 1, 19397)");
+            foreach (var id in new[] { 19301, 19302 })
+            {
+                TestDatabase.Execute("INSERT INTO ContoPDC (IDContoPDC, ContoPDC) VALUES (@i, @n)", "@i", id, "@n", "Conto " + id);
+                TestDatabase.Execute("INSERT INTO ElementoPDC (IDElementoPDC, IDPianoDeiConti, IDTipoConto, CodificaCompleta, IDContoPDC) VALUES (@i, 19301, 1, @c, @i)", "@i", id, "@c", "18.01." + id);
+            }
+
+            // La lista è quella del riquadro (SettingsDashboard["IdContoPdcList"]); il dialogo aggiunge l'altro conto.
+            var conti = new List<int> { 19301 };
+            using (var session = new Session { ConnectionString = TestDatabase.ConnectionString })
+            using (var dialog = new SaldoConto(session, conti, pulsante))
+            {
+                Assert.Equal(esito, dialog.ShowDialog());
+                Assert.Equal(scelti, (esito == DialogResult.OK ? dialog.IdContoPdcList : conti).OrderBy(i => i));
+            }
         }
 
         static void Rata(int id, int testata, DateTime scadenza, decimal importo, DateTime? saldo = null)

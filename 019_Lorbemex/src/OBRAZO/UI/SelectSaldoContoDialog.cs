@@ -116,8 +116,9 @@ namespace Lorbemex.OBRAZO.UI
         }
 
         /// <summary>
-        /// The list passed in is kept by reference and changes as the user adds or removes
-        /// accounts. It can be null, in which case it is created on the first add.
+        /// The dialog works on a copy of the list passed in, so the caller's list is left as it was;
+        /// the caller reads IdContoPdcList after OK. It can be null, in which case it is created on
+        /// the first add.
         /// </summary>
         public SelectSaldoContoDialog(Session session, int idAzienda, 
             List<int> idContoPdc, int selectedIndexSaldoConto)
@@ -125,7 +126,7 @@ namespace Lorbemex.OBRAZO.UI
             InitializeComponent();
             _session = session;
             _idAzienda = idAzienda;
-            _idContoPdcList = idContoPdc;
+            _idContoPdcList = idContoPdc == null ? null : new List<int>(idContoPdc);
             _selectedIndexSaldoConto = selectedIndexSaldoConto;
             this.InitIcon();
         }
@@ -244,8 +245,7 @@ namespace Lorbemex.OBRAZO.UI
                 }
 
                 // IdContoPdcList mirrors the rows in the right grid, and the caller reads it after
-                // the dialog closes. When the list was passed in through the constructor, this
-                // call changes the caller's own list.
+                // the dialog closes.
                 this.IdContoPdcList.Add(elencoPDC.IDContoPDC);
             }
         }
