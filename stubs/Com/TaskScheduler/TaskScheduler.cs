@@ -148,12 +148,14 @@ namespace TaskScheduler
         }
 
         /// <summary>
-        /// Qui nessuna attività viene mai eseguita: l'ultimo risultato è sempre "non ancora eseguita".
+        /// Qui nessuna attività viene mai eseguita: l'ultimo risultato è "non ancora eseguita", salvo
+        /// che il file dell'attività ne porti un altro nell'attributo LastTaskResult (un'esecuzione simulata).
         /// </summary>
         public IEnumerable<IRegisteredTask> GetTasks(int flags)
         {
             return Directory.GetFiles(Cartella, "*.xml").OrderBy(f => f)
-                .Select(f => (IRegisteredTask)new RegisteredTask(System.IO.Path.GetFileNameWithoutExtension(f), SCHED_S_TASK_HAS_NOT_RUN)).ToList();
+                .Select(f => (IRegisteredTask)new RegisteredTask(System.IO.Path.GetFileNameWithoutExtension(f),
+                    (int?)XDocument.Load(f).Root.Attribute("LastTaskResult") ?? SCHED_S_TASK_HAS_NOT_RUN)).ToList();
         }
 
         public void DeleteTask(string name, int flags)
