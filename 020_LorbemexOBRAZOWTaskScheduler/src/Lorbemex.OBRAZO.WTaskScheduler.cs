@@ -352,15 +352,15 @@ namespace Lorbemex.OBRAZO.WTaskScheduler
             else
             {
                 // Besides the exact old name, any task whose name contains oldTaskName and whose
-                // last result is 0 is also deleted. Access-denied errors on those extra deletions
-                // are ignored.
+                // last result is 0 is also deleted. With no old name nothing else is deleted.
+                // Access-denied errors on those extra deletions are ignored.
                 if (!string.IsNullOrEmpty(oldTaskName))
                 {
                     companyFolder.DeleteTask(oldTaskName, 0);
                 }
                 foreach (TaskScheduler.IRegisteredTask item in companyFolder.GetTasks(0))
                 {
-                    if (item.LastTaskResult == 0 && item.Name.Contains(oldTaskName))
+                    if (item.LastTaskResult == 0 && !string.IsNullOrEmpty(oldTaskName) && item.Name.Contains(oldTaskName))
                     {
                         try
                         {

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Xml.Linq;
 using Enterprise.Tests;
 using Lorbemex.OBRAZO.WTaskScheduler;
 using Xunit;
@@ -73,6 +74,25 @@ namespace Lorbemex.OBRAZO.WTaskScheduler.Tests
                 TestDatabase.Execute("UPDATE AttivitaPianificate SET AttivaDa = @d WHERE TipoAttivita = @t", "@d", DateTime.Now.AddHours(-25), "@t", Tustena);
                 using (var altro = Manager())
                     Assert.False(altro.TaskAttivo());
+            }
+        }
+
+        [Fact]
+        public void CreaAttivitaUnaVolta_NuovoRiferimento_LasciaLeAltreAttivitaEseguite()
+        {
+            using (var manager = Manager())
+            {
+                manager.CreateRecurrentTask("Lorbemex", 60, "TustenaCRM.exe", "", "", "utente", "segreta", 1, Guid.NewGuid());
+                string ricorrente = Attivita().Single();
+                // La ricorrente ha già girato con successo (ultimo risultato 0).
+                string file = Path.Combine(cartella, "Lorbemex", ricorrente + ".xml");
+                var xml = XDocument.Load(file);
+                xml.Root.SetAttributeValue("LastTaskResult", 0);
+                xml.Save(file);
+
+                var riferimento = Guid.NewGuid();
+                manager.CreateRunOnlyOnceTask("Lorbemex", DateTime.Now.AddHours(1), "TustenaCRM.exe", "", "", 1, riferimento, false);
+                Assert.Equal(new[] { ricorrente, manager.AttivitaDaIdRefAttivita(riferimento).Nome }.OrderBy(n => n), Attivita().OrderBy(n => n));
             }
         }
     }
