@@ -351,12 +351,19 @@ namespace Lorbemex.OBRAZO.WTaskScheduler
             }
             else
             {
-                // Besides the exact old name, any task whose name contains oldTaskName and whose
-                // last result is 0 is also deleted. With no old name nothing else is deleted.
-                // Access-denied errors on those extra deletions are ignored.
+                // The task with the exact old name is deleted if it is still in the folder. Besides
+                // it, any task whose name contains oldTaskName and whose last result is 0 is also
+                // deleted. With no old name nothing else is deleted. Access-denied errors on those
+                // extra deletions are ignored.
                 if (!string.IsNullOrEmpty(oldTaskName))
                 {
-                    companyFolder.DeleteTask(oldTaskName, 0);
+                    try
+                    {
+                        companyFolder.DeleteTask(oldTaskName, 0);
+                    }
+                    catch (FileNotFoundException)
+                    {
+                    }
                 }
                 foreach (TaskScheduler.IRegisteredTask item in companyFolder.GetTasks(0))
                 {

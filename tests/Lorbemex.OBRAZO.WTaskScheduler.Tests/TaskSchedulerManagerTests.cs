@@ -95,5 +95,23 @@ namespace Lorbemex.OBRAZO.WTaskScheduler.Tests
                 Assert.Equal(new[] { ricorrente, manager.AttivitaDaIdRefAttivita(riferimento).Nome }.OrderBy(n => n), Attivita().OrderBy(n => n));
             }
         }
+
+        [Fact]
+        public void CreaAttivitaUnaVolta_VecchiaGiaTolta_CreaLaNuova()
+        {
+            var riferimento = Guid.NewGuid();
+            using (var manager = Manager())
+            {
+                manager.CreateRunOnlyOnceTask("Lorbemex", DateTime.Now.AddHours(1), "TustenaCRM.exe", "", "", 1, riferimento, false);
+                string vecchia = manager.AttivitaDaIdRefAttivita(riferimento).Nome;
+                // Tolta dall'Utilità di pianificazione, la riga resta.
+                File.Delete(Path.Combine(cartella, "Lorbemex", vecchia + ".xml"));
+
+                manager.CreateRunOnlyOnceTask("Lorbemex", DateTime.Now.AddHours(2), "TustenaCRM.exe", "", "", 1, riferimento, false);
+                string nuova = manager.AttivitaDaIdRefAttivita(riferimento).Nome;
+                Assert.NotEqual(vecchia, nuova);
+                Assert.Equal(new[] { nuova }, Attivita());
+            }
+        }
     }
 }
