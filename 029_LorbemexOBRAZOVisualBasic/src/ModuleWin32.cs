@@ -123,7 +123,7 @@ namespace Lorbemex.OBRAZO.VisualBasic
         public const int SW_RESTORE = 9;
         //--- Window long constant
         public const int SYNCHRONIZE = 0x100000; //--- const getProcessTime
-        public const int INFINITE = 0xffff;
+        public const int INFINITE = unchecked((int)0xFFFFFFFF);
         public const int WM_CLOSE = 16;
         public const int SW_SHOW = 5;     //--- show window
         /// <summary>
