@@ -100,8 +100,8 @@ namespace DMTStoragePanel
         private static extern int GetPropApi(IntPtr hWnd, string lpString);
         private static int GetProp(IntPtr hWnd, string lpString) => IsWin32 ? GetPropApi(hWnd, lpString) : 0;
         [DllImport("user32.dll", EntryPoint = "GetWindowThreadProcessId")]
-        private static extern int GetWindowThreadProcessIdApi(IntPtr hWnd, int lpdwProcessId);
-        private static int GetWindowThreadProcessId(IntPtr hWnd, int lpdwProcessId) => IsWin32 ? GetWindowThreadProcessIdApi(hWnd, lpdwProcessId) : 0;
+        private static extern int GetWindowThreadProcessIdApi(IntPtr hWnd, out int lpdwProcessId);
+        private static int GetWindowThreadProcessId(IntPtr hWnd, out int lpdwProcessId) { lpdwProcessId = 0; return IsWin32 ? GetWindowThreadProcessIdApi(hWnd, out lpdwProcessId) : 0; }
         [DllImport("user32.dll")]
         private static extern int SetForegroundWindow(IntPtr hWnd);
         [DllImport("user32.dll")]
@@ -474,7 +474,7 @@ namespace DMTStoragePanel
             {
                 if (hWnd != 0)
                 {
-                    GetWindowThreadProcessId((IntPtr)hWnd, ProcessID);
+                    GetWindowThreadProcessId((IntPtr)hWnd, out ProcessID);
                 }
                 else
                 {

@@ -777,7 +777,8 @@ namespace Lorbemex.OBRAZO.VisualBasic
             {
                 if (hWnd != 0L)
                 {
-                    _ = ModuleWin32.GetWindowThreadProcessId((IntPtr)hWnd, checked((int)ProcessID));
+                    _ = ModuleWin32.GetWindowThreadProcessId((IntPtr)hWnd, out int lProcessID);
+                    ProcessID = lProcessID;
                 }
                 else
                 {

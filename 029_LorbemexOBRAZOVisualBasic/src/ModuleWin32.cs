@@ -78,8 +78,8 @@ namespace Lorbemex.OBRAZO.VisualBasic
         
         
         
-        private static extern int GetWindowThreadProcessIdApi(IntPtr hWnd, int lpdwProcessId);
-        public static int GetWindowThreadProcessId(IntPtr hWnd, int lpdwProcessId) => IsWin32 ? GetWindowThreadProcessIdApi(hWnd, lpdwProcessId) : 0;
+        private static extern int GetWindowThreadProcessIdApi(IntPtr hWnd, out int lpdwProcessId);
+        public static int GetWindowThreadProcessId(IntPtr hWnd, out int lpdwProcessId) { lpdwProcessId = 0; return IsWin32 ? GetWindowThreadProcessIdApi(hWnd, out lpdwProcessId) : 0; }
 
         //--- getTickCount - chiamata DLL per recupero ticks sempre crescenti
         [DllImport("kernel32", EntryPoint = "GetTickCount", CharSet = CharSet.Auto, ExactSpelling = false, SetLastError = true)]
