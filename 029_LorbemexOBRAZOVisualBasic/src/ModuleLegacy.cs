@@ -72,11 +72,11 @@ namespace Lorbemex.OBRAZO.VisualBasic
             sLocaleName = "";
             GetUserRegionalSettingsInfo = string.Empty;
             lLocaleID = ModuleWin32.GetUserDefaultLCID();
-            lBuffLen = ModuleWin32.GetLocaleInfo(checked((uint)lLocaleID), (uint)ModuleWin32.LOCALE_SDECIMAL, sLocaleName, Strings.Len(sLocaleName));
+            lBuffLen = ModuleWin32.GetLocaleInfo(checked((uint)lLocaleID), (uint)ModuleWin32.LOCALE_SDECIMAL, ref sLocaleName, Strings.Len(sLocaleName));
             if (lBuffLen != 0)
             {
                 sLocaleName = Strings.Space(lBuffLen);
-                lBuffLen = ModuleWin32.GetLocaleInfo(checked((uint)lLocaleID), (uint)ModuleWin32.LOCALE_SDECIMAL, sLocaleName, Strings.Len(sLocaleName));
+                lBuffLen = ModuleWin32.GetLocaleInfo(checked((uint)lLocaleID), (uint)ModuleWin32.LOCALE_SDECIMAL, ref sLocaleName, Strings.Len(sLocaleName));
                 if (lBuffLen != 0)
                 {
                     if (Operators.CompareString(Strings.Left(sLocaleName, checked(lBuffLen - 1)), ",", false) != 0)
@@ -89,11 +89,11 @@ namespace Lorbemex.OBRAZO.VisualBasic
             }
 
             sLocaleName = "";
-            lBuffLen = ModuleWin32.GetLocaleInfo(checked((uint)lLocaleID), (uint)ModuleWin32.LOCALE_STHOUSAND, sLocaleName, Strings.Len(sLocaleName));
+            lBuffLen = ModuleWin32.GetLocaleInfo(checked((uint)lLocaleID), (uint)ModuleWin32.LOCALE_STHOUSAND, ref sLocaleName, Strings.Len(sLocaleName));
             if (lBuffLen != 0)
             {
                 sLocaleName = Strings.Space(lBuffLen);
-                lBuffLen = ModuleWin32.GetLocaleInfo(checked((uint)lLocaleID), (uint)ModuleWin32.LOCALE_STHOUSAND, sLocaleName, Strings.Len(sLocaleName));
+                lBuffLen = ModuleWin32.GetLocaleInfo(checked((uint)lLocaleID), (uint)ModuleWin32.LOCALE_STHOUSAND, ref sLocaleName, Strings.Len(sLocaleName));
                 if (lBuffLen != 0)
                 {
                     if (Operators.CompareString(Strings.Left(sLocaleName, checked(lBuffLen - 1)), ".", false) != 0)
@@ -111,11 +111,11 @@ namespace Lorbemex.OBRAZO.VisualBasic
             }
 
             sLocaleName = "";
-            lBuffLen = ModuleWin32.GetLocaleInfo(checked((uint)lLocaleID), (uint)ModuleWin32.LOCALE_SSHORTDATE, sLocaleName, Strings.Len(sLocaleName));
+            lBuffLen = ModuleWin32.GetLocaleInfo(checked((uint)lLocaleID), (uint)ModuleWin32.LOCALE_SSHORTDATE, ref sLocaleName, Strings.Len(sLocaleName));
             if (lBuffLen != 0)
             {
                 sLocaleName = Strings.Space(lBuffLen);
-                lBuffLen = ModuleWin32.GetLocaleInfo(checked((uint)lLocaleID), (uint)ModuleWin32.LOCALE_SSHORTDATE, sLocaleName, Strings.Len(sLocaleName));
+                lBuffLen = ModuleWin32.GetLocaleInfo(checked((uint)lLocaleID), (uint)ModuleWin32.LOCALE_SSHORTDATE, ref sLocaleName, Strings.Len(sLocaleName));
                 if (lBuffLen != 0)
                 {
                     if (Operators.CompareString(Strings.UCase(Strings.Left(sLocaleName, checked(lBuffLen - 1))), "DD/MM/YYYY", false) != 0)
@@ -133,11 +133,11 @@ namespace Lorbemex.OBRAZO.VisualBasic
             }
 
             sLocaleName = "";
-            lBuffLen = ModuleWin32.GetLocaleInfo(checked((uint)lLocaleID), (uint)ModuleWin32.LOCALE_SDATE, sLocaleName, Strings.Len(sLocaleName));
+            lBuffLen = ModuleWin32.GetLocaleInfo(checked((uint)lLocaleID), (uint)ModuleWin32.LOCALE_SDATE, ref sLocaleName, Strings.Len(sLocaleName));
             if (lBuffLen != 0)
             {
                 sLocaleName = Strings.Space(lBuffLen);
-                lBuffLen = ModuleWin32.GetLocaleInfo(checked((uint)lLocaleID), (uint)ModuleWin32.LOCALE_SDATE, sLocaleName, Strings.Len(sLocaleName));
+                lBuffLen = ModuleWin32.GetLocaleInfo(checked((uint)lLocaleID), (uint)ModuleWin32.LOCALE_SDATE, ref sLocaleName, Strings.Len(sLocaleName));
                 if (lBuffLen != 0)
                 {
                     if (Operators.CompareString(Strings.Left(sLocaleName, checked(lBuffLen - 1)), "/", false) != 0)

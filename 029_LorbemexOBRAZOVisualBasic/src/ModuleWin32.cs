@@ -252,8 +252,8 @@ namespace Lorbemex.OBRAZO.VisualBasic
 
         //--- Legge codifica stringa da Locale
         [DllImport("Kernel32", EntryPoint = "GetLocaleInfo", CharSet=CharSet.Auto, SetLastError = true)]
-        private static extern int GetLocaleInfoApi(uint Locale, uint LCType, string lpLCData, int cchData);
-        public static int GetLocaleInfo(uint Locale, uint LCType, string lpLCData, int cchData) => IsWin32 ? GetLocaleInfoApi(Locale, LCType, lpLCData, cchData) : 0;
+        private static extern int GetLocaleInfoApi(uint Locale, uint LCType, [MarshalAs(UnmanagedType.VBByRefStr)] ref string lpLCData, int cchData);
+        public static int GetLocaleInfo(uint Locale, uint LCType, ref string lpLCData, int cchData) => IsWin32 ? GetLocaleInfoApi(Locale, LCType, ref lpLCData, cchData) : 0;
 
         //--- Scrive nuova codifica stringa in Locale
         [DllImport("Kernel32", EntryPoint="SetLocaleInfo", CharSet=CharSet.Auto, SetLastError = true)]
