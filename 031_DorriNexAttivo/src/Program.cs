@@ -411,14 +411,12 @@ namespace DorriNexAttivo
                 catch (AttivitaPianificataAssenteException e)
                 {
                     Console.WriteLine(e.Message);
-                    Console.ReadLine();
                     _logger.Debug(e, "Missing schedule data");
                     await ActivityHistoryWriter.Value.WriteWarningAsync(10003, options.IDAzienda);
                 }
                 catch (Exception e)
                 {
                     Console.WriteLine(e.Message);
-                    Console.ReadLine();
 
                     _logger.Error(e, "Error");
                     await ActivityHistoryWriter.Value.WriteErrorAsync(10004, options.IDAzienda, e.Message);

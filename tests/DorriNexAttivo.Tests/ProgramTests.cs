@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
 using Enterprise.Tests;
 using Lorbemex.OBRAZO.DorriNex.DES;
 using Lorbemex.OBRAZO.DorriNex.DES.Autenticazione;
@@ -131,6 +133,46 @@ namespace DorriNexAttivo.Tests
                 Assert.Equal(1, Dati.Leggi(x => x.ID == fermo).IDStatoDocumento);
                 Assert.Equal(1, Conta("SELECT COUNT(*) FROM AttivitaPianificataHistory WHERE ID > @p AND TipoAttivita = 3 AND Dettaglio LIKE @t",
                     "@p", prima, "@t", "L'attività di sincronizzazione si è interrotta in quanto risulta attiva%"));
+            }
+        }
+
+        /// <summary>Una tastiera su cui nessuno preme invio finché il test non lo permette.</summary>
+        class Tastiera : TextReader
+        {
+            public readonly ManualResetEventSlim Invio = new ManualResetEventSlim();
+            public override string ReadLine() { Invio.Wait(); return ""; }
+        }
+
+        /// <summary>
+        /// Un'esecuzione pianificata senza la sua attività sul database: il messaggio sulla console,
+        /// l'avviso 10003 nella cronologia, e il programma finisce senza attendere invio.
+        /// </summary>
+        [Fact]
+        public void Pianificato_SenzaAttivita_MessaggioEAvvisoSenzaAttendereInvio()
+        {
+            TestDatabase.Execute("DELETE FROM AttivitaPianificate WHERE TipoAttivita = 3 AND IDAzienda = 31");
+            TextReader entrata = Console.In;
+            TextWriter uscita = Console.Out;
+            var tastiera = new Tastiera();
+            var scritto = new StringWriter();
+            Console.SetIn(tastiera);
+            Console.SetOut(scritto);
+            try
+            {
+                int prima = UltimaCronologia();
+                var esecuzione = Task.Run(() => Attivo("-p", "all"));
+
+                Assert.True(esecuzione.Wait(TimeSpan.FromSeconds(30)), "in attesa di invio");
+                Assert.Equal(0, esecuzione.Result);
+                Assert.Contains(new AttivitaPianificataAssenteException().Message, scritto.ToString());
+                Assert.Equal(1, Conta("SELECT COUNT(*) FROM AttivitaPianificataHistory WHERE ID > @p AND TipoAttivita = 3 AND Dettaglio LIKE @t",
+                    "@p", prima, "@t", "L'attività di sincronizzazione non è stata avviata in quanto non sono presenti sul database%"));
+            }
+            finally
+            {
+                tastiera.Invio.Set();
+                Console.SetIn(entrata);
+                Console.SetOut(uscita);
             }
         }
     }
