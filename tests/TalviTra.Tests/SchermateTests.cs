@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -118,6 +119,30 @@ namespace TalviTra.Tests
                 Sql("DELETE FROM XpoTask WHERE OID = '" + Task + "'");
             }
             Assert.Contains("\tIDFunction=" + Fatture, Avvio("VENDITE27"));
+        }
+
+        /// <summary>Un collegamento arrotondato come appena creato (misura e colori predefiniti) su una form rossa, dipinto su un'immagine verde.</summary>
+        static Bitmap Dipinto()
+        {
+            var link = new RoundedLinkLabel { Text = "Nuova fattura" };
+            using (var form = new Form { BackColor = Color.Red, Controls = { link } })
+            {
+                form.Show();
+                var immagine = new Bitmap(link.Width, link.Height);
+                using (var g = Graphics.FromImage(immagine)) g.Clear(Color.Lime);
+                link.DrawToBitmap(immagine, new Rectangle(Point.Empty, immagine.Size));
+                return immagine;
+            }
+        }
+
+        [Fact]
+        public void CollegamentoArrotondato_Predefinito_DipingeIlRiquadro()
+        {
+            SulThreadUI(() =>
+            {
+                using (var immagine = Dipinto())
+                    Assert.NotEqual(Color.Lime.ToArgb(), immagine.GetPixel(immagine.Width / 2, immagine.Height / 2).ToArgb());
+            });
         }
 
         [Fact]

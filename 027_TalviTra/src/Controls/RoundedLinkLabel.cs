@@ -55,6 +55,9 @@ namespace TalviTra.Controls
             // The custom drawing only runs when AutoSize is false, so it is switched off here.
             this.AutoSize = false;
             this.LinkBehavior = LinkBehavior.NeverUnderline;
+            // The brush is otherwise built only on a resize or an appearance change, so a label
+            // painted at its default size and colours needs it built here.
+            this.CreateGradientBrush();
         }
         #region Design
 
@@ -409,8 +412,7 @@ namespace TalviTra.Controls
 
         /// <summary>
         /// Rebuilds the brush for the current hover state. While the width or height is zero, the
-        /// old brush is kept, or it stays null, and PaintRectRounded would then fail on it. High
-        /// and low colours map to the start and end colours of the gradient.
+        /// old brush is kept. High and low colours map to the start and end colours of the gradient.
         /// </summary>
         private void CreateGradientBrush()
         {
