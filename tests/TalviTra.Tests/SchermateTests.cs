@@ -146,6 +146,16 @@ namespace TalviTra.Tests
         }
 
         [Fact]
+        public void CollegamentoArrotondato_SfondoTrasparentePredefinito_AngoliDelColoreDellaForm()
+        {
+            SulThreadUI(() =>
+            {
+                using (var immagine = Dipinto())
+                    Assert.Equal(new[] { Color.Red.ToArgb(), Color.Red.ToArgb() }, new[] { immagine.GetPixel(0, 0).ToArgb(), immagine.GetPixel(immagine.Width - 1, immagine.Height - 1).ToArgb() });
+            });
+        }
+
+        [Fact]
         public void TrovaDocumentiAcquisto_PerFornitore_TrovaLaFattura()
         {
             List<string> numeri = null;

@@ -528,7 +528,9 @@ namespace TalviTra.Controls
         private void PaintBackground(Graphics graphics, Rectangle recBackground)
         {
             // Paint background
-            using (SolidBrush brush = new SolidBrush(this.BackColor))
+            // Background painting is suppressed, so a transparent BackColor (the default) is filled
+            // with the parent's colour instead of leaving the old pixels around the box.
+            using (SolidBrush brush = new SolidBrush(this.BackColor.A < 255 && this.Parent != null ? this.Parent.BackColor : this.BackColor))
             {
                 graphics.FillRectangle(brush, recBackground);
             }
