@@ -43,23 +43,24 @@ namespace SeltaRen.Tests
         public class Completate
         {
             public readonly List<string> Nomi = new List<string>();
+            public readonly List<bool> Annullate = new List<bool>();
 
             [EventSubscription("topic://ActionService/ExecuteCompleted", typeof(OnPublisher))]
-            public void OnCompleted(object sender, ExecuteActionCompletedEventArgs e) { Nomi.Add(e.ActionName); }
+            public void OnCompleted(object sender, ExecuteActionCompletedEventArgs e) { Nomi.Add(e.ActionName); Annullate.Add(e.Cancelled); }
         }
 
         /// <summary>Esegue l'azione (o apre la finestra) registrata con quel nome, come il presenter della lista.</summary>
-        static async Task<Completate> Esegui(IContainer c, string azione, Guid? documento = null)
+        static async Task<Completate> Esegui(IContainer c, string azione, Guid? documento = null, CancellationToken token = default(CancellationToken))
         {
             var completate = new Completate();
             c.Resolve<IEventBroker>().Register(completate);
             var servizi = c.Resolve<ServiceFactory>();
             if (documento != null)
                 using (servizi.CreateService(azione, out IActionService<Guid> servizio))
-                    await servizio.ExecuteAsync(documento.Value, CancellationToken.None);
+                    await servizio.ExecuteAsync(documento.Value, token);
             else
                 using (servizi.CreateService(azione, out IActionService servizio))
-                    if (azione == "Sincronizza") await servizio.ExecuteAsync(CancellationToken.None); else servizio.Execute();
+                    if (azione == "Sincronizza") await servizio.ExecuteAsync(token); else servizio.Execute();
             return completate;
         }
 
@@ -238,6 +239,23 @@ namespace SeltaRen.Tests
             string opzioni = " -c " + TestDatabase.ConnectionString + " -a 32 -b -u prova";
             Prova.Attendi(() => Prova.Avvii().Length >= 2).Wait();
             Assert.Equal(new[] { "DorriNexAttivo.exe\t-p all" + opzioni, "DorriNexAttivo.exe\t-p " + Documento + opzioni }, Prova.Avvii().OrderBy(r => r.Length));
+        }
+
+        [Fact]
+        public void Sincronizza_Annullata_NonAvviaDorriNexAttivo()
+        {
+            File.Delete(Prova.Log);
+            Prova.SulThreadUI(async () =>
+            {
+                using (var c = Prova.Contenitore())
+                {
+                    var tutti = await Esegui(c, "Sincronizza", token: new CancellationToken(true));
+                    await Esegui(c, "SincronizzaDocumento", Documento, new CancellationToken(true));
+                    Assert.Equal(new[] { true, true }, tutti.Annullate);
+                }
+            });
+            Thread.Sleep(2000);
+            Assert.Empty(Prova.Avvii());
         }
 
         [Fact]

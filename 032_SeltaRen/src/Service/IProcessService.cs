@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
@@ -10,6 +11,6 @@ namespace SeltaRen.Service
     /// </summary>
     internal interface IProcessService
     {
-        Task StartProcessAsync(Guid? id = null);
+        Task StartProcessAsync(Guid? id = null, CancellationToken token = default(CancellationToken));
     }
 }

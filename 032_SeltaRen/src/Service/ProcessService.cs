@@ -6,6 +6,7 @@ using NLog;
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Threading;
 using System.Threading.Tasks;
 
 namespace SeltaRen.Service
@@ -31,7 +32,7 @@ namespace SeltaRen.Service
         /// A null id sends "-p all" to process every pending document; otherwise only that document
         /// is sent.
         /// </summary>
-        public async Task StartProcessAsync(Guid? id = null)
+        public async Task StartProcessAsync(Guid? id = null, CancellationToken token = default(CancellationToken))
         {
             // This value is not used later; the arguments read the company ID again.
             var idAzienda = (await _env.Value).Get<Azienda>("AziendaCorrente").IDAnagrafica;
@@ -70,6 +71,7 @@ namespace SeltaRen.Service
                 startInfo.WindowStyle = ProcessWindowStyle.Hidden;
                 startInfo.CreateNoWindow = true;
             }
+            token.ThrowIfCancellationRequested();
             _logger.Trace("starting process|{0}", startInfo.FileName);
             Process.Start(startInfo);
         }

@@ -55,7 +55,7 @@ namespace SeltaRen.Service
                 {
                     // Null passes no document id, unlike SincronizzaDocumentoAction, which passes
                     // one.
-                    await process.StartProcessAsync(null);
+                    await process.StartProcessAsync(null, token);
                 }
                 OnExecuteCompleted(new ExecuteActionCompletedEventArgs("SincronizzaAction"));
 

@@ -64,7 +64,7 @@ namespace SeltaRen.Service
                 using (_serviceFactory.CreateService(out IProcessService process))
                 {
                     // The Guid is passed through as the document to synchronise.
-                    await process.StartProcessAsync(args);
+                    await process.StartProcessAsync(args, token);
                 }
                 OnExecuteCompleted(new ExecuteActionCompletedEventArgs("SincronizzaDocumentoAction"));
 
