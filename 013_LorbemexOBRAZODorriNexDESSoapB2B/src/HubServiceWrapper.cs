@@ -515,9 +515,9 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.SoapB2BHub
             }
             catch (Exception e)
             {
-                // Any failure, including authentication faults, returns null rather than throwing.
+                // Any failure, including authentication faults, passes through to the caller.
                 string mess = e.ToString();
-                return null;
+                throw;
             }
         }
 

@@ -84,6 +84,28 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.Tests
         }
 
         [Fact]
+        public async Task Query_ErroreDellHub_PassaAlChiamante_VerificaAnnotataInterrotta()
+        {
+            const string interrotta = "Verifica documenti a disposizione interrotta.";
+            Sql("DELETE FROM AttivitaPianificataHistory WHERE Dettaglio = @d", "@d", interrotta);
+            using (var c = Passivo())
+            using (var db = new DorriNexDbContext(Cs))
+            {
+                var hub = await Hub(c, db);
+                var nonRilasciato = new SvcIdentità { appName = "TS060", Id = CfB, SecurityToken = "non-rilasciato" };
+                await Assert.ThrowsAnyAsync<FaultException>(() => hub.QueryAsync(nonRilasciato, new Filter { StatusName = "A_DISPOSIZIONE" }));
+                await Assert.ThrowsAnyAsync<FaultException>(() => hub.QueryAsync(nonRilasciato, new Filter { StatusName = "A_DISPOSIZIONE" }, 1));
+
+                // La verifica dei documenti a disposizione con l'hub irraggiungibile.
+                var irraggiungibile = c.Resolve<Func<IHubWebService, DorriNexDbContext, IHub>>()(c.Resolve<Func<string, IHubWebService>>()("https://127.0.0.1:1/hub"), db);
+                var job = c.Resolve<Func<IHub, DorriNexDbContext, IDocumentiADisposizioneJob>>()(irraggiungibile, db);
+                var info = await Identità(c);
+                await Assert.ThrowsAnyAsync<CommunicationException>(() => job.DoWorkAsync(info, B, T));
+            }
+            Assert.Contains(ActivityHistoryManager.GetHistoryFromTask(Cs, TipoAttivitaPianificata.DorriNexPassivo), r => r.TipoHistory == TipoHistory.Warning && r.Dettaglio == interrotta);
+        }
+
+        [Fact]
         public async Task Caricamento_PoiCambioStato_SegueLHub()
         {
             Guid id = await Invia(1, Fattura("1"));

@@ -127,7 +127,7 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.ServiziHub
         /// <param name="identity">The identity.</param>
         public async Task<IQueryResult> QueryAsync(SvcIdentità identity, Filter filter)
         {
-            // Returns null on any failure, so callers have to tell an error apart from a result.
+            // Exceptions from the service pass through to the caller.
             try
             {
                 // Starts from page 0.
@@ -138,8 +138,8 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.ServiziHub
             catch (Exception ex)
             {
                 var mess = ex.Message;
+                throw;
             }
-            return null;
         }
 
         public async Task<IQueryResult> QueryAsync(SvcIdentità identity, Filter filter, int pageNum)
@@ -154,13 +154,13 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.ServiziHub
             catch (Exception ex)
             {
                 var mess = ex.Message;
+                throw;
             }
-            return null;
         }
 
         public IQueryResult Query(SvcIdentità identity, Filter filter)
         {
-            // Exceptions from the service are not caught here, unlike the async overloads.
+            // Exceptions from the service pass through to the caller.
             return _hubService.Query(identity, filter);
         }
 

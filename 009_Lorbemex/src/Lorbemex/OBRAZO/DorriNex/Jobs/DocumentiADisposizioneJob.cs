@@ -56,8 +56,16 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
             IQueryResult result;
             do
             {
-                // QueryAsync restituisce null in caso di errore.
-                result = await _Hub.QueryAsync(identity, filter, pagina);
+                try
+                {
+                    result = await _Hub.QueryAsync(identity, filter, pagina);
+                }
+                catch
+                {
+                    // Un errore dell'hub interrompe la verifica e passa al chiamante.
+                    await _activityHistoryWriter.WriteWarningAsync(ActivityHistoryWriter.VERIFICA_DOWNLOAD_INTERROTTA);
+                    throw;
+                }
                 if (result == null || IsCancellationRequested(token))
                 {
                     await _activityHistoryWriter.WriteWarningAsync(ActivityHistoryWriter.VERIFICA_DOWNLOAD_INTERROTTA);
