@@ -278,6 +278,31 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.Tests
         }
 
         [Fact]
+        public async Task InviaDocumenti_FileVuotoOAssente_ErroreAlChiamanteEInCronologia()
+        {
+            const string errore = "Non è stato possibile inviare i files XML.";
+            Sql("DELETE FROM AttivitaPianificataHistory WHERE Dettaglio = @d", "@d", errore);
+            string vuoto = $"IT{CfB}_{Guid.NewGuid():N}.xml";
+            File.WriteAllBytes(vuoto, new byte[0]);
+            var eccezioni = new List<Exception>();
+            try
+            {
+                foreach (string nome in new[] { vuoto, "assente.xml" })
+                    using (var c = Passivo())
+                    {
+                        object sessione = Sessione(c, "DorriNexPassivo.InviaDocumentiSession");
+                        ((IList<string>)sessione.GetType().GetProperty("Xmls").GetValue(sessione)).Add(nome);
+                        eccezioni.Add(await Assert.ThrowsAnyAsync<Exception>(() => sessione.Esegui("DoWorkAync", T)));
+                    }
+            }
+            finally { File.Delete(vuoto); }
+
+            Assert.Equal($"Contenuto del file {vuoto} mancante", eccezioni[0].Message);
+            Assert.IsType<FileNotFoundException>(eccezioni[1]);
+            Assert.Equal(2, ActivityHistoryManager.GetHistoryFromTask(Cs, TipoAttivitaPianificata.DorriNexPassivo).Count(r => r.TipoHistory == TipoHistory.Warning && r.Dettaglio == errore));
+        }
+
+        [Fact]
         public async Task SincronizzaAzienda_HubIDDallAnagraficaDellHub_FaultAnnotato()
         {
             Sql("INSERT INTO Anagrafica (IDAnagrafica, Anagrafica, CodiceFiscale) VALUES (@a, N'Studio Grafico Adriatico', '02198740413')", "@a", B + 1);
