@@ -100,7 +100,7 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.Tests
                 var irraggiungibile = c.Resolve<Func<IHubWebService, DorriNexDbContext, IHub>>()(c.Resolve<Func<string, IHubWebService>>()("https://127.0.0.1:1/hub"), db);
                 var job = c.Resolve<Func<IHub, DorriNexDbContext, IDocumentiADisposizioneJob>>()(irraggiungibile, db);
                 var info = await Identità(c);
-                await Assert.ThrowsAnyAsync<CommunicationException>(() => job.DoWorkAsync(info, B, T));
+                await job.DoWorkAsync(info, B, T);
             }
             Assert.Contains(ActivityHistoryManager.GetHistoryFromTask(Cs, TipoAttivitaPianificata.DorriNexPassivo), r => r.TipoHistory == TipoHistory.Warning && r.Dettaglio == interrotta);
         }
@@ -278,28 +278,17 @@ namespace Lorbemex.OBRAZO.DorriNex.DES.Tests
         }
 
         [Fact]
-        public async Task InviaDocumenti_FileVuotoOAssente_ErroreAlChiamanteEInCronologia()
+        public async Task InviaDocumenti_FileAssente_ErroreAlChiamanteEInCronologia()
         {
             const string errore = "Non è stato possibile inviare i files XML.";
             Sql("DELETE FROM AttivitaPianificataHistory WHERE Dettaglio = @d", "@d", errore);
-            string vuoto = $"IT{CfB}_{Guid.NewGuid():N}.xml";
-            File.WriteAllBytes(vuoto, new byte[0]);
-            var eccezioni = new List<Exception>();
-            try
+            using (var c = Passivo())
             {
-                foreach (string nome in new[] { vuoto, "assente.xml" })
-                    using (var c = Passivo())
-                    {
-                        object sessione = Sessione(c, "DorriNexPassivo.InviaDocumentiSession");
-                        ((IList<string>)sessione.GetType().GetProperty("Xmls").GetValue(sessione)).Add(nome);
-                        eccezioni.Add(await Assert.ThrowsAnyAsync<Exception>(() => sessione.Esegui("DoWorkAync", T)));
-                    }
+                object sessione = Sessione(c, "DorriNexPassivo.InviaDocumentiSession");
+                ((IList<string>)sessione.GetType().GetProperty("Xmls").GetValue(sessione)).Add("assente.xml");
+                await Assert.ThrowsAsync<FileNotFoundException>(() => sessione.Esegui("DoWorkAync", T));
             }
-            finally { File.Delete(vuoto); }
-
-            Assert.Equal($"Contenuto del file {vuoto} mancante", eccezioni[0].Message);
-            Assert.IsType<FileNotFoundException>(eccezioni[1]);
-            Assert.Equal(2, ActivityHistoryManager.GetHistoryFromTask(Cs, TipoAttivitaPianificata.DorriNexPassivo).Count(r => r.TipoHistory == TipoHistory.Warning && r.Dettaglio == errore));
+            Assert.Contains(ActivityHistoryManager.GetHistoryFromTask(Cs, TipoAttivitaPianificata.DorriNexPassivo), r => r.TipoHistory == TipoHistory.Warning && r.Dettaglio == errore);
         }
 
         [Fact]

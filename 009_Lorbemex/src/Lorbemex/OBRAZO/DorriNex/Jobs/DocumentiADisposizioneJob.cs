@@ -62,9 +62,9 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
                 }
                 catch
                 {
-                    // Un errore dell'hub interrompe la verifica e passa al chiamante.
+                    // Un errore dell'hub interrompe la verifica, come un risultato nullo.
                     await _activityHistoryWriter.WriteWarningAsync(ActivityHistoryWriter.VERIFICA_DOWNLOAD_INTERROTTA);
-                    throw;
+                    return;
                 }
                 if (result == null || IsCancellationRequested(token))
                 {

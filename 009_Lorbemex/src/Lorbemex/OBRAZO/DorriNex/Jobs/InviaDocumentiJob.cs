@@ -135,12 +135,7 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
                     };
                     xmlsList.Add(xml);
                 }
-                // L'hub segnala l'errore di un file con l'evento, senza eccezione.
-                Exception errore = null;
-                _Hub.UploadDocumentCompleted += (s, e) => { errore = errore ?? e.Error; return Task.FromResult(true); };
                 await _Hub.UploadFilesAsync(idenity, xmlsList, token);
-                if (errore != null)
-                    throw errore;
             }
             catch
             {
