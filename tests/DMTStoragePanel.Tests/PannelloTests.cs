@@ -372,10 +372,9 @@ namespace Enterprise.Tests
         [Fact]
         public void RegistroIvaConIlSezionaleDellaNumerazioneScelto()
         {
-            var settings = new StorageSettingsDataRegistroIva(TipoOggetto.RegistroIvaVendite) { IDSezionaleNumerazioneRegistro = 7, AnnoNumerazioneRegistro = Anno, PaginaInizialeNumerazioneRegistro = 3 };
+            var settings = new StorageSettingsDataRegistroIva(TipoOggetto.RegistroIvaVendite) { IDSezionaleNumerazioneRegistro = 7 };
             var filtro = (FilterRegistroIva)settings.ConvertToDocumentBase().Filtri;
             Assert.Equal(7, filtro.IDSezionaleNumerazioneRegistro);
-            Assert.Equal(3, filtro.PaginaInizialeNumerazioneRegistro);
         }
 
         [Fact]

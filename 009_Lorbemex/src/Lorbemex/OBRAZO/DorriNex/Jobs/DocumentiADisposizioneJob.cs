@@ -62,9 +62,8 @@ namespace Lorbemex.OBRAZO.DorriNex.Jobs
                 }
                 catch
                 {
-                    // Un errore dell'hub interrompe la verifica, come un risultato nullo.
-                    await _activityHistoryWriter.WriteWarningAsync(ActivityHistoryWriter.VERIFICA_DOWNLOAD_INTERROTTA);
-                    return;
+                    // Un errore dell'hub interrompe la verifica come un risultato nullo.
+                    result = null;
                 }
                 if (result == null || IsCancellationRequested(token))
                 {
